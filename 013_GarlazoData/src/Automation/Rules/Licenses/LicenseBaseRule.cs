@@ -1,0 +1,53 @@
+using System;
+using System.Runtime.Serialization;
+
+using Newtonsoft.Json;
+
+using Garlazo.Data.Automation.Rules.Params;
+using Garlazo.Data.Helpdesk;
+using Garlazo.Data.Infrastructure;
+using Garlazo.Data.Inventory;
+using Garlazo.Data.Licenses;
+using Garlazo.Data.Repositories.Automation.OrmDataModel;
+using Garlazo.Data.Repositories.Core.OrmDataModel;
+using Garlazo.Data.Repositories.Helpdesk.OrmDataModel;
+using Garlazo.Data.Repositories.Inventory.OrmDataModel;
+using Garlazo.Database;
+using Garlazo.Database.OrmDataModel;
+using Garlazo.Database.OrmObjects;
+using Garlazo.Database.QueryLinq;
+using Garlazo.Resource;
+using Garlazo.Tools.XmlSerialization;
+
+namespace Garlazo.Data.Automation.Rules.Licenses
+{
+	/// <summary>
+	/// Base for all license rules: filter parameters plus linked item IDs.
+	/// </summary>
+	[Serializable, DataContract]
+	public abstract class LicenseBaseRule : BaseRule
+	{
+		/// <summary>
+		/// Filter parameters are polymorphic BaseParam subclasses; each entry keeps its concrete
+		/// type when serialized.
+		/// </summary>
+		[ContentXmlInclude, DataMember(IsRequired = true)]
+		public BaseParam[] Filters
+		{
+			get;
+			set;
+		}
+
+		[ContentXmlInclude, DataMember(IsRequired = true)]
+		public int[] LinkedItems
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// Subclasses may override this; LicenseDeletionRule returns false.
+		/// </summary>
+		public override bool HasLicenseRelations { get { return true; } }
+	}
+}

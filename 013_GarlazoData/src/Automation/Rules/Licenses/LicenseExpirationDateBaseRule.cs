@@ -1,0 +1,41 @@
+using System;
+using System.Runtime.Serialization;
+
+using Newtonsoft.Json;
+
+using Garlazo.Data.Automation.Rules.Params;
+using Garlazo.Data.Helpdesk;
+using Garlazo.Data.Infrastructure;
+using Garlazo.Data.Inventory;
+using Garlazo.Data.Licenses;
+using Garlazo.Data.Repositories.Automation.OrmDataModel;
+using Garlazo.Data.Repositories.Core.OrmDataModel;
+using Garlazo.Data.Repositories.Helpdesk.OrmDataModel;
+using Garlazo.Data.Repositories.Inventory.OrmDataModel;
+using Garlazo.Database;
+using Garlazo.Database.OrmDataModel;
+using Garlazo.Database.OrmObjects;
+using Garlazo.Database.QueryLinq;
+using Garlazo.Resource;
+using Garlazo.Tools.XmlSerialization;
+
+namespace Garlazo.Data.Automation.Rules.Licenses
+{
+	/// <summary>
+	/// Shared base for license rules triggered by a date, with Days as offsets chosen by the user.
+	/// </summary>
+	[Serializable, DataContract]
+	public abstract class LicenseExpirationDateBaseRule : LicenseBaseRule
+	{
+		/// <summary>
+		/// Required on serialization, so a stored rule must carry the array even if empty; null is
+		/// not handled here.
+		/// </summary>
+		[ContentXmlInclude, DataMember(IsRequired = true)]
+		public int[] Days
+		{
+			get;
+			set;
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using Garlazo.Database;
+using Garlazo.Database.OrmObjects;
+using Garlazo.Database.QueryLinq;
+using System;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Garlazo.Resource;
+
+namespace Garlazo.Data.Automation.Rules.Params
+{
+    /// <summary>
+    /// Filter parameter matching a DNS name against a pattern.
+    /// </summary>
+    [Serializable, DataContract]
+    public class DnsNameParam : BaseParam
+    {
+        public override String ParameterName
+        {
+            get { return Properties.AutomationResources.ParamName_DnsName; }
+        }
+
+        /// <summary>
+        /// Required on serialization; the pattern string must be present.
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public string Pattern
+        {
+            get;
+            set;
+        }
+    }
+}

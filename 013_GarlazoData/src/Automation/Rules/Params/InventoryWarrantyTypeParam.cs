@@ -1,0 +1,33 @@
+using System;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Garlazo.Database;
+using Garlazo.Database.OrmObjects;
+using Garlazo.Database.QueryLinq;
+using Garlazo.Resource;
+
+namespace Garlazo.Data.Automation.Rules.Params
+{
+    /// <summary>
+    /// Filter parameter holding warranty type IDs.
+    /// </summary>
+    [Serializable, DataContract]
+    public class InventoryWarrantyTypeParam : BaseParam
+    {
+        public override String ParameterName
+        {
+            get { return Properties.AutomationResources.ParamName_InventoryWarrantyType; }
+        }
+
+        /// <summary>
+        /// Required on serialization; the array must be present, though it may be empty.
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public int[] WarrantyTypes
+        {
+            get;
+            set;
+        }
+
+    }
+}

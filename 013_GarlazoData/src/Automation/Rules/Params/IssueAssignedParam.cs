@@ -1,0 +1,31 @@
+using Garlazo.Database;
+using Garlazo.Database.OrmObjects;
+using Garlazo.Database.QueryLinq;
+using System;
+using System.Runtime.Serialization;
+using Garlazo.Resource;
+
+namespace Garlazo.Data.Automation.Rules.Params
+{
+    /// <summary>
+    /// Filter parameter holding assigned user IDs.
+    /// </summary>
+    [Serializable, DataContract]
+    public class IssueAssignedParam : BaseParam
+    {
+        public override String ParameterName
+        {
+            get { return Properties.AutomationResources.ParamName_IssueAssigned; }
+        }
+
+        /// <summary>
+        /// Required on serialization; the array must be present, though it may be empty.
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public int[] Users
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using Garlazo.Database;
+using Garlazo.Database.OrmObjects;
+using Garlazo.Database.QueryLinq;
+using System;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Garlazo.Resource;
+
+namespace Garlazo.Data.Automation.Rules.Params
+{
+    /// <summary>
+    /// Filter parameter holding issue category IDs.
+    /// </summary>
+    [Serializable, DataContract]
+    public class IssueCategoryParam : BaseParam
+    {
+        public override String ParameterName
+        {
+            get { return Properties.AutomationResources.ParamName_IssueCategory; }
+        }
+
+        /// <summary>
+        /// Required on serialization; the array must be present, though it may be empty.
+        /// </summary>
+        [DataMember(IsRequired = true)]
+        public int[] Categories
+        {
+            get;
+            set;
+        }
+    }
+}

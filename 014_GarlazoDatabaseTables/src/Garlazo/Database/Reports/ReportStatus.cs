@@ -1,0 +1,21 @@
+using System;
+
+namespace Garlazo.Database.Reports
+{
+    /// <summary>
+    /// Status of a report data request
+    /// </summary>
+    [Serializable]
+    public enum ReportStatus
+    {
+        /// <summary>
+        /// Zero default for an unset status.
+        /// </summary>
+        Unknown = 0,
+        MoreData = 1,
+        EOF = 2,
+        Expired = 3,
+        NotFound = 4,
+        Error = 5,
+    }
+}

@@ -1,0 +1,210 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization;
+
+#pragma warning disable CS0162
+
+using Seldeza.Library.Data;
+using Seldeza.Library.Data.Attributes;
+
+using Garlazo.Database;
+using Seldeza.Library;
+namespace Garlazo.Database.Tables
+{
+  /// <summary>
+  /// Definiuje widok atrybutów skanowania.
+  /// </summary>
+  [DataContract]
+  [KnownType(typeof(AttributeView))]
+  [Seldeza.Library.Data.Attributes.SchemaVersion("16.2.4")]
+  [Table("sdaScanAttributeView")]
+  [KnownType(typeof(SdaScanAttributeViewML))]
+  [SatelliteTable(typeof(SdaScanAttributeViewML))]
+  [Description("Definiuje widok atrybutów skanowania.")]
+  [Index("PK_sdaScanAttributeView", DbIndexFlags.Unique | DbIndexFlags.PrimaryKey, "Id", DbSortOrder.Ascending)]
+  [Index("IX_sdaScanAttributeView", DbIndexFlags.Unique, "Name", DbSortOrder.Ascending)]
+  [FilteredIndex("FIX_sdaScanAttributeView_StdId", DbIndexFlags.Unique, "([StdId] IS NOT NULL)", "StdId", DbSortOrder.Ascending)]
+  public class SdaScanAttributeView : AttributeView
+  {
+    /// <summary>
+    /// Bracketed table name. TC holds table-qualified column names and C holds bare ones, for joins
+    /// and single-table queries respectively.
+    /// </summary>
+    public const  string T = "[sdaScanAttributeView]";
+
+    public static class TC
+    {
+      public const  string Id = "[sdaScanAttributeView].[Id]";
+      public const  string StdId = "[sdaScanAttributeView].[StdId]";
+      public const  string StdVersion = "[sdaScanAttributeView].[StdVersion]";
+      public const  string Name = "[sdaScanAttributeView].[Name]";
+      public const  string Description = "[sdaScanAttributeView].[Description]";
+      public const  string Icon = "[sdaScanAttributeView].[Icon]";
+    }
+
+    public static class C
+    {
+      public const  string Id = "[Id]";
+      public const  string StdId = "[StdId]";
+      public const  string StdVersion = "[StdVersion]";
+      public const  string Name = "[Name]";
+      public const  string Description = "[Description]";
+      public const  string Icon = "[Icon]";
+      /// <summary>
+      /// These lengths must match the Column attributes: StdVersion 32 and Name 250.
+      /// </summary>
+      public const  int LengthOf_StdVersion = 32;
+      public const  int LengthOf_Name = 250;
+    }
+
+    public static class I
+    {
+      public const  string PK_sdaScanAttributeView = "PK_sdaScanAttributeView";
+      public const  string IX_sdaScanAttributeView = "IX_sdaScanAttributeView";
+      /// <summary>
+      /// This filtered index applies only to rows where StdId is not null. Many rows may have a
+      /// null StdId, but each non-null StdId must be unique.
+      /// </summary>
+      public const  string FIX_sdaScanAttributeView_StdId = "FIX_sdaScanAttributeView_StdId";
+    }
+
+    /// <summary>
+    /// Identyfikator rekordu.
+    /// </summary>
+    [DataMember(IsRequired = true)]
+    [Column("Id", DbDataType.Int32)]
+    [Identity]
+    [PrimaryKey]
+    [NotNull]
+    [Key]
+    [Description("Identyfikator rekordu.")]
+    public override int Id { get; set; }
+
+    /// <summary>
+    /// Standardowy identyfikator
+    /// </summary>
+    [DataMember(IsRequired = true)]
+    [Column("StdId", DbDataType.Guid)]
+    [Description("Standardowy identyfikator.")]
+    public override Guid? StdId { get; set; }
+
+    /// <summary>
+    /// Wersja produktu, która dokonała ostatniej aktualizacji standardowego rekordu.
+    /// </summary>
+    [DataMember(IsRequired = true)]
+    [Column("StdVersion", DbDataType.String, 32)]
+    [Description("Wersja produktu, która dokonała ostatniej aktualizacji standardowego rekordu.")]
+    public override string StdVersion { get; set; }
+    
+    /// <summary>
+    /// Nazwa widoku.
+    /// </summary>
+    [DataMember(IsRequired = true)]
+    [Column("Name", DbDataType.String, 250)]
+    [NotNull]
+    [LocalizableColumn]
+    [Description("Nazwa widoku. [Localizable]")]
+    public override string Name { get; set; }
+    
+    /// <summary>
+    /// Opis widoku.
+    /// </summary>
+    [DataMember(IsRequired = true)]
+    [Column("Description", DbDataType.String)]
+    [LocalizableColumn]
+    [Description("Opis widoku. [Localizable]")]
+    public override string Description { get; set; }
+    
+    /// <summary>
+    /// Obrazek skojarzony z widokiem.
+    /// </summary>
+    [DataMember(IsRequired = true)]
+    [Column("Icon", DbDataType.Blob)]
+    [Description("Obrazek skojarzony z widokiem.")]
+    public override byte[] Icon { get; set; }
+
+    #region declarations
+
+    public SdaScanAttributeView()
+    {
+    }
+
+    /// <summary>
+    /// The engine is passed to the base AttributeView. The parameterless form is kept for
+    /// serialization and for creating rows without an engine.
+    /// </summary>
+    public SdaScanAttributeView(DbEngine engine) : base(engine)
+    {
+    }
+
+    /// <summary>
+    /// Sets only the identity key. Identity values are generated by the database on insert, so this
+    /// form is meant for addressing an existing row.
+    /// </summary>
+    public SdaScanAttributeView(int p_Id) : this()
+    {
+      Id = p_Id;
+    }
+
+    public SdaScanAttributeView(DbEngine engine, int p_Id) : this(engine)
+    {
+      Id = p_Id;
+    }
+
+    /// <summary>Wyszukuje rekord zgodnie z kryterium: Id.</summary>
+    /// <param name="engine">DbEngine used to perform operation.</param>
+    /// <param name="p_Id">Identyfikator rekordu.</param>
+    /// <returns>SdaScanAttributeView</returns>
+    public static SdaScanAttributeView FindBy_Id(DbEngine engine, int p_Id)
+    {
+      // The Id condition is always added, so the else branch of the select below is never taken
+      // here.
+      List<string> search = new List<string>();
+      search.Add("[Id] = " + new DbValue(p_Id).ToSqlString(engine.Dialect));
+      return (search.Count > 0 ? engine.Select<SdaScanAttributeView>(null, string.Join(" AND ", search)) : engine.Select<SdaScanAttributeView>(null)).First;
+    }
+
+    /// <summary>Wyszukuje rekord zgodnie z kryterium: Name.</summary>
+    /// <param name="engine">DbEngine used to perform operation.</param>
+    /// <param name="p_Name">Nazwa widoku.</param>
+    /// <returns>SdaScanAttributeView</returns>
+    public static SdaScanAttributeView FindBy_Name(DbEngine engine, string p_Name)
+    {
+      // info supplies the metadata of Name, which ToSqlString uses to format the literal.
+      DbTableInfo info = DbTableBinding.Get(typeof(SdaScanAttributeView));
+      List<string> search = new List<string>();
+      // A null name matches IS NULL. An empty name adds no condition, so the query selects all
+      // views and First returns just one of them.
+      if (p_Name == null || p_Name.Length > 0)
+      {
+        if (p_Name == null)
+          search.Add("[Name] IS NULL");
+        else
+          search.Add(engine.Dialect.CaseSensitive ? "UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, info.Columns[3]) + ")" : "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, info.Columns[3]));
+      }
+      return (search.Count > 0 ? engine.Select<SdaScanAttributeView>(null, string.Join(" AND ", search)) : engine.Select<SdaScanAttributeView>(null)).First;
+    }
+
+    /// <summary>Wyszukuje rekord zgodnie z kryterium: StdId.</summary>
+    /// <param name="engine">DbEngine used to perform operation.</param>
+    /// <param name="p_StdId">Standardowy identyfikator.</param>
+    /// <returns>SdaScanAttributeView</returns>
+    public static SdaScanAttributeView FindBy_StdId(DbEngine engine, Guid? p_StdId)
+    {
+      // The binding result is unused. The call only makes sure the table metadata has been built
+      // before the query runs.
+      DbTableBinding.Get(typeof(SdaScanAttributeView));
+      List<string> search = new List<string>();
+      // A null StdId matches every row without a standard identifier. Those rows fall outside the
+      // filtered unique index, so several can match and First picks one.
+      if (!p_StdId.HasValue)
+        search.Add("[StdId] IS NULL");
+      else
+        search.Add("[StdId] = " + new DbValue((object)p_StdId).ToSqlString(engine.Dialect));
+      return (search.Count > 0 ? engine.Select<SdaScanAttributeView>(null, string.Join(" AND ", search)) : engine.Select<SdaScanAttributeView>(null)).First;
+    }
+
+    #endregion
+  }
+}

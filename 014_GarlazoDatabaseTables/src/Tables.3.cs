@@ -1,0 +1,4 @@
+namespace Garlazo.Database.Tables {
+	/* LicItemAttributeTemplate.cs */
+	/* LicItemChangeDetailsML.cs */
+}

@@ -1,0 +1,10 @@
+namespace Garlazo.Tools
+{
+    public interface IExceptionDetailsProvider
+    {
+        /// <summary>
+        /// Supplies extra details about an exception.
+        /// </summary>
+        ExceptionDetails GetExceptionDetails();
+    }
+}
