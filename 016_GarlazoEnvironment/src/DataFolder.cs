@@ -41,9 +41,11 @@ namespace Garlazo.Environment{
 
 		private static bool IsServiceProcess(){
 			using( var wi = WindowsIdentity.GetCurrent() ){
+				try{
 				return wi.User.IsWellKnown( WellKnownSidType.LocalSystemSid ) ||
 					wi.User.IsWellKnown( WellKnownSidType.LocalServiceSid ) ||
 					wi.User.IsWellKnown( WellKnownSidType.NetworkServiceSid );
+				}catch( NotImplementedException ){ return false; } // Mono: WindowsIdentity.User is not implemented; no service account there, so the per-user folder
 			}
 		}
 

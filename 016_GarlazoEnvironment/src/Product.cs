@@ -124,7 +124,7 @@ namespace Garlazo.Environment{
 		/// A null startupLog logs nothing. startupLog is inserted as is, so it must end with its
 		/// own ". " before "OS=".
 		/// </summary>
-		public static void Initialize( string startupLog ){
+		public static void Initialize( string startupLog = null ){
 			if( startupLog != null ){
 				Log.Info(
 					"Startup." +

@@ -6,7 +6,7 @@ namespace Garlazo.Environment{
 	/// bounds. Null means not set. Values cannot change after construction.
 	/// </summary>
 	public class PropertyTemplate{
-		public PropertyTemplate( string name, bool? perUser, bool? defaultLogical, int? defaultInteger, int? minInteger, int? maxInteger, string defaultString ){
+		public PropertyTemplate( string name, bool? perUser = null, bool? defaultLogical = null, int? defaultInteger = null, int? minInteger = null, int? maxInteger = null, string defaultString = null ){
 			Name = name;
 			PerUser = perUser;
 			DefaultLogical = defaultLogical;

@@ -213,7 +213,11 @@ namespace Garlazo.Environment
 						typeof(TYPE).Equals(typeof(bool)) ? RegistryValueKind.DWord :
 						typeof(TYPE).Equals(typeof(long)) ? RegistryValueKind.QWord :
 						typeof(TYPE).Equals(typeof(ulong)) ? RegistryValueKind.QWord :
-						RegistryValueKind.Unknown);
+						// Mono: SetValue rejects RegistryValueKind.Unknown, so the kinds Windows infers for it are named.
+						typeof(TYPE).Equals(typeof(int)) ? RegistryValueKind.DWord :
+						typeof(TYPE).Equals(typeof(string[])) ? RegistryValueKind.MultiString :
+						typeof(TYPE).Equals(typeof(byte[])) ? RegistryValueKind.Binary :
+						RegistryValueKind.String);
 				}
 			}
 

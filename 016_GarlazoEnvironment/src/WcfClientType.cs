@@ -9,7 +9,10 @@ namespace Garlazo.Environment {
 		 GarlazoWeb,
 		Agent,
 		Assistant,
-		Mobile
+		Mobile,
+		AgentSetup,
+		InvalidClient,
+		PBox3
 	}
 
 } // namespace

@@ -27,7 +27,7 @@ namespace Garlazo.Tools
 				if(property.CanRead)
 				{
 					var item=string.Empty;
-					if(typeof(IEnumerable).IsAssignableFrom(property.PropertyType))
+					if(typeof(IEnumerable).IsAssignableFrom(property.PropertyType) && property.PropertyType!=typeof(string)) // a string is IEnumerable too, but one cell
 					{
 						// Collection properties become one qualified cell; null elements are
 						// dropped and elements containing the separator get an extra inner

@@ -237,6 +237,16 @@ namespace Garlazo.Tools {
 			}).Select(networkInterface => new MACAddress(networkInterface.GetPhysicalAddress().GetAddressBytes())).ToArray();
 		}
 
+		/// <summary>
+		/// Retrieves the unicast IP addresses (IPv4 and IPv6, without link-local ones) of the local
+		/// adapters that are up and are neither loopback nor tunnel.
+		/// </summary>
+		public static System.Net.IPAddress[] GetIPAdresses() {
+			return NetworkInterface.GetAllNetworkInterfaces().Where(networkInterface => networkInterface.NetworkInterfaceType != NetworkInterfaceType.Loopback && networkInterface.NetworkInterfaceType != NetworkInterfaceType.Tunnel && networkInterface.OperationalStatus == OperationalStatus.Up)
+				.SelectMany(networkInterface => networkInterface.GetIPProperties().UnicastAddresses.Select(address => address.Address))
+				.Where(address => !address.IsIPv6LinkLocal).ToArray();
+		}
+
 		#endregion
 		#region Public Properties
 

@@ -1,4 +1,3 @@
-using Garlazo.Tools.Windows;
 using System;
 using System.Drawing;
 using System.Runtime.InteropServices;

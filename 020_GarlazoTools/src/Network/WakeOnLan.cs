@@ -185,7 +185,7 @@ namespace Garlazo.Tools.Network
             if (IPAddress.TryParse(targetName, out var targetAddress))
                 targetAddresses = new[] {targetAddress};
             else
-                targetAddresses = Dns.GetHostAddresses(targetName);
+                targetAddresses = System.Net.Dns.GetHostAddresses(targetName);
             
             // An empty result is an error rather than a false return, so callers can tell "no
             // address" apart from "send failed".
@@ -241,7 +241,7 @@ namespace Garlazo.Tools.Network
             if (IPAddress.TryParse(targetName, out var targetAddress))
                 targetAddresses = new[] {targetAddress};
             else
-                targetAddresses = Dns.GetHostAddresses(targetName);
+                targetAddresses = System.Net.Dns.GetHostAddresses(targetName);
             
             if (targetAddresses.Length == 0)
                 throw new Exception("No target address");

@@ -7,6 +7,7 @@ namespace Garlazo.Tools.Network
         /// </summary>
         Broadcast,
         Unicast,
-        DirectedBroadcast
+        DirectedBroadcast,
+        Auto
     }
 }
