@@ -143,7 +143,7 @@ namespace Seldeza.Library.Data
             // Builds the SET clause for nulling out, e.g. "ParentId" = NULL. The restrict template
             // gets the same markers, and its use of Set is up to that template.
             string set = string.Format("{0} = NULL", Dialect.QuoteIdentifier(rk.RelatedColumn));
-            return Dialect.GetAutoTriggerCodeTemplate(rk.RestrictDelete ? DbAutoTriggerCodeType.SectionRelatedRestrictMarker : DbAutoTriggerCodeType.SectionRelatedNullMarker)
+            return Dialect.GetAutoTriggerCodeTemplate(rk.RestrictDelete ? DbAutoTriggerCodeType.SectionRestrictDelete : DbAutoTriggerCodeType.SectionUpdateRelated)
                 .Replace(DbAutoTrigger.Marker.ForeignKey, rk.ForeignKey)
                 .Replace(DbAutoTrigger.Marker.ParentTable, rk.ParentTable)
                 .Replace(DbAutoTrigger.Marker.ParentColumn, rk.ParentColumn)
@@ -229,14 +229,14 @@ namespace Seldeza.Library.Data
             }
             if (identity.Length == 1)
             {
-                return Dialect.GetAutoTriggerCodeTemplate(type == DbTimestampType.Insert ? DbAutoTriggerCodeType.SectionTimestampInsert : DbAutoTriggerCodeType.SectionTimestampEdit)
+                return Dialect.GetAutoTriggerCodeTemplate(type == DbTimestampType.Insert ? DbAutoTriggerCodeType.SectionTimestampInsert1 : DbAutoTriggerCodeType.SectionTimestampUpdate1)
                     .Replace(DbAutoTrigger.Marker.Table, table)
                     .Replace(DbAutoTrigger.Marker.Column, column)
                     .Replace(DbAutoTrigger.Marker.Identity, identity[0]);
             }
             else
             {
-                return Dialect.GetAutoTriggerCodeTemplate(type == DbTimestampType.Insert ? DbAutoTriggerCodeType.SectionTimestampInsert2 : DbAutoTriggerCodeType.SectionTimestampEdit2)
+                return Dialect.GetAutoTriggerCodeTemplate(type == DbTimestampType.Insert ? DbAutoTriggerCodeType.SectionTimestampInsert2 : DbAutoTriggerCodeType.SectionTimestampUpdate2)
                     .Replace(DbAutoTrigger.Marker.Table, table)
                     .Replace(DbAutoTrigger.Marker.Column, column)
                     .Replace(DbAutoTrigger.Marker.Identity1, identity[0])

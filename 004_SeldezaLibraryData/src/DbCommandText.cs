@@ -344,6 +344,22 @@ namespace Seldeza.Library.Data
 		}
 
 		/// <summary>
+		/// A command text from a string.
+		/// </summary>
+		public static implicit operator DbCommandText(string commandText)
+		{
+			return commandText == null ? null : new DbCommandText(commandText);
+		}
+
+		/// <summary>
+		/// The processed command text.
+		/// </summary>
+		public static implicit operator string(DbCommandText commandText)
+		{
+			return commandText?.CommandText;
+		}
+
+		/// <summary>
 		/// Returns initial string if <see cref="InitialCommandText"/> is empty.
 		/// </summary>
 		/// <returns>The <see cref="InitialCommandText"/> converted to string.</returns>

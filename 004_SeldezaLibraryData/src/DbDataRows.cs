@@ -42,12 +42,12 @@ namespace Seldeza.Library.Data
             return Count;
         }
 
-        public IEnumerator GetEnumerator()
+        IEnumerator IEnumerable.GetEnumerator()
         {
             return _rows.GetEnumerator();
         }
 
-        IEnumerator<DbDataRow> IEnumerable<DbDataRow>.GetEnumerator()
+        public IEnumerator<DbDataRow> GetEnumerator()
         {
             return _rows.GetEnumerator();
         }

@@ -1200,7 +1200,7 @@ namespace Seldeza.Library.Data {
 				// Length "MAX" is passed to TypeName as 0; any other length is the parsed digits,
 				// e.g. "$NVARCHAR$(50)" gives VarNChar with 50.
 				command = Regex.Replace(command, SyntaxPatterns.VarCharType, (match) => {
-					DbDataType dataType = string.Compare(match.Groups[1].Value, "VARCHAR", ignoreCase: true) == 0 ? DbDataType.VarChar : DbDataType.VarNChar;
+					DbDataType dataType = string.Compare(match.Groups[1].Value, "VARCHAR", ignoreCase: true) == 0 ? DbDataType.VarChar : DbDataType.NVarChar;
 					int length = string.Compare(match.Groups[2].Value, "MAX", ignoreCase: true) == 0 ? 0 : int.Parse(match.Groups[2].Value);
 					return TypeName(dataType, length, false);
 				}, RegexOptions.IgnoreCase | RegexOptions.Singleline);

@@ -316,11 +316,12 @@ namespace Seldeza.Library.Data
             // Fetch the current exception pointer, we will use this later to determine if an execption was thrown
             // at the time this method was invoked, the code below will throw an exception, so we need to know
             // what the current state when this method was invoked.
-            IntPtr pExceptionPtr = System.Runtime.InteropServices.Marshal.GetExceptionPointers();
+            bool mono = Type.GetType("Mono.Runtime") != null; // Mono: GetExceptionPointers throws NotImplementedException
+            IntPtr pExceptionPtr = mono ? IntPtr.Zero : System.Runtime.InteropServices.Marshal.GetExceptionPointers();
 
             // Flag to check for last error state at the time this method was invoked.
             bool beingCalledFromException = (pExceptionPtr != IntPtr.Zero)
-                || (System.Runtime.InteropServices.Marshal.GetExceptionCode() != 0);
+                || (!mono && System.Runtime.InteropServices.Marshal.GetExceptionCode() != 0);
 
             #endregion
 

@@ -9,7 +9,6 @@ namespace Seldeza.Library.Data
 
 	using Seldeza.Library.Data.Attributes;
 	using Seldeza.Library.Data.Properties;
-	using Seldeza.Library.Data.Standard;
 
 	#endregion
 

@@ -13,7 +13,7 @@ namespace Seldeza.Library.Data
     /// GetColumnIndex.
     /// </summary>
     public class DbTableInfo
-        : IEnumerable,
+        : IEnumerable<DbColumnInfo>,
          IDbSchemaObject<DbTableInfo>
     {
         /// <summary>
@@ -569,7 +569,7 @@ namespace Seldeza.Library.Data
             {
                 foreach (DbColumnInfo dci in dti)
                 {
-                    if (dci.TimestampType != DbDataType.Undefined)
+                    if (dci.TimestampType != DbTimestampType.None)
                     {
                         throw new DbDataException(String.Format(Properties.Resources.DataExceptionTimestampWithoutPrimaryKey, dci.Name));
                     }
@@ -678,10 +678,11 @@ namespace Seldeza.Library.Data
 
         #region Implementation of IEnumerable
 
-        public IEnumerator GetEnumerator()
+        public IEnumerator<DbColumnInfo> GetEnumerator()
         {
             return Columns.GetEnumerator();
         }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
 
         #endregion
 

@@ -70,7 +70,7 @@ namespace Seldeza.Library.Data
 		{
 			// Detects whether Dispose runs while an exception is propagating. In that case a
 			// failing rollback is swallowed so the original exception is not replaced.
-			bool unhandledException = Marshal.GetExceptionPointers() != IntPtr.Zero || Marshal.GetExceptionCode() != 0;
+			bool unhandledException = Type.GetType("Mono.Runtime") == null && (Marshal.GetExceptionPointers() != IntPtr.Zero || Marshal.GetExceptionCode() != 0); // Mono: GetExceptionPointers throws NotImplementedException
 			try
 			{
 				// Rollback does nothing once Commit has run, so a committed block is left

@@ -126,9 +126,9 @@ namespace Seldeza.Library.Data
 		{
 			// Detects whether Dispose runs while an exception is unwinding, so a restore failure
 			// does not hide the original exception.
-			bool isException =
-				System.Runtime.InteropServices.Marshal.GetExceptionPointers() != IntPtr.Zero ||
-				System.Runtime.InteropServices.Marshal.GetExceptionCode() != 0;
+			bool isException = Type.GetType("Mono.Runtime") == null && // Mono: GetExceptionPointers throws NotImplementedException
+				(System.Runtime.InteropServices.Marshal.GetExceptionPointers() != IntPtr.Zero ||
+				System.Runtime.InteropServices.Marshal.GetExceptionCode() != 0);
 			try
 			{
 				Update();

@@ -19,7 +19,7 @@ namespace Garlazo.Database.Tables {
 	[SchemaVersion("16.2.4")]
 	[Attributes.Table("amnEvent")]
 	[Attributes.Description("Zawiera wygenerowane zdarzenia.")]
-	[Attributes.Index(  "PK_amnEvent", DbIndexFlags.PrimaryKeyIndex | DbIndexFlags.UniqueIndex, "Id", DbSortOrder.Ascending )]
+	[Attributes.Index(  "PK_amnEvent", DbIndexFlags.PrimaryKey | DbIndexFlags.UniqueIndex, "Id", DbSortOrder.Ascending )]
 	[Attributes.Index(  "IX_amnEvent_IdRule", DbIndexFlags.None, "IdRule", DbSortOrder.Ascending )]
 	[Attributes.Index(  "IX_amnEvent_IdOriginator", DbIndexFlags.None, "IdOriginator", DbSortOrder.Ascending )]
 	[KnownType(typeof(AmnEventML))]
@@ -120,13 +120,13 @@ namespace Garlazo.Database.Tables {
 		/// Stored as HTML and marked localizable; Details is stored the same way.
 		/// </summary>
 		[DataMember( IsRequired=true )]
-		[Attributes.Column( "Caption", DbDataType.Html )]
+		[Attributes.Column( "Caption", DbDataType.NVarChar )]
 		[Attributes.LocalizableColumn( )]
 		[Attributes.Description( "Tytuł zdarzenia w formie html. [Localizable]" )]
 		public String Caption { get; set; }
 
 		[DataMember( IsRequired=true )]
-		[Attributes.Column( "Details", DbDataType.Html )]
+		[Attributes.Column( "Details", DbDataType.NVarChar )]
 		[Attributes.LocalizableColumn( )]
 		[Attributes.Description( "Szczegóły zdarzenia w formie html. [Localizable]" )]
 		public String Details { get; set; }

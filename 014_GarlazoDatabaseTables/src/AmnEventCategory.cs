@@ -19,7 +19,7 @@ namespace Garlazo.Database.Tables {
 	[SchemaVersion("16.2.4")]
 	[Attributes.Table("amnEventCategory")]
 	[Attributes.Description("Przechowuje kategorie zdarzeń ")]
-	[Attributes.Index(  "PK_amnEventCategory", DbIndexFlags.PrimaryKeyIndex | DbIndexFlags.UniqueIndex, "Id", DbSortOrder.Ascending )]
+	[Attributes.Index(  "PK_amnEventCategory", DbIndexFlags.PrimaryKey | DbIndexFlags.UniqueIndex, "Id", DbSortOrder.Ascending )]
 	[Attributes.Index(  "IX_amnEventCategory", DbIndexFlags.UniqueIndex, "Name", DbSortOrder.Ascending )]
 	public class AmnEventCategory : DbRecord {
 		public const string T = "[amnEventCategory]";

@@ -20,7 +20,7 @@ namespace Garlazo.Database.Tables
 	[Index("PK_artScript", DbIndexFlags.PrimaryKey | DbIndexFlags.ClusteredIndex, "Id")]
     [Index("IX_artScript_2", DbIndexFlags.Unique, "Name", "UserScript")]
     [FilteredIndex("FIX_artScript_StdId", DbIndexFlags.Unique, "([StdId] IS NOT NULL)", "StdId")]
-	public class ArtScript : StandardizedRecord, Garlazo.Database.Model.Services.IArtScript
+	public class ArtScript : StandardizedRecord, IArtScript
 	{
 		/// <summary>
 		/// Table name abbreviation.
@@ -33,7 +33,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator rekordu.
 		/// </summary>
 		[DataMember(IsRequired=true)]
-		[Column("Id", DbDataType.Numeric)]
+		[Column("Id", DbDataType.Int)]
 		[Identity(), PrimaryKey(), NotNull(), Key()]
 		[Description("Identyfikator rekordu.")]
 		public int Id { get; set; }
@@ -42,7 +42,7 @@ namespace Garlazo.Database.Tables
 		/// Standardowy identyfikator.
 		/// </summary>
         [DataMember(IsRequired=true)]
-        [Column("StdId", DbDataType.UniqueIdentifer)]
+        [Column("StdId", DbDataType.Uid)]
 		[Description("Standardowy identyfikator.")]
 		public override Guid? StdId { get; set; }
 
@@ -88,7 +88,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator typu skryptu z tabeli artScriptType.
 		/// </summary>
         [DataMember(IsRequired=true)]
-        [Column("IdScriptType", DbDataType.Numeric)]
+        [Column("IdScriptType", DbDataType.Int)]
 		[NotNull()]
 		[Description("Identyfikator typu skryptu z tabeli artScriptType.")]
 		public int IdScriptType { get; set; }

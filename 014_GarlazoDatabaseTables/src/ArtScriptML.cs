@@ -3,7 +3,6 @@ using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
 using System.Runtime.Serialization;
 

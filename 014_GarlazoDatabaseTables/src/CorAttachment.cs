@@ -344,8 +344,8 @@ namespace Garlazo.Database.Tables
 					// case either way. Columns[2] must be Name (after Id and UID). Reordering the
 					// column properties breaks this index.
 					conds.Add(engine.Dialect.CaseSensitive ?
-						"UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, tableColumn: tableInfo.Columns[2]) + ")"
-						: "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, tableColumn: tableInfo.Columns[2]));
+						"UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[2]) + ")"
+						: "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[2]));
 				}
 			}
             

@@ -91,7 +91,7 @@ namespace Garlazo.Database.Tables
 		public override int? IdReporter { get; set; }
 
 		[DataMember(IsRequired = true)]
-		[Column("ReporterUID", DbDataType.Binary)]
+		[Column("ReporterUID", DbDataType.Uid)]
 		[Description("Unikalny identyfikator użytkownika, który dokonał zmiany. Wymagany przez RODO.")]
 		public override Guid? ReporterUID { get; set; }
 

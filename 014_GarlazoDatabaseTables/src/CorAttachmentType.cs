@@ -79,7 +79,7 @@ namespace Garlazo.Database.Tables
       // concatenated directly.
       p_whereClauses.Add(C.Id + " = " + (new DbValue(p_Id).ToSqlString(engine.Dialect)));
       if (p_whereClauses.Count > 0)
-        return engine.Select<CorAttachmentType>(whereClause: String.Join(" AND ", p_whereClauses)).First;
+        return engine.Select<CorAttachmentType>(columns: null, where: String.Join(" AND ", p_whereClauses)).First;
       else
         return engine.Select<CorAttachmentType>().First;
     }
@@ -102,12 +102,12 @@ namespace Garlazo.Database.Tables
         if (p_Name == null)
           p_whereClauses.Add(C.Name + " IS NULL");
         else
-        p_whereClauses.Add(engine.Dialect.CaseSensitive ? "UPPER(" + C.Name + ") = UPPER(" + (new DbValue(p_Name).ToSqlString(engine.Dialect, columnInfo: p_tableInfo.Columns[1])) + ")" : C.Name + " = " + (new DbValue(p_Name).ToSqlString(engine.Dialect, columnInfo: p_tableInfo.Columns[1])));
+        p_whereClauses.Add(engine.Dialect.CaseSensitive ? "UPPER(" + C.Name + ") = UPPER(" + (new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, p_tableInfo.Columns[1])) + ")" : C.Name + " = " + (new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, p_tableInfo.Columns[1])));
       }
       // With no condition, the first record of the whole table is returned rather than null.
       // Otherwise First gives null when nothing matched.
       if (p_whereClauses.Count > 0)
-        return engine.Select<CorAttachmentType>(whereClause: String.Join(" AND ", p_whereClauses)).First;
+        return engine.Select<CorAttachmentType>(columns: null, where: String.Join(" AND ", p_whereClauses)).First;
       else
         return engine.Select<CorAttachmentType>().First;
     }

@@ -13,8 +13,8 @@ namespace Garlazo.Database.Tables {
     [Table("corAttachmentUserAbsence")]
     [Description("Wiąże załączniki z tabelą nieobecności.")]
     [SchemaVersion("16.2.4")]
-    [Index("PK_corAttachmentUserAbsence", DbIndexFlags.DbUnique | DbIndexFlags.DbPrimaryKey, "IdAttachment", DbSortOrder.Asc, "IdItem", DbSortOrder.Asc)]
-    [Index("IX_corAttachmentUserAbsence_IdItem", DbIndexFlags.DbIndex, "IdItem", DbSortOrder.Asc)]
+    [Index("PK_corAttachmentUserAbsence", DbIndexFlags.Unique | DbIndexFlags.DbPrimaryKey, "IdAttachment", DbSortOrder.Asc, "IdItem", DbSortOrder.Asc)]
+    [Index("IX_corAttachmentUserAbsence_IdItem", DbIndexFlags.None, "IdItem", DbSortOrder.Asc)]
     [KnownType(typeof(AttachmentRelation))]
     public class CorAttachmentUserAbsence: AttachmentRelation {
         /// <summary>
@@ -41,7 +41,7 @@ namespace Garlazo.Database.Tables {
         public override int? IdUserCreated { get; set; }
 
         [DataMember(IsRequired = true)]
-        [Column("CreationTime", DbDataType.DbDateTime)]
+        [Column("CreationTime", DbDataType.DateTime)]
         [Description("Data utworzenie rekordu.")]
         public override DateTime? CreationTime { get; set; }
 

@@ -23,7 +23,7 @@ namespace Garlazo.Database.Tables
     [Index(I.IX_corCompany, DbIndexFlags.Unique, "Name", DbSortOrder.Ascending, "VatId", DbSortOrder.Ascending)]
     [Index(I.IX_corCompany_UID, DbIndexFlags.Unique, "UID", DbSortOrder.Ascending)]
     [FilteredIndex(I.FIX_corCompany_IdPnpCompany, DbIndexFlags.Unique, "(" + C.IdPnpCompany + " IS NOT NULL)", "IdPnpCompany", DbSortOrder.Ascending)]
-    [FilteredIndex(I.FIX_corCompany_DefaultEmployer, DbIndexFlags.Unique, "(" + C.DefaultEmployer + " IS NOT NULL AND " + C.DefaultEmployer + "<>(0))", "DefaultEmployer", DbSortOrder.Ascending)]
+    [FilteredIndex(I.FIX_corCompany_DefaultEmployer, DbIndexFlags.Unique, "(" + C.DefaultEmployer + " IS NOT NULL AND " + C.DefaultEmployer + "=$TRUE$)", "DefaultEmployer", DbSortOrder.Ascending)]
     public class CorCompany : DbRecord
     {
         /// <summary>

@@ -122,7 +122,7 @@ namespace Garlazo.Database.Tables
 		[DataMember(IsRequired = true)]
 		[Column("CreationTime", DbDataType.DateTime)]
 		[ReadOnly]
-		[Timestamp(DbTimestampType.OnInsert)]
+		[Timestamp(DbTimestampType.Insert)]
 		[Description("Data i czas utworzenia rekordu. [Timestamp(INSERT)]")]
 		public DateTime? CreationTime { get; set; }
 
@@ -248,8 +248,8 @@ namespace Garlazo.Database.Tables
 					// Uppercasing both sides keeps the match case-insensitive on case-sensitive
 					// dialects. Columns[3] must be Name (after Id, CreationTime, IdCompany).
 					conds.Add(engine.Dialect.CaseSensitive ?
-						"UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, tableColumn: tableInfo.Columns[3]) + ")"
-						: "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, tableColumn: tableInfo.Columns[3]));
+						"UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[3]) + ")"
+						: "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[3]));
 				}
 			}
             

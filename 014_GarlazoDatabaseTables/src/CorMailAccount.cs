@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Migration;
-using Seldeza.Library.Extensions;
-using Garlazo.Database.Migration;
 
 namespace Garlazo.Database.Tables
 {

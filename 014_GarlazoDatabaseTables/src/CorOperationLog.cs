@@ -85,7 +85,7 @@ namespace Garlazo.Database.Tables
       /// Czas UTC rozpoczęcia operacji.
       /// </summary>
       [DataMember(IsRequired = true)]
-      [Column("BeginUtcTime", DbDataType.Timestamp)]
+      [Column("BeginUtcTime", DbDataType.DateTime)]
       [NotNull]
       [Description("Czas UTC rozpoczęcia operacji.")]
       public DateTime BeginUtcTime { get; set; }
@@ -93,7 +93,7 @@ namespace Garlazo.Database.Tables
       /// Czas UTC zakończenia operacji.
       /// </summary>
       [DataMember(IsRequired = true)]
-      [Column("EndUtcTime", DbDataType.Timestamp)]
+      [Column("EndUtcTime", DbDataType.DateTime)]
       [Description("Czas UTC zakończenia operacji.")]
       public DateTime? EndUtcTime { get; set; }
       /// <summary>

@@ -37,7 +37,7 @@ namespace Garlazo.Database.Tables
         public virtual int Lcid { get; set; }
 
         [DataMember(IsRequired = true)]
-        [Column("Value", DbDataType.VarString)]
+        [Column("Value", DbDataType.VarChar)]
         [NotNull]
         public virtual string Value { get; set; }
 

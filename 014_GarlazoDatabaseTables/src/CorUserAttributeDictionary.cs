@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Data.SqlTypes;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Temporary;
 using System.Runtime.Serialization;
-using Garlazo.Tools.Xml;
 using S = Garlazo.Database.Tables;
 
 namespace Garlazo.Database.Tables

@@ -26,7 +26,7 @@ namespace Garlazo.Database.Tables {
   /// Przechowuje szczegóły zmian pracowników.
   /// </summary>
   [DataContractAttribute()]
-  [KnownTypeAttribute(typeof(Garlazo.Database.ChangeDetails))]
+  [KnownTypeAttribute(typeof(ChangeDetails))]
   [Seldeza.Library.Data.Attributes.SchemaVersionAttribute("16.2.4")]
   [Seldeza.Library.Data.Attributes.TableAttribute("corUserChangeDetails")]
   [KnownTypeAttribute(typeof(CorUserChangeDetailsML))]
@@ -34,7 +34,7 @@ namespace Garlazo.Database.Tables {
   [Seldeza.Library.Data.Attributes.DescriptionAttribute("Przechowuje szczegóły zmian dla pracowników.")]
   [Seldeza.Library.Data.Attributes.IndexAttribute("PK_corUserChangeDetails", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique, new object[] {
   "Id", DbSortOrder.Ascending})]
-  public class CorUserChangeDetails : Garlazo.Database.ChangeDetails {
+  public class CorUserChangeDetails : ChangeDetails {
 
   /* Constructors
      ----------------------------------------------------------------- */

@@ -26,7 +26,7 @@ namespace Garlazo.Database.Tables {
   /// Przechowuje typy modyfikacji pracowników.
   /// </summary>
   [DataContractAttribute()]
-  [KnownTypeAttribute(typeof(Garlazo.Database.ChangeType))]
+  [KnownTypeAttribute(typeof(ChangeType))]
   [Seldeza.Library.Data.Attributes.SchemaVersionAttribute("16.2.4")]
   [Seldeza.Library.Data.Attributes.TableAttribute("corUserChangeType")]
   [Seldeza.Library.Data.Attributes.DescriptionAttribute("Przechowuje typy modyfikacji pracowników.")]
@@ -34,7 +34,7 @@ namespace Garlazo.Database.Tables {
   "Id", DbSortOrder.Ascending})]
   [Seldeza.Library.Data.Attributes.IndexAttribute("IX_corUserChangeType", DbIndexFlags.Unique, new object[] {
   "Name", DbSortOrder.Ascending})]
-  public class CorUserChangeType : Garlazo.Database.ChangeType {
+  public class CorUserChangeType : ChangeType {
 
   /* Constructors
      ----------------------------------------------------------------- */

@@ -203,7 +203,7 @@ namespace Garlazo.Database.Tables
 			whereSql.Add("[Id] = " + new DbValue(p_Id).ToSqlString(engine.Dialect));
 
 			if (whereSql.Count > 0)
-				return engine.Select<CorUserNote>(columns: null, whereSql: string.Join(" AND ", whereSql), orderBySql: null).First;
+				return engine.Select<CorUserNote>(columns: null, where: string.Join(" AND ", whereSql), orderBy: null).First;
 			else
 				return engine.Select<CorUserNote>(columns: null).First;
 		}
@@ -219,7 +219,7 @@ namespace Garlazo.Database.Tables
 			whereSql.Add("[IdOwner] = " + new DbValue(p_IdOwner).ToSqlString(engine.Dialect));
 
 			if (whereSql.Count > 0)
-				return engine.Select<CorUserNote>(columns: null, whereSql: string.Join(" AND ", whereSql), orderBySql: null);
+				return engine.Select<CorUserNote>(columns: null, where: string.Join(" AND ", whereSql), orderBy: null);
 			else
 				return engine.Select<CorUserNote>(columns: null);
 		}
@@ -237,7 +237,7 @@ namespace Garlazo.Database.Tables
 				whereSql.Add("[IdReporter] = " + new DbValue((object)p_IdReporter).ToSqlString(engine.Dialect));
 
 			if (whereSql.Count > 0)
-				return engine.Select<CorUserNote>(columns: null, whereSql: string.Join(" AND ", whereSql), orderBySql: null);
+				return engine.Select<CorUserNote>(columns: null, where: string.Join(" AND ", whereSql), orderBy: null);
 			else
 				return engine.Select<CorUserNote>(columns: null);
 		}

@@ -135,7 +135,7 @@ namespace Garlazo.Database.Tables
 			whereSql.Add("[LCID] = " + new DbValue(p_LCID).ToSqlString(engine.Dialect));
 
 			if (whereSql.Count > 0)
-				return engine.Select<CorUserNoteTypeML>(columns: null, whereSql: string.Join(" AND ", whereSql), orderBySql: null).First;
+				return engine.Select<CorUserNoteTypeML>(columns: null, where: string.Join(" AND ", whereSql), orderBy: null).First;
 			else
 				return engine.Select<CorUserNoteTypeML>(columns: null).First;
 		}
@@ -157,14 +157,14 @@ namespace Garlazo.Database.Tables
 				if (p_Name == null)
 					whereSql.Add("[Name] IS NULL");
 				else
-					whereSql.Add(engine.Dialect.CaseSensitive ? "UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, columnInfo: table.Columns[2]) + ")" : "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, columnInfo: table.Columns[2]));
+					whereSql.Add(engine.Dialect.CaseSensitive ? "UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, table.Columns[2]) + ")" : "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, table.Columns[2]));
 			}
 
 			// The LCID filter is always added, so the search stays within one language.
 			whereSql.Add("[LCID] = " + new DbValue(p_LCID).ToSqlString(engine.Dialect));
 
 			if (whereSql.Count > 0)
-				return engine.Select<CorUserNoteTypeML>(columns: null, whereSql: string.Join(" AND ", whereSql), orderBySql: null).First;
+				return engine.Select<CorUserNoteTypeML>(columns: null, where: string.Join(" AND ", whereSql), orderBy: null).First;
 			else
 				return engine.Select<CorUserNoteTypeML>(columns: null).First;
 		}

@@ -124,7 +124,7 @@ namespace Garlazo.Database.Tables
 			whereSql.Add("[IdPluginType] = " + new DbValue(p_IdPluginType).ToSqlString(engine.Dialect));
 
 			if (whereSql.Count > 0)
-				return engine.Select<CorUserPlugin>(columns: null, whereSql: string.Join(" AND ", whereSql), orderBySql: null).First;
+				return engine.Select<CorUserPlugin>(columns: null, where: string.Join(" AND ", whereSql), orderBy: null).First;
 			else
 				return engine.Select<CorUserPlugin>(columns: null).First;
 		}

@@ -121,7 +121,7 @@ namespace Garlazo.Database.Tables
 			filter.Add("[IdPluginType] = " + new DbValue(p_IdPluginType).ToSqlString(engine.Dialect));
 
 			if (filter.Count > 0)
-				return engine.Select<CorUserRole>(filter: String.Join(" AND ", filter)).First;
+				return engine.Select<CorUserRole>(columns: null, where: String.Join(" AND ", filter)).First;
 
 			return engine.Select<CorUserRole>().First;
 		}

@@ -122,7 +122,7 @@ namespace Garlazo.Database.Tables
 			filter.Add("[LCID] = " + new DbValue(p_LCID).ToSqlString(engine.Dialect));
 
 			if (filter.Count > 0)
-				return engine.Select<CorUserStatusML>(filter: String.Join(" AND ", filter)).First;
+				return engine.Select<CorUserStatusML>(columns: null, where: String.Join(" AND ", filter)).First;
 
 			return engine.Select<CorUserStatusML>().First;
 		}
@@ -146,13 +146,13 @@ namespace Garlazo.Database.Tables
 				if(p_Status == null)
 					filter.Add("[Status] IS NULL");
 				else
-					filter.Add(engine.Dialect.CaseSensitive ? ("UPPER([Status]) = UPPER(" + new DbValue(p_Status).ToSqlString(engine.Dialect, forInsert:false, forUpdate:false, enquote:false, column:tableInfo.Columns[2]) + ")") : ("[Status] = " + new DbValue(p_Status).ToSqlString(engine.Dialect, forInsert:false, forUpdate:false, enquote:false, column:tableInfo.Columns[2])));
+					filter.Add(engine.Dialect.CaseSensitive ? ("UPPER([Status]) = UPPER(" + new DbValue(p_Status).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[2]) + ")") : ("[Status] = " + new DbValue(p_Status).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[2])));
 			}
 
 			filter.Add("[LCID] = " + new DbValue(p_LCID).ToSqlString(engine.Dialect));
 
 			if (filter.Count > 0)
-				return engine.Select<CorUserStatusML>(filter: String.Join(" AND ", filter)).First;
+				return engine.Select<CorUserStatusML>(columns: null, where: String.Join(" AND ", filter)).First;
 
 			return engine.Select<CorUserStatusML>().First;
 		}

@@ -130,7 +130,7 @@ namespace Garlazo.Database.Tables
 			filter.Add("[Id] = " + new DbValue(p_Id).ToSqlString(engine.Dialect));
 
 			if (filter.Count > 0)
-				return engine.Select<CorUserString>(filter: String.Join(" AND ", filter)).First;
+				return engine.Select<CorUserString>(columns: null, where: String.Join(" AND ", filter)).First;
 
 			return engine.Select<CorUserString>().First;
 		}
@@ -148,7 +148,7 @@ namespace Garlazo.Database.Tables
 			filter.Add("[IdUser] = " + new DbValue(p_IdUser).ToSqlString(engine.Dialect));
 
 			if (filter.Count > 0)
-				return engine.Select<CorUserString>(filter: String.Join(" AND ", filter)).First;
+				return engine.Select<CorUserString>(columns: null, where: String.Join(" AND ", filter)).First;
 
 			return engine.Select<CorUserString>().First;
 		}

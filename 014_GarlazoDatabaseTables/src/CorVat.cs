@@ -48,7 +48,7 @@ namespace Garlazo.Database.Tables
     /// Multiplier, not a percent: a net amount of 200 at 0.23 gives 46 VAT.
     /// </summary>
     [DataMember(IsRequired = true)]
-    [Column("Vat", Seldeza.Library.Data.DbDataType.Double)]
+    [Column("Vat", Seldeza.Library.Data.DbDataType.Float)]
     [Description("Stawka podatku VAT. Określana jako mnożnik, np. wartość 0.23 odpowiada stawce 23%.")]
     public double? Vat { get; set; }    
     
@@ -99,7 +99,7 @@ namespace Garlazo.Database.Tables
 
       if (whereStatements.Count > 0)
       {
-        return engine.Select<CorVat>(whereClause: string.Join(" AND ", whereStatements)).First;
+        return engine.Select<CorVat>(columns: null, where: string.Join(" AND ", whereStatements)).First;
       }
       else
       {
@@ -125,14 +125,14 @@ namespace Garlazo.Database.Tables
           // On a case-sensitive dialect both sides are wrapped in UPPER so "Vat23" and "VAT23"
           // match; otherwise plain equality is used and case handling is left to the dialect.
           whereStatements.Add(engine.Dialect.CaseSensitive
-            ? "UPPER(" + C.Label + ") = UPPER(" + new DbValue(p_Label).ToSqlString(engine.Dialect, columnInfo: tableInfo.Columns[1]) + ")"
-            : C.Label + " = " + new DbValue(p_Label).ToSqlString(engine.Dialect, columnInfo: tableInfo.Columns[1]));
+            ? "UPPER(" + C.Label + ") = UPPER(" + new DbValue(p_Label).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[1]) + ")"
+            : C.Label + " = " + new DbValue(p_Label).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[1]));
         }
       }
 
       if (whereStatements.Count > 0)
       {
-        return engine.Select<CorVat>(whereClause: string.Join(" AND ", whereStatements)).First;
+        return engine.Select<CorVat>(columns: null, where: string.Join(" AND ", whereStatements)).First;
       }
       else
       {
@@ -158,7 +158,7 @@ namespace Garlazo.Database.Tables
 
       if (whereStatements.Count > 0)
       {
-        return engine.Select<CorVat>(whereClause: string.Join(" AND ", whereStatements));
+        return engine.Select<CorVat>(columns: null, where: string.Join(" AND ", whereStatements));
       }
       else
       {
@@ -186,7 +186,7 @@ namespace Garlazo.Database.Tables
 
       if (whereStatements.Count > 0)
       {
-        return engine.Select<CorVat>(whereClause: string.Join(" AND ", whereStatements)).First;
+        return engine.Select<CorVat>(columns: null, where: string.Join(" AND ", whereStatements)).First;
       }
       else
       {
@@ -214,7 +214,7 @@ namespace Garlazo.Database.Tables
 
       if (whereStatements.Count > 0)
       {
-        return engine.Select<CorVat>(whereClause: string.Join(" AND ", whereStatements)).First;
+        return engine.Select<CorVat>(columns: null, where: string.Join(" AND ", whereStatements)).First;
       }
       else
       {

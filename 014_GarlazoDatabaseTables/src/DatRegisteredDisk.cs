@@ -267,8 +267,8 @@ namespace Garlazo.Database.Tables
                     conditions.Add("[Vendor] IS NULL");
                 else
                     conditions.Add(engine.Dialect.CaseSensitive ? 
-                        "UPPER([Vendor]) = UPPER(" + new DbValue(p_Vendor).ToSqlString(engine.Dialect, excludeUDTConversion: false, excludeDbConversion: false, paramMarker: false, column:tableInfo.Columns[ 2 ]) + ")" : 
-                        "[Vendor] = " + new DbValue(p_Vendor).ToSqlString(engine.Dialect, excludeUDTConversion: false, excludeDbConversion: false, paramMarker: false, column:tableInfo.Columns[ 2 ]));
+                        "UPPER([Vendor]) = UPPER(" + new DbValue(p_Vendor).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[ 2 ]) + ")" : 
+                        "[Vendor] = " + new DbValue(p_Vendor).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[ 2 ]));
             }
             if (p_Name == null || p_Name.Length > 0)
             {
@@ -276,8 +276,8 @@ namespace Garlazo.Database.Tables
                     conditions.Add("[Name] IS NULL");
                 else
                     conditions.Add(engine.Dialect.CaseSensitive ? 
-                        "UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, excludeUDTConversion: false, excludeDbConversion: false, paramMarker: false, column:tableInfo.Columns[ 3 ]) + ")" : 
-                        "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, excludeUDTConversion: false, excludeDbConversion: false, paramMarker: false, column:tableInfo.Columns[ 3 ]));
+                        "UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[ 3 ]) + ")" : 
+                        "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[ 3 ]));
             }
             if (p_SerialNumber == null || p_SerialNumber.Length > 0)
             {
@@ -285,8 +285,8 @@ namespace Garlazo.Database.Tables
                     conditions.Add("[SerialNumber] IS NULL");
                 else
                     conditions.Add(engine.Dialect.CaseSensitive ? 
-                        "UPPER([SerialNumber]) = UPPER(" + new DbValue(p_SerialNumber).ToSqlString(engine.Dialect, excludeUDTConversion: false, excludeDbConversion: false, paramMarker: false, column:tableInfo.Columns[ 5 ]) + ")" : 
-                        "[SerialNumber] = " + new DbValue(p_SerialNumber).ToSqlString(engine.Dialect, excludeUDTConversion: false, excludeDbConversion: false, paramMarker: false, column:tableInfo.Columns[ 5 ]));
+                        "UPPER([SerialNumber]) = UPPER(" + new DbValue(p_SerialNumber).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[ 5 ]) + ")" : 
+                        "[SerialNumber] = " + new DbValue(p_SerialNumber).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[ 5 ]));
             }
 
             // Reached only when all three arguments are empty strings. Then the whole table is

@@ -67,7 +67,7 @@ namespace Garlazo.Database.Tables
             set ;
         }
         [ DataMember( IsRequired = true ) ]
-        [ Column( "Latitude", DbDataType.Double ) ]
+        [ Column( "Latitude", DbDataType.Float ) ]
         [ NotNull ]
         [ Description( "Szerokość geograficzna." ) ]
         public Double Latitude
@@ -77,7 +77,7 @@ namespace Garlazo.Database.Tables
         }
 
         [ DataMember( IsRequired = true ) ]
-        [ Column( "Longitude", DbDataType.Double ) ]
+        [ Column( "Longitude", DbDataType.Float ) ]
         [ NotNull ]
         [ Description( "Długość geograficzna." ) ]
         public Double Longitude
@@ -91,7 +91,7 @@ namespace Garlazo.Database.Tables
         /// description.
         /// </summary>
         [ DataMember( IsRequired = true ) ]
-        [ Column( "HorizontalAccuracy", DbDataType.Double ) ]
+        [ Column( "HorizontalAccuracy", DbDataType.Float ) ]
         [ NotNull ]
         [ Description( "Dokładność szerokości i długości geograficznej w metrach." ) ]
         public Double HorizontalAccuracy

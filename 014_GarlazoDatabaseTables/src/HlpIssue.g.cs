@@ -1,6 +1,6 @@
 namespace Garlazo.Database.Tables
 {
-    using Garlazo.Environment.RegSettings;
+    using static Garlazo.Environment.RegSettings;
     using Garlazo.Tools;
     using Seldeza.Library;
     using Seldeza.Library.Data;

@@ -6,7 +6,6 @@ using System.Data;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Methods;
 using Tools;
 
 /// <summary>

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Engines;
-using Seldeza.Library.Data.Expressions;
 
 namespace Garlazo.Database.Tables
 {
@@ -131,7 +129,7 @@ namespace Garlazo.Database.Tables
             if (filter.Count > 0)
             {
                 return engine.Select<HlpIssueAttributeTemplateML>(
-                    filter: String.Join(" AND ", filter)
+                    columns: null, where: String.Join(" AND ", filter)
                     ).First;
             }
 
@@ -205,7 +203,7 @@ namespace Garlazo.Database.Tables
                 // LCID 1045 give [Name] = 'X' AND [FieldName] IS NULL AND [LCID] = 1045, with the
                 // quoting supplied by the dialect.
                 return engine.Select<HlpIssueAttributeTemplateML>(
-                    filter: String.Join(" AND ", filter)
+                    columns: null, where: String.Join(" AND ", filter)
                     ).First;
             }
 

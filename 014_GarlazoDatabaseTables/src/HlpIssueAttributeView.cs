@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Engines;
-using Seldeza.Library.Data.Expressions;
 
 namespace Garlazo.Database.Tables
 {
@@ -133,7 +131,7 @@ namespace Garlazo.Database.Tables
             if (filter.Count > 0)
             {
                 return engine.Select<HlpIssueAttributeView>(
-                    filter: String.Join(" AND ", filter)
+                    columns: null, where: String.Join(" AND ", filter)
                     ).First;
             }
 
@@ -178,7 +176,7 @@ namespace Garlazo.Database.Tables
             if (filter.Count > 0)
             {
                 return engine.Select<HlpIssueAttributeView>(
-                    filter: String.Join(" AND ", filter)
+                    columns: null, where: String.Join(" AND ", filter)
                     ).First;
             }
 
@@ -211,7 +209,7 @@ namespace Garlazo.Database.Tables
             if (filter.Count > 0)
             {
                 return engine.Select<HlpIssueAttributeView>(
-                    filter: String.Join(" AND ", filter)
+                    columns: null, where: String.Join(" AND ", filter)
                     ).First;
             }
 

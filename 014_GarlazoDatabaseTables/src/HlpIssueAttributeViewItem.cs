@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Engines;
-using Seldeza.Library.Data.Expressions;
 
 namespace Garlazo.Database.Tables
 {
@@ -108,7 +106,7 @@ namespace Garlazo.Database.Tables
             if (filter.Count > 0)
             {
                 return engine.Select<HlpIssueAttributeViewItem>(
-                    filter: String.Join(" AND ", filter)
+                    columns: null, where: String.Join(" AND ", filter)
                     ).First;
             }
 

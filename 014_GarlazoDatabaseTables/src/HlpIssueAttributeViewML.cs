@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Engines;
-using Seldeza.Library.Data.Expressions;
 
 namespace Garlazo.Database.Tables
 {
@@ -121,7 +119,7 @@ namespace Garlazo.Database.Tables
             if (filter.Count > 0)
             {
                 return engine.Select<HlpIssueAttributeViewML>(
-                    filter: String.Join(" AND ", filter)
+                    columns: null, where: String.Join(" AND ", filter)
                     ).First;
             }
 
@@ -168,7 +166,7 @@ namespace Garlazo.Database.Tables
             if (filter.Count > 0)
             {
                 return engine.Select<HlpIssueAttributeViewML>(
-                    filter: String.Join(" AND ", filter)
+                    columns: null, where: String.Join(" AND ", filter)
                     ).First;
             }
 

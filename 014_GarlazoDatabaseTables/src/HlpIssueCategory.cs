@@ -12,7 +12,6 @@ namespace Garlazo.Database.Tables
   using Seldeza.Library.Data;
   using Seldeza.Library.Data.Attributes;
   
-  using Application = Garlazo.Environment.Application;
 
 
 
@@ -221,7 +220,7 @@ namespace Garlazo.Database.Tables
       DbTableInfo l_TI = DbTableBinding.Get(typeof(HlpIssueCategory));
       // Columns[5] is Name in declaration order (Id, StdId, StdVersion, IdParent, IdAssigned,
       // Name).
-      List<string> l_Where = new List<string>(); if (p_Name == null || p_Name.Length > 0) if (p_Name == null) l_Where.Add("[Name] IS NULL"); else l_Where.Add(engine.Dialect.CaseSensitive ? $"UPPER([Name]) = UPPER({new DbValue(p_Name).ToSqlString(engine.Dialect, ignoreNoCsMarker: false, ignoreUppercase: false, forceNoCsFunction: false, column: l_TI.Columns[5])})" : "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, ignoreNoCsMarker: false, ignoreUppercase: false, forceNoCsFunction: false, column: l_TI.Columns[5]));
+      List<string> l_Where = new List<string>(); if (p_Name == null || p_Name.Length > 0) if (p_Name == null) l_Where.Add("[Name] IS NULL"); else l_Where.Add(engine.Dialect.CaseSensitive ? $"UPPER([Name]) = UPPER({new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, l_TI.Columns[5])})" : "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, l_TI.Columns[5]));
       if (p_IdParent == null) l_Where.Add("[IdParent] IS NULL"); else l_Where.Add("[IdParent] = " + new DbValue(p_IdParent).ToSqlString(engine.Dialect));
       if (p_StdId == null) l_Where.Add("[StdId] IS NULL"); else l_Where.Add("[StdId] = " + new DbValue(p_StdId).ToSqlString(engine.Dialect));
       if (l_Where.Count > 0) return engine.Select<HlpIssueCategory>(null, String.Join(" AND ", l_Where)).First; else return engine.Select<HlpIssueCategory>(null).First;

@@ -16,7 +16,7 @@ namespace Garlazo.Database.Tables
 	[SchemaVersion("16.2.4")]
 	[Table("hlpIssueCategoryML")]
 	[Description("Przechowuje kategorie problemów.")]
-	[Index("PK_hlpIssueCategoryML", DbIndexFlags.PrimaryKey+DbIndexFlags.Unique, "Id", DbSortOrder.Ascending, "LCID", DbSortOrder.Ascending)]
+	[Index("PK_hlpIssueCategoryML", DbIndexFlags.PrimaryKey|DbIndexFlags.Unique, "Id", DbSortOrder.Ascending, "LCID", DbSortOrder.Ascending)]
 	[Index("IX_hlpIssueCategoryML_2", DbIndexFlags.Unique, "Name", DbSortOrder.Ascending, "IdParent", DbSortOrder.Ascending, "StdId", DbSortOrder.Ascending, "LCID", DbSortOrder.Ascending)]
 	public class HlpIssueCategoryML : DbTranslationRecord
 	{

@@ -16,7 +16,7 @@ namespace Garlazo.Database.Tables
 	[SchemaVersion("16.2.4")]
 	[Table("hlpIssueChangeDetails")]
 	[KnownType(typeof(HlpIssueChangeDetailsML))]
-	[Index("PK_hlpIssueChangeDetails", DbIndexFlags.PrimaryKey+DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
+	[Index("PK_hlpIssueChangeDetails", DbIndexFlags.PrimaryKey|DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
 	[SatelliteTable(typeof(HlpIssueChangeDetailsML))]
 	[Index("IX_hlpIssueChangeDetails_IdChange", DbIndexFlags.None, "IdChange", DbSortOrder.Ascending)]
 	[Description("Przechowuje szczegóły zmian dla zgłoszeń.")]

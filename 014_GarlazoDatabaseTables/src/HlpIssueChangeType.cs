@@ -15,7 +15,7 @@ namespace Garlazo.Database.Tables
 	[KnownType(typeof(ChangeType))]
 	[SchemaVersion("16.2.4")]
 	[Table("hlpIssueChangeType")]
-	[Index("PK_hlpIssueChangeType", DbIndexFlags.PrimaryKey+DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
+	[Index("PK_hlpIssueChangeType", DbIndexFlags.PrimaryKey|DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
 	[Index("IX_hlpIssueChangeType", DbIndexFlags.Unique, "Name", DbSortOrder.Ascending)]
 	[Description("Przechowuje typy modyfikacji zadań.")]
 	public class HlpIssueChangeType : ChangeType

@@ -157,7 +157,7 @@ namespace Garlazo.Database.Tables
 
             l_Where.Add ("[Id] = " + new Seldeza.Library.Data.DbValue (p_Id).ToSqlString (engine.Dialect));
 
-            if (l_Where.Count > 0) return engine.Select <HlpIssueComment> (where: string.Join (" AND ", l_Where)).First;
+            if (l_Where.Count > 0) return engine.Select <HlpIssueComment> (columns: null, where: string.Join (" AND ", l_Where)).First;
             return engine.Select <HlpIssueComment> ().First;
         } /* FindBy_Id */
 
@@ -171,7 +171,7 @@ namespace Garlazo.Database.Tables
 
             l_Where.Add ("[IdIssue] = " + new Seldeza.Library.Data.DbValue (p_IdIssue).ToSqlString (engine.Dialect));
 
-            if (l_Where.Count > 0) return engine.Select <HlpIssueComment> (where: string.Join (" AND ", l_Where));
+            if (l_Where.Count > 0) return engine.Select <HlpIssueComment> (columns: null, where: string.Join (" AND ", l_Where));
             return engine.Select <HlpIssueComment> ();
         } /* FindBy_IdIssue */
 
@@ -186,7 +186,7 @@ namespace Garlazo.Database.Tables
             if (!p_IdUserCreated.HasValue) l_Where.Add ("[IdUserCreated] IS NULL");
             else l_Where.Add ("[IdUserCreated] = " + new Seldeza.Library.Data.DbValue (p_IdUserCreated).ToSqlString (engine.Dialect));
 
-            if (l_Where.Count > 0) return engine.Select <HlpIssueComment> (where: string.Join (" AND ", l_Where));
+            if (l_Where.Count > 0) return engine.Select <HlpIssueComment> (columns: null, where: string.Join (" AND ", l_Where));
             return engine.Select <HlpIssueComment> ();
         } /* FindBy_IdUserCreated */
 
@@ -200,7 +200,7 @@ namespace Garlazo.Database.Tables
             if (!p_IdUserUpdated.HasValue) l_Where.Add ("[IdUserUpdated] IS NULL");
             else l_Where.Add ("[IdUserUpdated] = " + new Seldeza.Library.Data.DbValue (p_IdUserUpdated).ToSqlString (engine.Dialect));
 
-            if (l_Where.Count > 0) return engine.Select <HlpIssueComment> (where: string.Join (" AND ", l_Where));
+            if (l_Where.Count > 0) return engine.Select <HlpIssueComment> (columns: null, where: string.Join (" AND ", l_Where));
             return engine.Select <HlpIssueComment> ();
         } /* FindBy_IdUserUpdated */
 
@@ -210,7 +210,7 @@ namespace Garlazo.Database.Tables
 
             l_Where.Add ("[UID] = " + new Seldeza.Library.Data.DbValue (p_UID).ToSqlString (engine.Dialect));
 
-            if (l_Where.Count > 0) return engine.Select <HlpIssueComment> (where: string.Join (" AND ", l_Where)).First;
+            if (l_Where.Count > 0) return engine.Select <HlpIssueComment> (columns: null, where: string.Join (" AND ", l_Where)).First;
             return engine.Select <HlpIssueComment> ().First;
         } /* FindBy_UID */
 

@@ -28,7 +28,7 @@ namespace Garlazo.Database.Tables
         )]
     [Index(
         "IX_hlpIssueDepartment_IdDepartment",
-        DbIndexFlags.Unknown,
+        DbIndexFlags.None,
         "IdDepartment",
         DbSortOrder.Ascending
         )]

@@ -121,7 +121,7 @@ namespace Garlazo.Database.Tables
 
             l_Where.Add ("[Id] = " + new Seldeza.Library.Data.DbValue (p_Id).ToSqlString (engine.Dialect));
 
-            if (l_Where.Count > 0) return engine.Select <HlpIssueImportance> (where: string.Join (" AND ", l_Where)).First;
+            if (l_Where.Count > 0) return engine.Select <HlpIssueImportance> (columns: null, where: string.Join (" AND ", l_Where)).First;
             return engine.Select <HlpIssueImportance> ().First;
         } /* FindBy_Id */
 
@@ -142,7 +142,7 @@ namespace Garlazo.Database.Tables
                 else l_Where.Add (engine.Dialect.CaseSensitive ? "UPPER([Name]) = UPPER(" + new Seldeza.Library.Data.DbValue (p_Name).ToSqlString (engine.Dialect, false, false, false, l_Table.Columns[5]) + ")" : "[Name] = " + new Seldeza.Library.Data.DbValue (p_Name).ToSqlString (engine.Dialect, false, false, false, l_Table.Columns[5]));
             }
 
-            if (l_Where.Count > 0) return engine.Select <HlpIssueImportance> (where: string.Join (" AND ", l_Where)).First;
+            if (l_Where.Count > 0) return engine.Select <HlpIssueImportance> (columns: null, where: string.Join (" AND ", l_Where)).First;
             return engine.Select <HlpIssueImportance> ().First;
         } /* FindBy_Name */
 
@@ -156,7 +156,7 @@ namespace Garlazo.Database.Tables
 
             l_Where.Add ("[Sequence] = " + new Seldeza.Library.Data.DbValue (p_Sequence).ToSqlString (engine.Dialect));
 
-            if (l_Where.Count > 0) return engine.Select <HlpIssueImportance> (where: string.Join (" AND ", l_Where));
+            if (l_Where.Count > 0) return engine.Select <HlpIssueImportance> (columns: null, where: string.Join (" AND ", l_Where));
             return engine.Select <HlpIssueImportance> ();
         } /* FindBy_Sequence */
 
@@ -172,7 +172,7 @@ namespace Garlazo.Database.Tables
             if (!p_Value.HasValue) l_Where.Add ("[Value] IS NULL");
             else l_Where.Add ("[Value] = " + new Seldeza.Library.Data.DbValue (p_Value).ToSqlString (engine.Dialect));
 
-            if (l_Where.Count > 0) return engine.Select <HlpIssueImportance> (where: string.Join (" AND ", l_Where)).First;
+            if (l_Where.Count > 0) return engine.Select <HlpIssueImportance> (columns: null, where: string.Join (" AND ", l_Where)).First;
             return engine.Select <HlpIssueImportance> ().First;
         } /* FindBy_Value */
 
@@ -188,7 +188,7 @@ namespace Garlazo.Database.Tables
             if (!p_StdId.HasValue) l_Where.Add ("[StdId] IS NULL");
             else l_Where.Add ("[StdId] = " + new Seldeza.Library.Data.DbValue (p_StdId).ToSqlString (engine.Dialect));
 
-            if (l_Where.Count > 0) return engine.Select <HlpIssueImportance> (where: string.Join (" AND ", l_Where)).First;
+            if (l_Where.Count > 0) return engine.Select <HlpIssueImportance> (columns: null, where: string.Join (" AND ", l_Where)).First;
             return engine.Select <HlpIssueImportance> ().First;
         } /* FindBy_StdId */
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
-using Seldeza.Library.Extensions;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
 
@@ -47,7 +46,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator zgłoszenia z tabeli hlpIssue. 
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("IdIssue", DbDataType.RevisionKey)]
+		[Column("IdIssue", DbDataType.Int)]
 		[PrimaryKey]
 		[NotNull]
 		[Description("Identyfikator zgłoszenia z tabeli hlpIssue.")]
@@ -76,7 +75,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator użytkownika z tabeli ucoUser. 
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("IdUser", DbDataType.RevisionKey)]
+		[Column("IdUser", DbDataType.Int)]
 		[PrimaryKey]
 		[NotNull]
 		[Description("Identyfikator użytkownika z tabeli ucoUser.")]

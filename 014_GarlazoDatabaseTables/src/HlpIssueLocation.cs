@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
-using Seldeza.Library.Extensions;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
 
@@ -37,7 +36,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator zgłoszenia z tabeli hlpIssue. 
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("IdItem", DbDataType.RevisionKey)]
+		[Column("IdItem", DbDataType.Int)]
 		[PrimaryKey]
 		[NotNull]
 		[Description("Identyfikator zgłoszenia z tabeli hlpIssue.")]
@@ -53,7 +52,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator lokalizacji z tabeli corLocation. 
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("IdLocation", DbDataType.RevisionKey)]
+		[Column("IdLocation", DbDataType.Int)]
 		[PrimaryKey]
 		[NotNull]
 		[Description("Identyfikator lokalizacji z tabeli corLocation.")]
@@ -69,7 +68,7 @@ namespace Garlazo.Database.Tables
 		/// Flaga domyślnej lokalizacji. 
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("DefaultLocation", DbDataType.LogicalValue)]
+		[Column("DefaultLocation", DbDataType.Boolean)]
 		[Description("Flaga domyślnej lokalizacji.")]
 		public override bool?	DefaultLocation
 		{

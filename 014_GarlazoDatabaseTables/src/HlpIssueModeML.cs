@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
-using Seldeza.Library.Extensions;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
 
@@ -48,7 +47,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator rekordu. 
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("Id", DbDataType.RevisionKey)]
+		[Column("Id", DbDataType.Int)]
 		[PrimaryKey]
 		[NotNull]
 		[Description("Identyfikator rekordu.")]
@@ -73,7 +72,7 @@ namespace Garlazo.Database.Tables
 		/// LCID 
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("LCID", DbDataType.RevisionKey)]
+		[Column("LCID", DbDataType.Int)]
 		[PrimaryKey]
 		[NotNull]
 		[Description("LCID")]

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
-using Seldeza.Library.Extensions;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
 
@@ -37,7 +36,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator rekordu. 
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("Id", DbDataType.RevisionKey)]
+		[Column("Id", DbDataType.Int)]
 		[Identity]
 		[PrimaryKey]
 		[NotNull]
@@ -54,7 +53,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator zgłoszenia z tabeli hlpIssue. 
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("IdOwner", DbDataType.RevisionKey)]
+		[Column("IdOwner", DbDataType.Int)]
 		[NotNull]
 		[Description("Identyfikator zgłoszenia z tabeli hlpIssue.")]
 		public override int 	IdOwner
@@ -69,7 +68,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator pracownika z tabeli ucoUser, który dodał notatkę. 
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("IdReporter", DbDataType.RevisionKey)]
+		[Column("IdReporter", DbDataType.Int)]
 		[Description("Identyfikator pracownika z tabeli ucoUser, który dodał notatkę.")]
 		public override int? 	IdReporter
 		{
@@ -82,7 +81,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator typu notatki z tabeli hlpIssueNoteType. 
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("IdType", DbDataType.RevisionKey)]
+		[Column("IdType", DbDataType.Int)]
 		[Description("Identyfikator typu notatki z tabeli hlpIssueNoteType.")]
 		public override int? 	IdType
 		{
@@ -135,7 +134,7 @@ namespace Garlazo.Database.Tables
 		/// Flaga oznaczająca, że notatka jest już nieaktualna, np. czynność została wykonana. 
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("Done", DbDataType.LogicalValue)]
+		[Column("Done", DbDataType.Boolean)]
 		[Description("Flaga oznaczająca, że notatka jest już nieaktualna, np. czynność została wykonana.")]
 		public override bool?	Done
 		{

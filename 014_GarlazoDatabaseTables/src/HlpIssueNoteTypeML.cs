@@ -7,7 +7,6 @@ namespace Garlazo.Database.Tables
 	using System.Runtime.Serialization;
 	using Seldeza.Library.Data;
 	using Seldeza.Library.Data.Attributes;
-	using Seldeza.Library.Data.Validation;
 
 	#region HlpIssueNoteTypeML
 

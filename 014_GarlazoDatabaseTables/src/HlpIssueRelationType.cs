@@ -68,7 +68,7 @@ namespace Garlazo.Database.Tables
 			var t_Criteria=new List<string>();
 			// Pole należące do klucza głównego - typ całkowity, nie może być NULL:
 			t_Criteria.Add("[Id] = "+new DbValue(p_Id).ToSqlString(engine.Dialect));
-			if(t_Criteria.Count>0) return engine.Select<HlpIssueRelationType>(criteria:string.Join(" AND ",t_Criteria)).First;
+			if(t_Criteria.Count>0) return engine.Select<HlpIssueRelationType>(columns: null, where:string.Join(" AND ",t_Criteria)).First;
 			return engine.Select<HlpIssueRelationType>().First;
 		}
 
@@ -82,7 +82,7 @@ namespace Garlazo.Database.Tables
 				if(p_Name==null) t_Criteria.Add("[Name] IS NULL");
 				else t_Criteria.Add(engine.Dialect.CaseSensitive ? "UPPER([Name]) = UPPER("+new DbValue(p_Name).ToSqlString(engine.Dialect,false,false,false,t_TableInfo.Columns[1])+")" : "[Name] = "+new DbValue(p_Name).ToSqlString(engine.Dialect,false,false,false,t_TableInfo.Columns[1]));
 			}
-			if(t_Criteria.Count>0) return engine.Select<HlpIssueRelationType>(criteria:string.Join(" AND ",t_Criteria)).First;
+			if(t_Criteria.Count>0) return engine.Select<HlpIssueRelationType>(columns: null, where:string.Join(" AND ",t_Criteria)).First;
 			return engine.Select<HlpIssueRelationType>().First;
 		}
 		#endregion

@@ -13,7 +13,6 @@ namespace Garlazo.Database.Tables
   using Seldeza.Library.Data;
   using Seldeza.Library.Data.Attributes;
   
-  using Application = Garlazo.Environment.Application;
   using Garlazo.Tools;
   using System.Drawing;
 
@@ -160,7 +159,7 @@ namespace Garlazo.Database.Tables
       // sides are upper-cased, so "open" still finds "Open". Columns[4] is Status in declaration
       // order (Id 0, StdId 1, StdVersion 2, Sequence 3, Status 4). Moving a property changes which
       // column metadata is passed.
-      List<string> l_Where = new List<string>(); if (p_Status == null || p_Status.Length > 0) if (p_Status == null) l_Where.Add("[Status] IS NULL"); else l_Where.Add(engine.Dialect.CaseSensitive ? $"UPPER([Status]) = UPPER({new DbValue(p_Status).ToSqlString(engine.Dialect, ignoreNoCsMarker: false, ignoreUppercase: false, forceNoCsFunction: false, column: l_TI.Columns[4])})" : "[Status] = " + new DbValue(p_Status).ToSqlString(engine.Dialect, ignoreNoCsMarker: false, ignoreUppercase: false, forceNoCsFunction: false, column: l_TI.Columns[4]));
+      List<string> l_Where = new List<string>(); if (p_Status == null || p_Status.Length > 0) if (p_Status == null) l_Where.Add("[Status] IS NULL"); else l_Where.Add(engine.Dialect.CaseSensitive ? $"UPPER([Status]) = UPPER({new DbValue(p_Status).ToSqlString(engine.Dialect, false, false, false, l_TI.Columns[4])})" : "[Status] = " + new DbValue(p_Status).ToSqlString(engine.Dialect, false, false, false, l_TI.Columns[4]));
       if (l_Where.Count > 0) return engine.Select<HlpIssueStatus>(null, String.Join(" AND ", l_Where)).First; else return engine.Select<HlpIssueStatus>(null).First;
     }
 

@@ -150,9 +150,9 @@ namespace Garlazo.Database.Tables
                 {
                     where.Add(
                         (engine.Dialect.CaseSensitive ? 
-                        "UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, columnInfo: tableInfo.Columns[1]) + ")"
+                        "UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[1]) + ")"
                         :
-                        "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, columnInfo: tableInfo.Columns[1])));
+                        "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[1])));
                 }
             }
             #endregion CaseSensitive

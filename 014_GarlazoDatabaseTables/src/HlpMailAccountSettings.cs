@@ -3,13 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Linq;
-using Seldeza.Library.Data.Result;
-using Seldeza.Library.Data.Table;
 
 using System.Runtime.Serialization;
-using Seldeza.Library.Data.Changes;
-using Seldeza.Library.Data.Logging;
 
 //This class was automatically generated in version 16.2.12. Do not modify it.
 namespace Garlazo.Database.Tables

@@ -83,7 +83,7 @@ namespace Garlazo.Database.Tables
 			// First yields a single record for the composite key; a caller needs both the id and
 			// the locale to get one translation.
 			return l_FilterClauses.Count > 0
-				? engine.Select<HlpSlaAttributeDictionaryML>(columns: null, filterClause: string.Join(" AND ", l_FilterClauses), orderByClause: null).First
+				? engine.Select<HlpSlaAttributeDictionaryML>(columns: null, where: string.Join(" AND ", l_FilterClauses), orderBy: null).First
 				: engine.Select<HlpSlaAttributeDictionaryML>(columns: null).First;
 		}
 

@@ -20,7 +20,7 @@ namespace Garlazo.Database.Tables
 	[SatelliteTable(typeof(HlpSlaAttributeTemplateML))]
 	[Index(name: "PK_hlpSlaAttributeTemplate", flags: DbIndexFlags.Unique | DbIndexFlags.Primary, columns: new object[] { "Id", DbSortOrder.Ascending })]
 	[Index(name: "IX_hlpSlaAttributeTemplate", flags: DbIndexFlags.NonUnique, columns: new object[] { "Name", DbSortOrder.Ascending, "FieldName", DbSortOrder.Ascending })]
-	[FilteredIndex(name: "FIX_hlpSlaAttributeTemplate_StdId", flags: DbIndexFlags.NonUnique, condition: "([StdId] IS NOT NULL)", columns: new object[] { "StdId", DbSortOrder.Ascending })]
+	[FilteredIndex(name: "FIX_hlpSlaAttributeTemplate_StdId", flags: DbIndexFlags.NonUnique, filter: "([StdId] IS NOT NULL)", columns: new object[] { "StdId", DbSortOrder.Ascending })]
 	[SchemaVersion("16.2.4")]
 	public class HlpSlaAttributeTemplate : AttributeTemplate
 	{
@@ -127,7 +127,7 @@ namespace Garlazo.Database.Tables
 			l_FilterClauses.Add("[Id] = " + new DbValue(p_Id).ToSqlString(engine.Dialect));
 
 			return l_FilterClauses.Count > 0
-				? engine.Select<HlpSlaAttributeTemplate>(columns: null, filterClause: string.Join(" AND ", l_FilterClauses), orderByClause: null).First
+				? engine.Select<HlpSlaAttributeTemplate>(columns: null, where: string.Join(" AND ", l_FilterClauses), orderBy: null).First
 				: engine.Select<HlpSlaAttributeTemplate>(columns: null).First;
 		}
 
@@ -167,7 +167,7 @@ namespace Garlazo.Database.Tables
 			// returns whichever row comes first. The IX index is non-unique, so even with filters
 			// only the first match is returned.
 			return l_FilterClauses.Count > 0
-				? engine.Select<HlpSlaAttributeTemplate>(columns: null, filterClause: string.Join(" AND ", l_FilterClauses), orderByClause: null).First
+				? engine.Select<HlpSlaAttributeTemplate>(columns: null, where: string.Join(" AND ", l_FilterClauses), orderBy: null).First
 				: engine.Select<HlpSlaAttributeTemplate>(columns: null).First;
 		}
 
@@ -191,7 +191,7 @@ namespace Garlazo.Database.Tables
 			// StdId is not declared unique, so when several rows match, only the first is
 			// returned.
 			return l_FilterClauses.Count > 0
-				? engine.Select<HlpSlaAttributeTemplate>(columns: null, filterClause: string.Join(" AND ", l_FilterClauses), orderByClause: null).First
+				? engine.Select<HlpSlaAttributeTemplate>(columns: null, where: string.Join(" AND ", l_FilterClauses), orderBy: null).First
 				: engine.Select<HlpSlaAttributeTemplate>(columns: null).First;
 		}
 

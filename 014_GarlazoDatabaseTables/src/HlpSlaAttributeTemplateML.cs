@@ -91,7 +91,7 @@ namespace Garlazo.Database.Tables
 			l_FilterClauses.Add("[LCID] = " + new DbValue(p_LCID).ToSqlString(engine.Dialect));
 
 			return l_FilterClauses.Count > 0
-				? engine.Select<HlpSlaAttributeTemplateML>(columns: null, filterClause: string.Join(" AND ", l_FilterClauses), orderByClause: null).First
+				? engine.Select<HlpSlaAttributeTemplateML>(columns: null, where: string.Join(" AND ", l_FilterClauses), orderBy: null).First
 				: engine.Select<HlpSlaAttributeTemplateML>(columns: null).First;
 		}
 
@@ -132,7 +132,7 @@ namespace Garlazo.Database.Tables
 			// The IX index is non-unique, so when several translations match, only the first is
 			// returned.
 			return l_FilterClauses.Count > 0
-				? engine.Select<HlpSlaAttributeTemplateML>(columns: null, filterClause: string.Join(" AND ", l_FilterClauses), orderByClause: null).First
+				? engine.Select<HlpSlaAttributeTemplateML>(columns: null, where: string.Join(" AND ", l_FilterClauses), orderBy: null).First
 				: engine.Select<HlpSlaAttributeTemplateML>(columns: null).First;
 		}
 

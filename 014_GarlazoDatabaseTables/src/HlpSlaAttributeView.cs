@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Common;
 
 namespace Garlazo.Database.Tables
 {
@@ -14,7 +13,7 @@ namespace Garlazo.Database.Tables
 	/// not null, so any number of rows may leave it empty.
 	/// </summary>
 	[DataContract]
-	[KnownType(typeof(Garlazo.Database.Base.AttributeView))]
+	[KnownType(typeof(AttributeView))]
 	[SchemaVersion("16.2.4")]
 	[Table("hlpSlaAttributeView")]
 	[KnownType(typeof(Tables.HlpSlaAttributeViewML))]
@@ -23,7 +22,7 @@ namespace Garlazo.Database.Tables
 	[Index("PK_hlpSlaAttributeView", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique, new object[] { "Id", DbSortOrder.Standard })]
 	[Index("IX_hlpSlaAttributeView", DbIndexFlags.Regular | DbIndexFlags.Unique, new object[] { "Name", DbSortOrder.Standard })]
 	[FilteredIndex("FIX_hlpSlaAttributeView_StdId", DbIndexFlags.Regular | DbIndexFlags.Unique, "([StdId] IS NOT NULL)", new object[] { "StdId", DbSortOrder.Standard })]
-	public class HlpSlaAttributeView : Garlazo.Database.Base.AttributeView
+	public class HlpSlaAttributeView : AttributeView
 	{
 		public new const string T = "[hlpSlaAttributeView]";
 
@@ -67,7 +66,7 @@ namespace Garlazo.Database.Tables
 		[PrimaryKey]
 		[NotNull]
 		[Key]
-		[Column(nameof(C.Id), DbDataType.Identifier)]
+		[Column(nameof(C.Id), DbDataType.Int)]
 		[Description("Identyfikator rekordu.")]
 		public override int Id { get; set; }
 
@@ -99,7 +98,7 @@ namespace Garlazo.Database.Tables
 		public override string Description { get; set; }
 
 		[DataMember(IsRequired = true)]
-		[Column(nameof(C.Icon), DbDataType.Stream)]
+		[Column(nameof(C.Icon), DbDataType.VarBinary)]
 		[Description("Obrazek skojarzony z widokiem.")]
 		public override byte[] Icon { get; set; }
 

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Common;
 
 namespace Garlazo.Database.Tables
 {
@@ -13,12 +12,12 @@ namespace Garlazo.Database.Tables
 	/// appear in a given view only once. There is no separate Id column.
 	/// </summary>
 	[DataContract]
-	[KnownType(typeof(Garlazo.Database.Base.AttributeViewItem))]
+	[KnownType(typeof(AttributeViewItem))]
 	[SchemaVersion("16.2.4")]
 	[Table("hlpSlaAttributeViewItem")]
 	[Description("Wiąże definicje atrybutów umowy SLA z widokiem atrybutów.")]
 	[Index("PK_hlpSlaAttributeViewItem", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique, new object[] { "IdView", DbSortOrder.Standard, "IdTemplate", DbSortOrder.Standard })]
-	public class HlpSlaAttributeViewItem : Garlazo.Database.Base.AttributeViewItem
+	public class HlpSlaAttributeViewItem : AttributeViewItem
 	{
 		public new const string T = "[hlpSlaAttributeViewItem]";
 
@@ -50,14 +49,14 @@ namespace Garlazo.Database.Tables
 		[DataMember(IsRequired = true)]
 		[PrimaryKey]
 		[NotNull]
-		[Column(nameof(C.IdView), DbDataType.Identifier)]
+		[Column(nameof(C.IdView), DbDataType.Int)]
 		[Description("Identyfikator widoku z tabeli hlpSlaAttributeView.")]
 		public override int IdView { get; set; }
 
 		[DataMember(IsRequired = true)]
 		[PrimaryKey]
 		[NotNull]
-		[Column(nameof(C.IdTemplate), DbDataType.Identifier)]
+		[Column(nameof(C.IdTemplate), DbDataType.Int)]
 		[Description("Identyfikator szablonu atrybutu z tabeli hlpSlaAttributeTemplate.")]
 		public override int IdTemplate { get; set; }
 

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Common;
 
 namespace Garlazo.Database.Tables
 {
@@ -56,14 +55,14 @@ namespace Garlazo.Database.Tables
 		[DataMember(IsRequired = true)]
 		[PrimaryKey]
 		[NotNull]
-		[Column(nameof(C.Id), DbDataType.Identifier)]
+		[Column(nameof(C.Id), DbDataType.Int)]
 		[Description("Identyfikator rekordu.")]
 		public int Id { get; set; }
 
 		[DataMember(IsRequired = true)]
 		[PrimaryKey]
 		[NotNull]
-		[Column(nameof(C.LCID), DbDataType.Identifier)]
+		[Column(nameof(C.LCID), DbDataType.Int)]
 		[Description("LCID")]
 		public override int LCID { get; set; }
 

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Common;
 
 namespace Garlazo.Database.Tables
 {
@@ -14,7 +13,7 @@ namespace Garlazo.Database.Tables
 	/// recordsets.
 	/// </summary>
 	[DataContract]
-	[KnownType(typeof(Garlazo.Database.Base.ChangeItem))]
+	[KnownType(typeof(ChangeItem))]
 	[SchemaVersion("16.2.4")]
 	[Table("hlpSlaChange")]
 	[Description("Przechowuje historię zmian umów SLA.")]
@@ -22,7 +21,7 @@ namespace Garlazo.Database.Tables
 	[Index("IX_hlpSlaChange_ModifiedDate", DbIndexFlags.Regular, new object[] { "ModifiedDate", DbSortOrder.Standard })]
 	[Index("IX_hlpSlaChange_IdItem", DbIndexFlags.Regular, new object[] { "IdItem", DbSortOrder.Standard })]
 	[Index("IX_hlpSlaChange_IdReporter", DbIndexFlags.Regular, new object[] { "IdReporter", DbSortOrder.Standard })]
-	public class HlpSlaChange : Garlazo.Database.Base.ChangeItem
+	public class HlpSlaChange : ChangeItem
 	{
 		public new const string T = "[hlpSlaChange]";
 
@@ -68,20 +67,20 @@ namespace Garlazo.Database.Tables
 		[PrimaryKey]
 		[NotNull]
 		[Key]
-		[Column(nameof(C.Id), DbDataType.Identifier)]
+		[Column(nameof(C.Id), DbDataType.Int)]
 		[Description("Identyfikator rekordu.")]
 		public override int Id { get; set; }
 
 		[DataMember(IsRequired = true)]
 		[NotNull]
-		[Column(nameof(C.IdItem), DbDataType.Identifier)]
+		[Column(nameof(C.IdItem), DbDataType.Int)]
 		[Description("Identyfikator SLA z tabeli hlpSla.")]
 		public override int IdItem { get; set; }
 
 		// Nullable. A change can have no reporter, and IdServiceAccount may carry the actor
 		// instead.
 		[DataMember(IsRequired = true)]
-		[Column(nameof(C.IdReporter), DbDataType.Identifier)]
+		[Column(nameof(C.IdReporter), DbDataType.Int)]
 		[Description("Identyfikator pracownika z tabeli ucoUser, który dokonał zmiany.")]
 		public override int? IdReporter { get; set; }
 
@@ -103,7 +102,7 @@ namespace Garlazo.Database.Tables
 		public override string Comment { get; set; }
 
 		[DataMember(IsRequired = true)]
-		[Column(nameof(C.IdServiceAccount), DbDataType.Identifier)]
+		[Column(nameof(C.IdServiceAccount), DbDataType.Int)]
 		[Description("Identyfikator konta serwisowego z tabeli corServiceAccount.")]
 		public override int? IdServiceAccount { get; set; }
 

@@ -138,7 +138,7 @@ namespace Garlazo.Database.Tables
     public string Description { get; set; }
 
     [DataMember(IsRequired = true)]
-    [Column("Icon", DbDataType.VarBinaryMax)]
+    [Column("Icon", DbDataType.VarBinary)]
     [Description(@"Obrazek skojarzony z planem SLA.")]
     public byte[] Icon { get; set; }
 

@@ -514,12 +514,12 @@ namespace Garlazo.Database.Tables
 
         // Stored as a currency column, while the matching property is decimal.
         [DataMember(IsRequired = true)]
-        [Column("NetPrice", DbDataType.Currency)]
+        [Column("NetPrice", DbDataType.Money)]
         [Description("Cena netto.")]
         public decimal? NetPrice { get; set; }
 
         [DataMember(IsRequired = true)]
-        [Column("GrossPrice", DbDataType.Currency)]
+        [Column("GrossPrice", DbDataType.Money)]
         [Description("Cena brutto.")]
         public decimal? GrossPrice { get; set; }
 

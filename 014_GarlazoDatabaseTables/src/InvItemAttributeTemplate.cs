@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 using System.Linq;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Syntax;
-using Garlazo.Database.Lookups;
 namespace Garlazo.Database.Tables
 {
 /// <summary>
@@ -20,7 +18,7 @@ namespace Garlazo.Database.Tables
 [SchemaVersion("16.2.4")]
 [SatelliteTable(typeof(InvItemAttributeTemplateML))]
 [Description("Definiuje szablon atrybutu wyposażenia.")]
-[Index("PK_invItemAttributeTemplate"   , DbIndexFlags.Unique | DbIndexFlags.SortAsc, new object[] { "Id", DbSortOrder.Asc })]
+[Index("PK_invItemAttributeTemplate"   , DbIndexFlags.Unique, new object[] { "Id", DbSortOrder.Asc })]
 [Index("IX_invItemAttributeTemplate_2" , DbIndexFlags.NonUnique, new object[] { "Name", DbSortOrder.Asc, "FieldName", DbSortOrder.Asc })]
 [FilteredIndex("FIX_invItemAttributeTemplate_StdId", DbIndexFlags.NonUnique, "([StdId] IS NOT NULL)", new object[] { "StdId", DbSortOrder.Asc })]
 public class InvItemAttributeTemplate : AttributeTemplate

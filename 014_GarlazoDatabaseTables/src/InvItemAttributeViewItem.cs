@@ -3,9 +3,6 @@ using System.Runtime.Serialization;
 using Seldeza.Library;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Enums;
-using Seldeza.Library.Data.Expressions;
-using Seldeza.Library.Extensions;
 namespace Garlazo.Database.Tables
 {
 	/// <summary>

@@ -201,7 +201,7 @@ namespace Garlazo.Database.Tables
 		/// Gets or sets Id.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("Id", DbDataType.Reference)]
+		[Column("Id", DbDataType.Int)]
 		[Identity]
 		[PrimaryKey]
 		[NotNull]
@@ -213,7 +213,7 @@ namespace Garlazo.Database.Tables
 		/// Gets or sets IdItem.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("IdItem", DbDataType.Reference)]
+		[Column("IdItem", DbDataType.Int)]
 		[NotNull]
 		[Description("Identyfikator wyposażenia z tabeli invItem.")]
 		public override int IdItem { get; set; }
@@ -222,7 +222,7 @@ namespace Garlazo.Database.Tables
 		/// Gets or sets IdReporter.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("IdReporter", DbDataType.Reference)]
+		[Column("IdReporter", DbDataType.Int)]
 		[Description("Identyfikator pracownika z tabeli ucoUser, który dokonał zmiany.")]
 		public override int? IdReporter { get; set; }
 
@@ -255,7 +255,7 @@ namespace Garlazo.Database.Tables
 		/// Gets or sets IdServiceAccount.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("IdServiceAccount", DbDataType.Reference)]
+		[Column("IdServiceAccount", DbDataType.Int)]
 		[Description("Identyfikator konta serwisowego z tabeli corServiceAccount.")]
 		public override int? IdServiceAccount { get; set; }
 

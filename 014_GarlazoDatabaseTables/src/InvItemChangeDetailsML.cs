@@ -112,7 +112,7 @@ namespace Garlazo.Database.Tables
 		/// Gets or sets Id.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("Id", DbDataType.Reference)]
+		[Column("Id", DbDataType.Int)]
 		[PrimaryKey]
 		[NotNull]
 		[Description("Identyfikator rekordu.")]
@@ -122,7 +122,7 @@ namespace Garlazo.Database.Tables
 		/// Gets or sets LCID.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("LCID", DbDataType.Reference)]
+		[Column("LCID", DbDataType.Int)]
 		[PrimaryKey]
 		[NotNull]
 		[Description("LCID")]

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Interfaces;
 
 namespace Garlazo.Database.Tables
 {
@@ -110,22 +109,22 @@ namespace Garlazo.Database.Tables
 		[DataMember(IsRequired = true)]
 		[Description("Data do, której obowiązuje relacja.")]
 		public DateTime? ValidTo { get; set; }
-		[Column("ProcessingPurpose", DbDataType.String40)]
+		[Column("ProcessingPurpose", DbDataType.NVarChar)]
 		[LocalizableColumn]
 		[DataMember(IsRequired = true)]
 		[Description("Cel przetwarzania zbioru danych. [Localizable]")]
 		public string ProcessingPurpose { get; set; }
-		[Column("ProcessingScope", DbDataType.String40)]
+		[Column("ProcessingScope", DbDataType.NVarChar)]
 		[LocalizableColumn]
 		[DataMember(IsRequired = true)]
 		[Description("Zakres przetwarzania zbioru danych. [Localizable]")]
 		public string ProcessingScope { get; set; }
-		[Column("Permissions", DbDataType.String40)]
+		[Column("Permissions", DbDataType.NVarChar)]
 		[LocalizableColumn]
 		[DataMember(IsRequired = true)]
 		[Description("Opis uprawnień do zbioru danych. [Localizable]")]
 		public string Permissions { get; set; }
-		[Column("LegalBasis", DbDataType.String40)]
+		[Column("LegalBasis", DbDataType.NVarChar)]
 		[LocalizableColumn]
 		[DataMember(IsRequired = true)]
 		[Description("Opis podstawy prawnej, na podstawie której podmiot ma dostęp do zbioru. [Localizable]")]

@@ -9,7 +9,6 @@ using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
 using Seldeza.Library.Collections.Generic;
 using Garlazo.Environment;
-using Seldeza.Library.Collections.Indexing;
 
 namespace Garlazo.Database.Tables
 {
@@ -211,7 +210,7 @@ namespace Garlazo.Database.Tables
     {
       return new Tools.DateTimeRange(relation.ValidFrom != null ? (DateTime)relation.ValidFrom : DateTime.MinValue,
         relation.ValidTo != null ? (DateTime)relation.ValidTo : DateTime.MaxValue,
-        includeBeginTime: false);
+        allDay: false);
     }
 
     /// <summary>
@@ -331,14 +330,14 @@ namespace Garlazo.Database.Tables
     { get; set; }
 
     [DataMember(IsRequired = true)]
-    [Column("Permissions", DbDataType.NoteText)]
+    [Column("Permissions", DbDataType.NText)]
     [Description("Opis uprawnień do zbioru danych. [Localizable]")]
     [LocalizableColumn()]
     public string Permissions
     { get; set; }
 
     [DataMember(IsRequired = true)]
-    [Column("LegalBasis", DbDataType.NoteText)]
+    [Column("LegalBasis", DbDataType.NText)]
     [Description("Opis podstawy prawnej, na podstawie której użytkownik ma dostęp do zbioru. [Localizable]")]
     [LocalizableColumn()]
     public string LegalBasis

@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using Seldeza.Library;
 using Seldeza.Library.Data;
-using Seldeza.Library.LocalizableRecords;
 
 namespace Garlazo.Database.Tables
 {

@@ -48,7 +48,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator rekordu.
 		/// </summary>
 		[DataMember(IsRequired=true)]
-		[Column("Id", DbDataType.BigSerial)]
+		[Column("Id", DbDataType.Int)]
 		[PrimaryKey][NotNull][Key]
 		[DescriptionAttribute("Identyfikator rekordu.")]
 		public int Id { get; set; }
@@ -57,7 +57,7 @@ namespace Garlazo.Database.Tables
 		/// Nazwa typu relacji zasobu z użytkownikiem.
 		/// </summary>
 		[DataMember(IsRequired=true)]
-		[Column("Name", DbDataType.NameString, 64)]
+		[Column("Name", DbDataType.NVarChar, 64)]
 		[NotNull]
 		[DescriptionAttribute("Nazwa typu relacji zasobu z użytkownikiem.")]
 		public string Name { get; set; }
@@ -66,7 +66,7 @@ namespace Garlazo.Database.Tables
 		/// Unikalny identyfikator typu relacji.
 		/// </summary>
 		[DataMember(IsRequired=true)]
-		[Column("UID", DbDataType.UID)]
+		[Column("UID", DbDataType.Uid)]
 		[DescriptionAttribute("Unikalny identyfikator typu relacji.")]
 		public Guid? UID { get; set; }
 

@@ -4,11 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Migration;
-using Seldeza.Library.Data.Namespace;
-using Garlazo.Database.Migration;
-using Garlazo.Environment.Namespace;
-using Garlazo.Tools.Namespace;
 
 namespace Garlazo.Database.Tables
 {
@@ -25,7 +20,7 @@ namespace Garlazo.Database.Tables
     [Index("PK_invProtocolProfile", DbIndexFlags.Primary | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
     [Index("IX_invProtocolProfile_IdUser", DbIndexFlags.None, "IdUser", DbSortOrder.Ascending)]
     [Index("IX_invProtocolProfile", DbIndexFlags.Unique, "Name", DbSortOrder.Ascending)]
-    [FilteredIndex("FIX_invProtocolProfile_DefaultProfile", DbIndexFlags.Unique, "([DefaultProfile] IS NOT NULL AND [DefaultProfile]<>(0))", new object[]
+    [FilteredIndex("FIX_invProtocolProfile_DefaultProfile", DbIndexFlags.Unique, "([DefaultProfile] IS NOT NULL AND [DefaultProfile]=$TRUE$)", new object[]
     {
         "DefaultProfile",
         DbSortOrder.Ascending,

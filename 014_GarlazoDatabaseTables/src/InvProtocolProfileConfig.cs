@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Seldeza.Library.Data;
-using Seldeza.Library.Data.Gates.Utils;
 using Garlazo.Database.Tables;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Utils;
 using System.Runtime.Serialization;
-using Seldeza.Library.Data.Introspection;
 
 namespace Garlazo.Database.Tables
 {

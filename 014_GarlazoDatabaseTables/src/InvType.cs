@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Extensions;
 using Garlazo.Environment;
 
 namespace Garlazo.Database.Tables
@@ -429,7 +428,7 @@ namespace Garlazo.Database.Tables
             WhereElements.Add( C.Id + " = " + new DbValue( p_Id ).ToSqlString( engine.Dialect ) );
 
             if( WhereElements.Count > 0 )
-                return engine.Select< InvType >( Where: String.Join( " AND ", WhereElements ) ).First;
+                return engine.Select< InvType >( columns: null, where: String.Join( " AND ", WhereElements ) ).First;
             else
                 return engine.Select< InvType >().First;
         }
@@ -467,7 +466,7 @@ namespace Garlazo.Database.Tables
             // <parent literal>. On other dialects it gives [Name] = <name literal> AND [IdParent]
             // = <parent literal>.
             if( WhereElements.Count > 0 )
-                return engine.Select< InvType >( Where: String.Join( " AND ", WhereElements ) ).First;
+                return engine.Select< InvType >( columns: null, where: String.Join( " AND ", WhereElements ) ).First;
             else
                 return engine.Select< InvType >().First;
         }
@@ -490,7 +489,7 @@ namespace Garlazo.Database.Tables
                 WhereElements.Add( C.IdParent + " = " + new DbValue( p_IdParent ).ToSqlString( engine.Dialect ) );
 
             if( WhereElements.Count > 0 )
-                return engine.Select< InvType >( Where: String.Join( " AND ", WhereElements ) );
+                return engine.Select< InvType >( columns: null, where: String.Join( " AND ", WhereElements ) );
             else
                 return engine.Select< InvType >();
         }
@@ -513,7 +512,7 @@ namespace Garlazo.Database.Tables
                 WhereElements.Add( C.StdId + " = " + new DbValue( p_StdId ).ToSqlString( engine.Dialect ) );
 
             if( WhereElements.Count > 0 )
-                return engine.Select< InvType >( Where: String.Join( " AND ", WhereElements ) ).First;
+                return engine.Select< InvType >( columns: null, where: String.Join( " AND ", WhereElements ) ).First;
             else
                 return engine.Select< InvType >().First;
         }

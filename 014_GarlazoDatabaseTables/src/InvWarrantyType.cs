@@ -4,9 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Migration;
-using Seldeza.Library.Data.Namespace;
-using Garlazo.Database.Migration;
 
 namespace Garlazo.Database.Tables
 {

@@ -1,6 +1,5 @@
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Constraints;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
@@ -84,7 +83,7 @@ namespace Garlazo.Database.Tables
         /// Obrazek.
         /// </summary>
         [DataMember(IsRequired=true)]
-        [Column("Image", DbDataType.Bin)]
+        [Column("Image", DbDataType.Binary)]
         [Description("Obrazek.")]
         public Byte[] Image { get; set; }
 

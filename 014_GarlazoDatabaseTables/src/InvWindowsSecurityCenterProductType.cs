@@ -1,6 +1,5 @@
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Constraints;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -260,7 +260,7 @@ namespace Garlazo.Database.Tables
         /// <summary>
         /// Identyfikator rekordu.
         /// </summary>
-        [Column("Id", DbDataType.UniqueIdentifier), Identity, PrimaryKey, NotNull, Key, Description("Identyfikator rekordu.")]
+        [Column("Id", DbDataType.Int), Identity, PrimaryKey, NotNull, Key, Description("Identyfikator rekordu.")]
         [DataMember(IsRequired = true)]
         public int Id { get; set; }
 
@@ -274,14 +274,14 @@ namespace Garlazo.Database.Tables
         /// <summary>
         /// Identyfikator grupy widoku organizacyjnego z tabeli corOVGroup. [RestrictDelete]
         /// </summary>
-        [Column("IdOVGroup", DbDataType.UniqueIdentifier), RestrictDelete, Description("Identyfikator grupy widoku organizacyjnego z tabeli corOVGroup. [RestrictDelete]")]
+        [Column("IdOVGroup", DbDataType.Int), RestrictDelete, Description("Identyfikator grupy widoku organizacyjnego z tabeli corOVGroup. [RestrictDelete]")]
         [DataMember(IsRequired = true)]
         public int? IdOVGroup { get; set; }
 
         /// <summary>
         /// Identyfikator firmy z tabeli corCompany.
         /// </summary>
-        [Column("IdCompany", DbDataType.UniqueIdentifier), Description("Identyfikator firmy z tabeli corCompany.")]
+        [Column("IdCompany", DbDataType.Int), Description("Identyfikator firmy z tabeli corCompany.")]
         [DataMember(IsRequired = true)]
         public int? IdCompany { get; set; }
 
@@ -295,7 +295,7 @@ namespace Garlazo.Database.Tables
         /// <summary>
         /// Identyfikator pracownika z tabeli ucoUser, który dodał licencję.
         /// </summary>
-        [Column("IdUserCreated", DbDataType.UniqueIdentifier), Description("Identyfikator pracownika z tabeli ucoUser, który dodał licencję.")]
+        [Column("IdUserCreated", DbDataType.Int), Description("Identyfikator pracownika z tabeli ucoUser, który dodał licencję.")]
         [DataMember(IsRequired = true)]
         public int? IdUserCreated { get; set; }
 
@@ -309,7 +309,7 @@ namespace Garlazo.Database.Tables
         /// <summary>
         /// Identyfikator pracownika z tabeli ucoUser, który zaktualizował licencję.
         /// </summary>
-        [Column("IdUserUpdated", DbDataType.UniqueIdentifier), Description("Identyfikator pracownika z tabeli ucoUser, który zaktualizował licencję.")]
+        [Column("IdUserUpdated", DbDataType.Int), Description("Identyfikator pracownika z tabeli ucoUser, który zaktualizował licencję.")]
         [DataMember(IsRequired = true)]
         public int? IdUserUpdated { get; set; }
 
@@ -323,49 +323,49 @@ namespace Garlazo.Database.Tables
         /// <summary>
         /// Identyfikator pracownika z tabeli ucoUser, który zarchiwizował licencję.
         /// </summary>
-        [Column("IdUserArchived", DbDataType.UniqueIdentifier), Description("Identyfikator pracownika z tabeli ucoUser, który zarchiwizował licencję.")]
+        [Column("IdUserArchived", DbDataType.Int), Description("Identyfikator pracownika z tabeli ucoUser, który zarchiwizował licencję.")]
         [DataMember(IsRequired = true)]
         public int? IdUserArchived { get; set; }
 
         /// <summary>
         /// Identyfikator rodzaju wpływu na działanie procesów biznesowych z tabeli corImpact.
         /// </summary>
-        [Column("IdImpact", DbDataType.UniqueIdentifier), Description("Identyfikator rodzaju wpływu na działanie procesów biznesowych z tabeli corImpact.")]
+        [Column("IdImpact", DbDataType.Int), Description("Identyfikator rodzaju wpływu na działanie procesów biznesowych z tabeli corImpact.")]
         [DataMember(IsRequired = true)]
         public int? IdImpact { get; set; }
 
         /// <summary>
         /// Identyfikator szablonu licencji z tabeli spaLicenseTemplate.
         /// </summary>
-        [Column("IdTemplate", DbDataType.UniqueIdentifier), Description("Identyfikator szablonu licencji z tabeli spaLicenseTemplate.")]
+        [Column("IdTemplate", DbDataType.Int), Description("Identyfikator szablonu licencji z tabeli spaLicenseTemplate.")]
         [DataMember(IsRequired = true)]
         public int? IdTemplate { get; set; }
 
         /// <summary>
         /// Identyfikator typu licencji z tabeli spaLicenseType.
         /// </summary>
-        [Column("IdType", DbDataType.UniqueIdentifier), Description("Identyfikator typu licencji z tabeli spaLicenseType.")]
+        [Column("IdType", DbDataType.Int), Description("Identyfikator typu licencji z tabeli spaLicenseType.")]
         [DataMember(IsRequired = true)]
         public int? IdType { get; set; }
 
         /// <summary>
         /// Identyfikator nazwy wydawcy z tabeli spaPublisher.
         /// </summary>
-        [Column("IdPublisher", DbDataType.UniqueIdentifier), Description("Identyfikator nazwy wydawcy z tabeli spaPublisher.")]
+        [Column("IdPublisher", DbDataType.Int), Description("Identyfikator nazwy wydawcy z tabeli spaPublisher.")]
         [DataMember(IsRequired = true)]
         public int? IdPublisher { get; set; }
 
         /// <summary>
         /// Nazwa licencji.
         /// </summary>
-        [Column("Name", DbDataType.VarChar, maxLength: 255), NotNull, Description("Nazwa licencji.")]
+        [Column("Name", DbDataType.VarChar, length: 255), NotNull, Description("Nazwa licencji.")]
         [DataMember(IsRequired = true)]
         public string Name { get; set; }
 
         /// <summary>
         /// Wersja licencji.
         /// </summary>
-        [Column("Version", DbDataType.VarChar, maxLength: 255), Description("Wersja licencji.")]
+        [Column("Version", DbDataType.VarChar, length: 255), Description("Wersja licencji.")]
         [DataMember(IsRequired = true)]
         public string Version { get; set; }
 
@@ -386,21 +386,21 @@ namespace Garlazo.Database.Tables
         /// <summary>
         /// Zawiera listę tagów oddzielonych średnikem.
         /// </summary>
-        [Column("Tags", DbDataType.VarChar, maxLength: 255), Description("Zawiera listę tagów oddzielonych średnikem.")]
+        [Column("Tags", DbDataType.VarChar, length: 255), Description("Zawiera listę tagów oddzielonych średnikem.")]
         [DataMember(IsRequired = true)]
         public string Tags { get; set; }
 
         /// <summary>
         /// Główny klucz licencji.
         /// </summary>
-        [Column("LicenseKey", DbDataType.VarChar, maxLength: 255), Description("Główny klucz licencji.")]
+        [Column("LicenseKey", DbDataType.VarChar, length: 255), Description("Główny klucz licencji.")]
         [DataMember(IsRequired = true)]
         public string LicenseKey { get; set; }
 
         /// <summary>
         /// Kod języka.
         /// </summary>
-        [Column("LangCode", DbDataType.VarChar, maxLength: 32), Description("Kod języka.")]
+        [Column("LangCode", DbDataType.VarChar, length: 32), Description("Kod języka.")]
         [DataMember(IsRequired = true)]
         public string LangCode { get; set; }
 
@@ -414,21 +414,21 @@ namespace Garlazo.Database.Tables
         /// <summary>
         /// Identyfikator typu instalacji z tabeli licInstallationType.
         /// </summary>
-        [Column("IdInstallationType", DbDataType.UniqueIdentifier), Description("Identyfikator typu instalacji z tabeli licInstallationType.")]
+        [Column("IdInstallationType", DbDataType.Int), Description("Identyfikator typu instalacji z tabeli licInstallationType.")]
         [DataMember(IsRequired = true)]
         public int? IdInstallationType { get; set; }
 
         /// <summary>
         /// Identyfikator ikony z tabeli sdaImage.
         /// </summary>
-        [Column("IdImage", DbDataType.UniqueIdentifier), Description("Identyfikator ikony z tabeli sdaImage.")]
+        [Column("IdImage", DbDataType.Int), Description("Identyfikator ikony z tabeli sdaImage.")]
         [DataMember(IsRequired = true)]
         public int? IdImage { get; set; }
 
         /// <summary>
         /// Identyfikator produktu.
         /// </summary>
-        [Column("ProductId", DbDataType.VarChar, maxLength: 255), Description("Identyfikator produktu.")]
+        [Column("ProductId", DbDataType.VarChar, length: 255), Description("Identyfikator produktu.")]
         [DataMember(IsRequired = true)]
         public string ProductId { get; set; }
 
@@ -484,56 +484,56 @@ namespace Garlazo.Database.Tables
         /// <summary>
         /// Numer inwentarzowy.
         /// </summary>
-        [Column("InventoryNumber", DbDataType.VarChar, maxLength: 255), Description("Numer inwentarzowy.")]
+        [Column("InventoryNumber", DbDataType.VarChar, length: 255), Description("Numer inwentarzowy.")]
         [DataMember(IsRequired = true)]
         public string InventoryNumber { get; set; }
 
         /// <summary>
         /// Kod w programie księgowym.
         /// </summary>
-        [Column("AccountCode", DbDataType.VarChar, maxLength: 128), Description("Kod w programie księgowym.")]
+        [Column("AccountCode", DbDataType.VarChar, length: 128), Description("Kod w programie księgowym.")]
         [DataMember(IsRequired = true)]
         public string AccountCode { get; set; }
 
         /// <summary>
         /// Identyfikator działu z tabeli corDepartment.
         /// </summary>
-        [Column("IdDepartment", DbDataType.UniqueIdentifier), Description("Identyfikator działu z tabeli corDepartment.")]
+        [Column("IdDepartment", DbDataType.Int), Description("Identyfikator działu z tabeli corDepartment.")]
         [DataMember(IsRequired = true)]
         public int? IdDepartment { get; set; }
 
         /// <summary>
         /// Identyfikator statusu licencji z tabeli licItemStatus.
         /// </summary>
-        [Column("IdStatus", DbDataType.UniqueIdentifier), Description("Identyfikator statusu licencji z tabeli licItemStatus.")]
+        [Column("IdStatus", DbDataType.Int), Description("Identyfikator statusu licencji z tabeli licItemStatus.")]
         [DataMember(IsRequired = true)]
         public int? IdStatus { get; set; }
 
         /// <summary>
         /// Identyfikator osoby odpowiedzialnej za wyposażenie z tabeli ucoUser.
         /// </summary>
-        [Column("IdResponsible", DbDataType.UniqueIdentifier), Description("Identyfikator osoby odpowiedzialnej za wyposażenie z tabeli ucoUser.")]
+        [Column("IdResponsible", DbDataType.Int), Description("Identyfikator osoby odpowiedzialnej za wyposażenie z tabeli ucoUser.")]
         [DataMember(IsRequired = true)]
         public int? IdResponsible { get; set; }
 
         /// <summary>
         /// Identyfikator głównego użytkownika z tabeli ucoUser.
         /// </summary>
-        [Column("IdMainUser", DbDataType.UniqueIdentifier), Description("Identyfikator głównego użytkownika z tabeli ucoUser.")]
+        [Column("IdMainUser", DbDataType.Int), Description("Identyfikator głównego użytkownika z tabeli ucoUser.")]
         [DataMember(IsRequired = true)]
         public int? IdMainUser { get; set; }
 
         /// <summary>
         /// Identyfikator dostawcy z tabeli corProvider.
         /// </summary>
-        [Column("IdProvider", DbDataType.UniqueIdentifier), Description("Identyfikator dostawcy z tabeli corProvider.")]
+        [Column("IdProvider", DbDataType.Int), Description("Identyfikator dostawcy z tabeli corProvider.")]
         [DataMember(IsRequired = true)]
         public int? IdProvider { get; set; }
 
         /// <summary>
         /// Numer faktury.
         /// </summary>
-        [Column("InvoiceNumber", DbDataType.VarChar, maxLength: 255), Description("Numer faktury.")]
+        [Column("InvoiceNumber", DbDataType.VarChar, length: 255), Description("Numer faktury.")]
         [DataMember(IsRequired = true)]
         public string InvoiceNumber { get; set; }
 
@@ -587,28 +587,28 @@ namespace Garlazo.Database.Tables
         /// <summary>
         /// Znacznik waluty.
         /// </summary>
-        [Column("PriceCurrency", DbDataType.VarChar, maxLength: 8), Description("Znacznik waluty.")]
+        [Column("PriceCurrency", DbDataType.VarChar, length: 8), Description("Znacznik waluty.")]
         [DataMember(IsRequired = true)]
         public string PriceCurrency { get; set; }
 
         /// <summary>
         /// Identyfikator stawki podatku VAT z tabeli corVat.
         /// </summary>
-        [Column("IdVat", DbDataType.UniqueIdentifier), Description("Identyfikator stawki podatku VAT z tabeli corVat.")]
+        [Column("IdVat", DbDataType.Int), Description("Identyfikator stawki podatku VAT z tabeli corVat.")]
         [DataMember(IsRequired = true)]
         public int? IdVat { get; set; }
 
         /// <summary>
         /// Liczba licencji na komputer.
         /// </summary>
-        [Column("CountPerComputer", DbDataType.UniqueIdentifier), Description("Liczba licencji na komputer.")]
+        [Column("CountPerComputer", DbDataType.Int), Description("Liczba licencji na komputer.")]
         [DataMember(IsRequired = true)]
         public int? CountPerComputer { get; set; }
 
         /// <summary>
         /// Liczba licencji na użytkownika.
         /// </summary>
-        [Column("CountPerUser", DbDataType.UniqueIdentifier), Description("Liczba licencji na użytkownika.")]
+        [Column("CountPerUser", DbDataType.Int), Description("Liczba licencji na użytkownika.")]
         [DataMember(IsRequired = true)]
         public int? CountPerUser { get; set; }
 

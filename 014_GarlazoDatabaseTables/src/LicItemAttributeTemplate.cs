@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using Seldeza.Library;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Logging;
 
 namespace Garlazo.Database.Tables
 {
@@ -24,11 +23,11 @@ namespace Garlazo.Database.Tables
 	[Index("PK_licItemAttributeTemplate", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique, new object[] {
 		"Id", DbSortOrder.Ascending
 	})]
-	[Index("IX_licItemAttributeTemplate", DbIndexFlags.ForeignKey | DbIndexFlags.Unique, new object[] {
+	[Index("IX_licItemAttributeTemplate", DbIndexFlags.Unique, new object[] {
 		"Name", DbSortOrder.Ascending,
 		"FieldName", DbSortOrder.Ascending
 	})]
-	[FilteredIndex("FIX_licItemAttributeTemplate_StdId", DbIndexFlags.ForeignKey | DbIndexFlags.Unique, "([StdId] IS NOT NULL)", new object[] {
+	[FilteredIndex("FIX_licItemAttributeTemplate_StdId", DbIndexFlags.Unique, "([StdId] IS NOT NULL)", new object[] {
 		"StdId", DbSortOrder.Ascending
 	})]
 	public class LicItemAttributeTemplate : AttributeTemplate

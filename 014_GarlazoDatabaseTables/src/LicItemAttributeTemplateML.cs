@@ -3,9 +3,7 @@ namespace Garlazo.Database.Tables { using System;
 	using System.Runtime.Serialization;
 	
 	using Seldeza.Library.Data;
-	using Seldeza.Library.Data.Mapping;
 	using Seldeza.Library.Data.Attributes;
-	using Seldeza.Library.Data.Reflection;
 	
 	using Garlazo.Environment;
 	using Seldeza.Library;

@@ -87,21 +87,21 @@ namespace Garlazo.Database.Tables {
     /// Identyfikator rekordu.
     /// <p class="fields">Data type: BIGINT NOT NULL</p>
     /// </summary>
-    [DataMember(IsRequired = true), Column("Id", DbDataType.INT64), Identity, PrimaryKey, NotNull, Key, Description("Identyfikator rekordu.")]
+    [DataMember(IsRequired = true), Column("Id", DbDataType.Int), Identity, PrimaryKey, NotNull, Key, Description("Identyfikator rekordu.")]
     public override int Id { get; set; }
 
     /// <summary>
     /// Identyfikator licencji z tabeli <c>licItem</c>.
     /// <p class="fields">Data type: BIGINT NOT NULL</p>
     /// </summary>
-    [DataMember(IsRequired = true), Column("IdItem", DbDataType.INT64), NotNull, Description("Identyfikator licencji z tabeli licItem.")]
+    [DataMember(IsRequired = true), Column("IdItem", DbDataType.Int), NotNull, Description("Identyfikator licencji z tabeli licItem.")]
     public override int IdItem { get; set; }
 
     /// <summary>
     /// Identyfikator pracownika z tabeli <c>ucoUser</c>, który dokonał zmiany.
     /// <p class="fields">Data type: BIGINT</p>
     /// </summary>
-    [DataMember(IsRequired = true), Column("IdReporter", DbDataType.INT64), Description("Identyfikator pracownika z tabeli ucoUser, który dokonał zmiany.")]
+    [DataMember(IsRequired = true), Column("IdReporter", DbDataType.Int), Description("Identyfikator pracownika z tabeli ucoUser, który dokonał zmiany.")]
     public override int? IdReporter { get; set; }
 
     /// <summary>
@@ -129,7 +129,7 @@ namespace Garlazo.Database.Tables {
     /// Identyfikator konta serwisowego z tabeli <c>corServiceAccount</c>.
     /// <p class="fields">Data type: BIGINT</p>
     /// </summary>
-    [DataMember(IsRequired = true), Column("IdServiceAccount", DbDataType.INT64), Description("Identyfikator konta serwisowego z tabeli corServiceAccount.")]
+    [DataMember(IsRequired = true), Column("IdServiceAccount", DbDataType.Int), Description("Identyfikator konta serwisowego z tabeli corServiceAccount.")]
     public override int? IdServiceAccount { get; set; }
 
     #endregion standard table members

@@ -95,35 +95,35 @@ namespace Garlazo.Database.Tables {
     /// Identyfikator rekordu.
     /// <p class="fields">Data type: BIGINT NOT NULL AUTO_INCREMENT</p>
     /// </summary>
-    [DataMember(IsRequired = true), Column("Id", DbDataType.INT64), Identity, PrimaryKey, NotNull, Key, Description("Identyfikator rekordu.")]
+    [DataMember(IsRequired = true), Column("Id", DbDataType.Int), Identity, PrimaryKey, NotNull, Key, Description("Identyfikator rekordu.")]
     public override int Id { get; set; }
 
     /// <summary>
     /// Identyfikator zmiany licencji z tabeli <c>licItemChange</c>.
     /// <p class="fields">Data type: BIGINT NOT NULL</p>
     /// </summary>
-    [DataMember(IsRequired = true), Column("IdChange", DbDataType.INT64), NotNull, Description("Identyfikator zmiany licencji z tabeli licItemChange.")]
+    [DataMember(IsRequired = true), Column("IdChange", DbDataType.Int), NotNull, Description("Identyfikator zmiany licencji z tabeli licItemChange.")]
     public override int IdChange { get; set; }
 
     /// <summary>
     /// Identyfikator typu modyfikacji z tabeli <c>licItemChangeType</c>.
     /// <p class="fields">Data type: BIGINT NOT NULL</p>
     /// </summary>
-    [DataMember(IsRequired = true), Column("IdType", DbDataType.INT64), NotNull, Description("Identyfikator typu modyfikacji z tabeli licItemChangeType.")]
+    [DataMember(IsRequired = true), Column("IdType", DbDataType.Int), NotNull, Description("Identyfikator typu modyfikacji z tabeli licItemChangeType.")]
     public override int IdType { get; set; }
 
     /// <summary>
     /// Poprzednia wartość.
     /// <p class="fields">Data type: BIGINT</p>
     /// </summary>
-    [DataMember(IsRequired = true), Column("OldValue", DbDataType.INT64), Description("Poprzednia wartość.")]
+    [DataMember(IsRequired = true), Column("OldValue", DbDataType.Int), Description("Poprzednia wartość.")]
     public override int? OldValue { get; set; }
 
     /// <summary>
     /// Nowa wartość.
     /// <p class="fields">Data type: BIGINT</p>
     /// </summary>
-    [DataMember(IsRequired = true), Column("NewValue", DbDataType.INT64), Description("Nowa wartość.")]
+    [DataMember(IsRequired = true), Column("NewValue", DbDataType.Int), Description("Nowa wartość.")]
     public override int? NewValue { get; set; }
 
     /// <summary>
@@ -144,7 +144,7 @@ namespace Garlazo.Database.Tables {
     /// Identyfikator szablonu atrybutu z tabeli <c>licItemAttributeTemplate</c>, jeśli zmiana dotyczy atrybutu.
     /// <p class="fields">Data type: BIGINT</p>
     /// </summary>
-    [DataMember(IsRequired = true), Column("IdAttributeTemplate", DbDataType.INT64), Description("Identyfikator szablonu atrybutu z tabeli licItemAttributeTemplate, jeśli zmiana dotyczy atrybutu.")]
+    [DataMember(IsRequired = true), Column("IdAttributeTemplate", DbDataType.Int), Description("Identyfikator szablonu atrybutu z tabeli licItemAttributeTemplate, jeśli zmiana dotyczy atrybutu.")]
     public override int? IdAttributeTemplate { get; set; }
 
     /// <summary>

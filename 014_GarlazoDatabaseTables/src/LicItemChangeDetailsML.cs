@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using Seldeza.Library;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Logging;
 
 namespace Garlazo.Database.Tables
 {

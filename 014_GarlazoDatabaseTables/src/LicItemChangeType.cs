@@ -53,7 +53,7 @@ namespace Garlazo.Database.Tables {
     /// Identyfikator rekordu stanowiący jednocześnie typ modyfikacji licencji.
     /// <p class="fields">Data type: BIGINT NOT NULL</p>
     /// </summary>
-    [DataMember(IsRequired = true), Column("Id", DbDataType.INT64), PrimaryKey, NotNull, Key, Description("Identyfikator rekordu stanowiący jednocześnie typ modyfikacji licencji.")]
+    [DataMember(IsRequired = true), Column("Id", DbDataType.Int), PrimaryKey, NotNull, Key, Description("Identyfikator rekordu stanowiący jednocześnie typ modyfikacji licencji.")]
     public override int Id { get; set; }
 
     /// <summary>

@@ -56,14 +56,14 @@ namespace Garlazo.Database.Tables {
     /// Identyfikator licencji z tabeli <c>licItem</c>.
     /// <p class="fields">Data type: BIGINT NOT NULL</p>
     /// </summary>
-    [DataMember(IsRequired = true), Column("IdItem", DbDataType.INT64), PrimaryKey, NotNull, Description("Identyfikator licencji z tabeli licItem.")]
+    [DataMember(IsRequired = true), Column("IdItem", DbDataType.Int), PrimaryKey, NotNull, Description("Identyfikator licencji z tabeli licItem.")]
     public int IdItem { get; set; }
 
     /// <summary>
     /// Identyfikator grupy z tabeli <c>ucdGroup</c>.
     /// <p class="fields">Data type: BIGINT NOT NULL</p>
     /// </summary>
-    [DataMember(IsRequired = true), Column("IdGroup", DbDataType.INT64), PrimaryKey, NotNull, Description("Identyfikator grupy z tabeli ucdGroup.")]
+    [DataMember(IsRequired = true), Column("IdGroup", DbDataType.Int), PrimaryKey, NotNull, Description("Identyfikator grupy z tabeli ucdGroup.")]
     public int IdGroup { get; set; }
 
     #endregion standard table members

@@ -9,11 +9,7 @@ namespace Garlazo.Database.Tables
 	using Seldeza.Library;
 	using Seldeza.Library.Data;
 	using Seldeza.Library.Data.Attributes;
-	using Seldeza.Library.Data.Linq;
 
-	using Garlazo.ClientServer.Requests;
-	using Garlazo.ClientServer.Responses;
-	using Garlazo.Database.Types;
 	using Garlazo.Tools;
 
 	/// <summary>
@@ -46,7 +42,7 @@ namespace Garlazo.Database.Tables
         // Filled by the insert timestamp and marked read-only, so a value assigned here is not
         // what ends up in the row.
         [DataMember(IsRequired = true)]
-        [Column("CreationTime", DbDataType.DateTime), ReadOnly, Timestamp(DbTimestampType.Inserted), Description("Czas utworzenia relacji. [Timestamp(INSERT)]")]
+        [Column("CreationTime", DbDataType.DateTime), ReadOnly, Timestamp(DbTimestampType.Insert), Description("Czas utworzenia relacji. [Timestamp(INSERT)]")]
         public DateTime? CreationTime { get; set; }
 
         [DataMember(IsRequired = true)]

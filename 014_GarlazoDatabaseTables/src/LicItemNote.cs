@@ -9,11 +9,7 @@ namespace Garlazo.Database.Tables
 	using Seldeza.Library;
 	using Seldeza.Library.Data;
 	using Seldeza.Library.Data.Attributes;
-	using Seldeza.Library.Data.Linq;
 
-	using Garlazo.ClientServer.Requests;
-	using Garlazo.ClientServer.Responses;
-	using Garlazo.Database.Types;
 	using Garlazo.Tools;
 
 	/// <summary>

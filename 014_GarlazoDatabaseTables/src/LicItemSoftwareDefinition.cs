@@ -1,7 +1,5 @@
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Exceptions;
-using Seldeza.Library.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -70,7 +68,7 @@ namespace Garlazo.Database.Tables {
 		/// Identyfikator rekordu.
 		/// </summary>
 		[DataMember(IsRequired=true)]
-		[Column("Id", DbDataType.Key)]
+		[Column("Id", DbDataType.Int)]
 		[Identity()]
 		[PrimaryKey()]
 		[NotNull()]
@@ -81,7 +79,7 @@ namespace Garlazo.Database.Tables {
 		/// Identyfikator licencji z tabeli licItem.
 		/// </summary>
 		[DataMember(IsRequired=true)]
-		[Column("IdItem", DbDataType.Key)]
+		[Column("IdItem", DbDataType.Int)]
 		[NotNull()]
 		[Description("Identyfikator licencji z tabeli licItem.")]
 		public int IdItem{get;set;}
@@ -89,7 +87,7 @@ namespace Garlazo.Database.Tables {
 		/// Identyfikator wzorca oprogramowania z tabeli spaDefinition.
 		/// </summary>
 		[DataMember(IsRequired=true)]
-		[Column("IdDefinition", DbDataType.Key)]
+		[Column("IdDefinition", DbDataType.Int)]
 		[NotNull()]
 		[Description("Identyfikator wzorca oprogramowania z tabeli spaDefinition.")]
 		public int IdDefinition{get;set;}
@@ -97,7 +95,7 @@ namespace Garlazo.Database.Tables {
 		/// Identyfikator typu zasady z tabeli spaLicenseRuleType. Wartość NULL oznacza główną relację licencji ze wzorcem.
 		/// </summary>
 		[DataMember(IsRequired=true)]
-		[Column("IdRuleType", DbDataType.Key)]
+		[Column("IdRuleType", DbDataType.Int)]
 		[Description("Identyfikator typu zasady z tabeli spaLicenseRuleType. Wartość NULL oznacza główną relację licencji ze wzorcem.")]
 		public int? IdRuleType{get;set;}
 		/// <summary>

@@ -5,8 +5,6 @@ using System.Drawing;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
 
-using Garlazo.Environment.Fields;
-using Garlazo.Database.Collections;
 
 
 namespace Garlazo.Database.Tables
@@ -37,17 +35,17 @@ namespace Garlazo.Database.Tables
 
     /// <summary>[PK] Primary key.</summary>
     [DataMember(IsRequired = true)]
-    [Column("Id", type: DbDataType.Int32Type)]
+    [Column("Id", dbType: DbDataType.Int)]
     public virtual int Id { get; set; }
 
     /// <summary>Name of the note type.</summary>
     [DataMember(IsRequired = true)]
-    [Column("Name", type: DbDataType.StringType, size:255)]
+    [Column("Name", dbType: DbDataType.NVarChar, length:255)]
     public virtual string Name { get; set; }
 
     /// <summary>(Optional) Icon bitmap</summary>
     [DataMember(IsRequired = true)]
-    [Column("Icon", type: DbDataType.ImageType)]
+    [Column("Icon", dbType: DbDataType.Image)]
     public virtual byte[] Icon { get; set; }
 
     #endregion

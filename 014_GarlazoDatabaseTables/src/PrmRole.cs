@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
-using Garlazo.Database.Model.Services.Interfaces;
 using Seldeza.Library.Data.Attributes;
 
 namespace Garlazo.Database.Tables
@@ -17,7 +16,7 @@ namespace Garlazo.Database.Tables
 	[SchemaVersion("16.2.4")]
 	[Description("Przechowuje role użytkowników.")]
 	[Index("PK_prmRole", DbIndexFlags.PrimaryKey | DbIndexFlags.ClusteredIndex, "Id")]
-    [Index("IX_prmRole_IdAccountGroup", DbIndexFlags.Indexed, "IdAccountGroup")]
+    [Index("IX_prmRole_IdAccountGroup", DbIndexFlags.None, "IdAccountGroup")]
     [FilteredIndex("FIX_prmRole_Name", DbIndexFlags.Unique, "([Name] IS NOT NULL)", "Name")]
     [FilteredIndex("FIX_prmRole_StdId", DbIndexFlags.Unique, "([StdId] IS NOT NULL)", "StdId")]
 	public class PrmRole : DbRecord, IRightset
@@ -128,7 +127,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator rekordu.
 		/// </summary>
 		[DataMember(IsRequired=true)]
-		[Column("Id", DbDataType.Numeric)]
+		[Column("Id", DbDataType.Int)]
 		[Identity(), PrimaryKey(), NotNull(), Key()]
 		[Description("Identyfikator rekordu.")]
 		public int Id { get; set; }
@@ -137,7 +136,7 @@ namespace Garlazo.Database.Tables
 		/// Standardowy identyfikator.
 		/// </summary>
         [DataMember(IsRequired=true)]
-        [Column("StdId", DbDataType.UniqueIdentifer)]
+        [Column("StdId", DbDataType.Uid)]
 		[Description("Standardowy identyfikator.")]
 		public Guid? StdId { get; set; }
 
@@ -179,7 +178,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator grupy kont z tabeli corUserAccountGroup.
 		/// </summary>
         [DataMember(IsRequired=true)]
-        [Column("IdAccountGroup", DbDataType.Numeric)]
+        [Column("IdAccountGroup", DbDataType.Int)]
 		[NotNull()]
 		[Description("Identyfikator grupy kont z tabeli corUserAccountGroup.")]
 		public int IdAccountGroup { get; set; }

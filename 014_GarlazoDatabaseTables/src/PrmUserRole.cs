@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using Seldeza.Library.Data;
-using Seldeza.Library.Extensions;
-using Seldeza.Library.Core;
 using System.Runtime.Serialization;
 
 namespace Garlazo.Database.Tables

@@ -66,7 +66,7 @@ namespace Garlazo.Database.Tables
         /// record is not the stored key.
         /// </summary>
         [DataMember(IsRequired = true), Column("Id", DbDataType.Int32)]
-        [Identity, PrimaryKey(DbSortOrder.Ascending), NotNull, Key]
+        [Identity, PrimaryKey, NotNull, Key]
         [Description("Identyfikator rekordu.")]
         public Int32 Id { get; set; }
         
@@ -209,7 +209,7 @@ namespace Garlazo.Database.Tables
             {
                 // Returns the first row of the result; Id is the unique primary key, so at most
                 // one row matches.
-                return engine.Select<RepBundle>(where: string.Join(" AND ", simpleWhere)).First;
+                return engine.Select<RepBundle>(columns: null, where: string.Join(" AND ", simpleWhere)).First;
             }
             else
             {
@@ -241,7 +241,7 @@ namespace Garlazo.Database.Tables
             if (0 < simpleWhere.Count)
             {
                 // Returns every bundle for the creator; the set can be empty.
-                return engine.Select<RepBundle>(where: string.Join(" AND ", simpleWhere));
+                return engine.Select<RepBundle>(columns: null, where: string.Join(" AND ", simpleWhere));
             }
             else
             {
@@ -284,7 +284,7 @@ namespace Garlazo.Database.Tables
             if (0 < simpleWhere.Count)
             {
                 // Returns all matching bundles, or every bundle when no condition was added.
-                return engine.Select<RepBundle>(where: string.Join(" AND ", simpleWhere));
+                return engine.Select<RepBundle>(columns: null, where: string.Join(" AND ", simpleWhere));
             }
             else
             {

@@ -3,7 +3,6 @@ namespace Garlazo.Database.Tables
   using System;
   using System.CodeDom.Compiler;
   using System.Collections.Generic;
-  using System.ComponentModel;
   using System.Data;
   using System.Linq;
   using System.Runtime.Serialization;

@@ -86,7 +86,7 @@ public class SpaSoftwareLicenseType : DbRecord
     /// </summary>
     [NotNull]
     [Description("Typ licencji.")]
-    [DataMember(IsRequired = true)]    public string LicenseType {
+    [Column("LicenseType", DbDataType.NVarChar, 128)] [DataMember(IsRequired = true)]    public string LicenseType {
         get;
         set;
     }
@@ -592,7 +592,7 @@ public class UcdGroup : StandardizedRecord
     /// Column [Icon] 
     /// Miniaturowy obrazek.
     /// </summary>
-    [Column("Icon", DbDataType.Bytes)]
+    [Column("Icon", DbDataType.VarBinary)]
     [Description("Miniaturowy obrazek.")]
     [DataMember(IsRequired = true)]    public byte[] Icon {
         // Raw image bytes. Null means the group has no icon.

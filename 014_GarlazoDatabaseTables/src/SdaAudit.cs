@@ -125,13 +125,13 @@ namespace Garlazo.Database.Tables
 
 		///<summary>Data otwarcia audytu.</summary>
 		[DataMember(IsRequired = true)]
-		[Column("OpenDate", DbDataType.TimeStamp)]
+		[Column("OpenDate", DbDataType.DateTime)]
 		[Description("Data otwarcia audytu.")]
 		public DateTime? OpenDate { get; set; }
 
 		///<summary>Data zamknięcia audytu.</summary>
 		[DataMember(IsRequired = true)]
-		[Column("CloseDate", DbDataType.TimeStamp)]
+		[Column("CloseDate", DbDataType.DateTime)]
 		[Description("Data zamknięcia audytu.")]
 		public DateTime? CloseDate { get; set; }
 

@@ -71,7 +71,7 @@ namespace Garlazo.Database.Tables
 
 		/// <summary>Obrazek skojarzony z szablonem atrybutu.</summary>
 		[global::System.Runtime.Serialization.DataMember(IsRequired = true)]
-		[global::Seldeza.Library.Data.Attributes.Column("Icon", DbDataType.ByteArray)]
+		[global::Seldeza.Library.Data.Attributes.Column("Icon", DbDataType.VarBinary)]
 		[global::Seldeza.Library.Data.Attributes.DescriptionAttribute(@"Obrazek skojarzony z szablonem atrybutu.")]
 		public override byte[] Icon { get; set; }
 

@@ -115,7 +115,7 @@ namespace Garlazo.Database.Tables
         /// Obrazek skojarzony z widokiem.
         /// </summary>
         [DataMember(IsRequired = true)]
-        [Column("Icon", DbDataType.Bitmap)]
+        [Column("Icon", DbDataType.Image)]
         [Description("Obrazek skojarzony z widokiem.")]
         public override byte[] Icon { get; set; }
 

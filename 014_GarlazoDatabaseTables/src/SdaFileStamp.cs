@@ -7,8 +7,8 @@ using System.Text;
 using Seldeza.Library;
 using Seldeza.Library.Data;
 using Garlazo.Environment;
-using Garlazo.Environment.RegSettings;
-using Garlazo.Environment.RegSettings.Server;
+using static Garlazo.Environment.RegSettings;
+using static Garlazo.Environment.RegSettings.Server;
 using Garlazo.Tools;
 
 namespace Garlazo.Database.Tables
@@ -155,16 +155,16 @@ namespace Garlazo.Database.Tables
 			AddWhereClauseCondition(engine, conditions, values, (C.FileCrc), crc);
 			// Only FileName is trimmed here. The other strings are passed raw, and any
 			// normalization has to happen inside AddWhereClauseCondition.
-			AddWhereClauseCondition(engine, conditions, values, (C.FileName), fileName.Trim(), lengthLimit: 250);
+			AddWhereClauseCondition(engine, conditions, values, (C.FileName), fileName.Trim(), maxSize: 250);
 			AddWhereClauseCondition(engine, conditions, values, (C.FileSize), fileSize);
-			AddWhereClauseCondition(engine, conditions, values, (C.CompanyName), companyName, lengthLimit: 250);
-			AddWhereClauseCondition(engine, conditions, values, (C.FileDescription), fileDescription, lengthLimit: 250);
-			AddWhereClauseCondition(engine, conditions, values, (C.FileVersion), fileVersion, lengthLimit: 250);
-			AddWhereClauseCondition(engine, conditions, values, (C.AssemblyVersion), assemblyVersion, lengthLimit: 250);
-			AddWhereClauseCondition(engine, conditions, values, (C.ProductName), productName, lengthLimit: 250);
-			AddWhereClauseCondition(engine, conditions, values, (C.ProductVersion), productVersion, lengthLimit: 250);
-			AddWhereClauseCondition(engine, conditions, values, (C.InternalName), internalName, lengthLimit: 250);
-			AddWhereClauseCondition(engine, conditions, values, (C.OriginalFilename), originalFilename, lengthLimit: 250);
+			AddWhereClauseCondition(engine, conditions, values, (C.CompanyName), companyName, maxSize: 250);
+			AddWhereClauseCondition(engine, conditions, values, (C.FileDescription), fileDescription, maxSize: 250);
+			AddWhereClauseCondition(engine, conditions, values, (C.FileVersion), fileVersion, maxSize: 250);
+			AddWhereClauseCondition(engine, conditions, values, (C.AssemblyVersion), assemblyVersion, maxSize: 250);
+			AddWhereClauseCondition(engine, conditions, values, (C.ProductName), productName, maxSize: 250);
+			AddWhereClauseCondition(engine, conditions, values, (C.ProductVersion), productVersion, maxSize: 250);
+			AddWhereClauseCondition(engine, conditions, values, (C.InternalName), internalName, maxSize: 250);
+			AddWhereClauseCondition(engine, conditions, values, (C.OriginalFilename), originalFilename, maxSize: 250);
 
 			var sql = "SELECT [Id] FROM [sdaFileStamp] WHERE " + string.Join(" AND ", conditions);
 			return engine.ExecuteScalar(sql, values.ToArray()).ToInt32();

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Seldeza.Library;
 using Seldeza.Library.Data;
-using Seldeza.Library.Data.SqlTypes;
-using Seldeza.Library.Internal;
 using Seldeza.Library.Data.Attributes;
 using Garlazo.Tools;
 

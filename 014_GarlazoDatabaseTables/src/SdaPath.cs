@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Engines.Ado;
 using Garlazo.Environment;
 
 namespace Garlazo.Database.Tables
@@ -51,6 +50,7 @@ namespace Garlazo.Database.Tables
         public Int32 Id { get; set; }
 
         [DataMember(IsRequired = true), Description("Ścieżka dostępu.")]
+        [Column("Path", DbDataType.NVarChar)]
         public String Path { get; set; }
 
         public SdaPath()

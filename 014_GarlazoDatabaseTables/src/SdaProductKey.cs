@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Engines.Ado;
 using Garlazo.Tools;
 
 namespace Garlazo.Database.Tables
@@ -107,12 +106,14 @@ namespace Garlazo.Database.Tables
         public String ProductKey { get; set; }
 
         [DataMember(IsRequired = true), Description("Oryginalny klucz produktu (wyłącznie dla systemu operacyjnego), odczytywany z BIOS/UEFI.")]
+        [Column("ProductOriginalKey", DbDataType.NVarChar, 255)]
         public String ProductOriginalKey { get; set; }
 
         [DataMember(IsRequired = true), Column("ProductId", DbDataType.AnsiString, 255), Description("Identyfikator produktu.")]
         public String ProductId { get; set; }
 
         [DataMember(IsRequired = true), Description("Właściciel, na którego zarejestrowano produkt.")]
+        [Column("Owner", DbDataType.NVarChar, 255)]
         public String Owner { get; set; }
 
         [DataMember(IsRequired = true), Column("Company", DbDataType.AnsiString, 255), Description("Firma, na którą zarejestrowano produkt.")]

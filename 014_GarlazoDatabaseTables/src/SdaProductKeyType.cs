@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Engines.Ado;
 using Garlazo.Tools;
 
 namespace Garlazo.Database.Tables
@@ -51,6 +50,7 @@ namespace Garlazo.Database.Tables
         /// FindBy_KeyType returns a single record.
         /// </summary>
         [DataMember(IsRequired = true), NotNull, DictionaryValue, EnumValueName, Description("Nazwa typu klucza licencji. [Value; Enum]")]
+        [Column("KeyType", DbDataType.NVarChar, 32)]
         public String KeyType { get; set; }
 
         public SdaProductKeyType()

@@ -93,7 +93,7 @@ namespace Garlazo.Database.Tables
         public override int IdTemplate { get;  set; }
         // Value and IdValueType have protected setters, so outside code cannot assign them
         // directly and they change only through this class or its base.
-        [DataMember(IsRequired=true), Seldeza.Library.Data.Attributes.Column("Value", Seldeza.Library.Data.DbDataType.STRING_UNI), Seldeza.Library.Data.Attributes.Description("Wartość.")]
+        [DataMember(IsRequired=true), Seldeza.Library.Data.Attributes.Column("Value", Seldeza.Library.Data.DbDataType.NVarChar), Seldeza.Library.Data.Attributes.Description("Wartość.")]
         public override string Value { get;  protected set; }
         // The property is nullable but is marked PseudoNotNull, unlike IdValueType and Lcid. A
         // null here is a legal state that FindBy_IdValue searches for explicitly.
@@ -101,7 +101,7 @@ namespace Garlazo.Database.Tables
         public override int? IdValue { get;  set; }
         [DataMember(IsRequired=true), Seldeza.Library.Data.Attributes.Column("IdValueType", Seldeza.Library.Data.DbDataType.INT32), Seldeza.Library.Data.Attributes.Description("Identyfikator typu wartości z tabeli cdaAttributeType.")]
         public override int? IdValueType { get;  protected set; }
-        [DataMember(IsRequired=true), Seldeza.Library.Data.Attributes.Column("TypeData", Seldeza.Library.Data.DbDataType.STRING_UNI), Seldeza.Library.Data.Attributes.Description("Dodatkowe dane, których znaczenie zależy od typu atrybutu.")]
+        [DataMember(IsRequired=true), Seldeza.Library.Data.Attributes.Column("TypeData", Seldeza.Library.Data.DbDataType.NVarChar), Seldeza.Library.Data.Attributes.Description("Dodatkowe dane, których znaczenie zależy od typu atrybutu.")]
         public override string TypeData { get;  set; }
         // A null Lcid stands for the default "en-US" culture, so code that reads the culture must
         // treat null as en-US rather than as "unknown".

@@ -67,6 +67,7 @@ namespace Garlazo.Database.Tables
     /// </summary>
     [NotNull]
     [DataMember(IsRequired=true)]
+    [Column("IdStatistic", DbDataType.Int)]
     [Description("Identyfikator rekordu statystyki z tabeli sdaScanStatistic.")]
     public int IdStatistic { get; set; }
 
@@ -82,6 +83,7 @@ namespace Garlazo.Database.Tables
     /// Liczba plików danego typu
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("Count", DbDataType.Int)]
     [Description("Liczba plików danego typu.")]
     public int? Count { get; set; }
 
@@ -89,6 +91,7 @@ namespace Garlazo.Database.Tables
     /// Czas skanowania plików danego typu [ms]
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("Time", DbDataType.Int)]
     [Description("Czas skanowania plików danego typu w milisekundach.")]
     public int? Time { get; set; }
 

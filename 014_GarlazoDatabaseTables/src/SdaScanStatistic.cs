@@ -87,6 +87,7 @@ namespace Garlazo.Database.Tables
     /// Liczba przeskanowanych folderów
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("Folders", DbDataType.Int)]
     [Description("Liczba przeskanowanych folderów.")]
     public int? Folders { get; set; }
 
@@ -94,6 +95,7 @@ namespace Garlazo.Database.Tables
     /// Liczba przeskanowanych plików
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("Files", DbDataType.Int)]
     [Description("Liczba przeskanowanych plików.")]
     public int? Files { get; set; }
 
@@ -101,6 +103,7 @@ namespace Garlazo.Database.Tables
     /// Liczba przeskanowanych archiwów
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("Archives", DbDataType.Int)]
     [Description("Liczba przeskanowanych archiwów.")]
     public int? Archives { get; set; }
 
@@ -108,6 +111,7 @@ namespace Garlazo.Database.Tables
     /// Liczba przeskanowanych plików z archiwum
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("PackedFiles", DbDataType.Int)]
     [Description("Liczba przeskanowanych plików z archiwum.")]
     public int? PackedFiles { get; set; }
 
@@ -115,6 +119,7 @@ namespace Garlazo.Database.Tables
     /// Liczba przeskanowanych produktów z rejestru
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("RegistryProducts", DbDataType.Int)]
     [Description("Liczba przeskanowanych produktów z rejestru.")]
     public int? RegistryProducts { get; set; }
 
@@ -122,6 +127,7 @@ namespace Garlazo.Database.Tables
     /// Liczba przeskanowanych komponentów produktów z rejestru
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("RegistryComponents", DbDataType.Int)]
     [Description("Liczba przeskanowanych komponentów produktów z rejestru.")]
     public int? RegistryComponents { get; set; }
 
@@ -129,6 +135,7 @@ namespace Garlazo.Database.Tables
     /// Całkowity rozmiar przeskanowanych plików
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("TotalSize", DbDataType.BigInt)]
     [Description("Całkowity rozmiar przeskanowanych plików.")]
     public long? TotalSize { get; set; }
 
@@ -136,6 +143,7 @@ namespace Garlazo.Database.Tables
     /// Czas zapisu wyników skanowania [s]
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("WriteTime", DbDataType.Int)]
     [Description("Czas zapisu wyników skanowania w sekundach.")]
     public int? WriteTime { get; set; }
 

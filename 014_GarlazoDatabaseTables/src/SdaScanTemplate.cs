@@ -14,7 +14,7 @@ namespace Garlazo.Database.Tables
     [SchemaVersion("16.2.4")]
     [Table("sdaScanTemplate")]
     [Description( @"Przechowuje szablony ustawień skanowania oprogramowania." )]
-    [Index( "PK_sdaScanTemplate", DbIndexFlags.PrimaryKeyUnique, "Id", DbSortOrder.Ascending )]
+    [Index( "PK_sdaScanTemplate", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending )]
     [Index( "IX_sdaScanTemplate", DbIndexFlags.Unique, "Name", DbSortOrder.Ascending )]
     [FilteredIndex( "FIX_sdaScanTemplate_StdId", DbIndexFlags.Unique, "([StdId] IS NOT NULL)", "StdId", DbSortOrder.Ascending )]
     public class SdaScanTemplate : StandardizedRecord

@@ -47,6 +47,7 @@ namespace Garlazo.Database.Tables
         /// Priorytet. [Value; Enum]
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("Priority", DbDataType.NVarChar, 32)]
         [NotNull]
         [DictionaryValue]
         [EnumValueName]

@@ -66,6 +66,7 @@ namespace Garlazo.Database.Tables
         /// Identyfikator rekordu z tabeli sdaSuiteData.
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("IdSuiteData", DbDataType.Int)]
         [NotNull]
         [Description("Identyfikator rekordu z tabeli sdaSuiteData.")]
         public int IdSuiteData { get; set; }

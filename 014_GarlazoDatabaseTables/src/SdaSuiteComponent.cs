@@ -79,6 +79,7 @@ namespace Garlazo.Database.Tables
 		/// stored one.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("Id", DbDataType.BigInt)]
 		[Identity]
 		[PrimaryKey]
 		[NotNull]
@@ -90,6 +91,7 @@ namespace Garlazo.Database.Tables
 			}
 
 		[DataMember(IsRequired = true)]
+		[Column("IdSuite", DbDataType.Int)]
 		[NotNull]
 		[Description("Identyfikator pakietu z tabeli sdaSuite.")]
 		public int IdSuite
@@ -99,7 +101,7 @@ namespace Garlazo.Database.Tables
 			}
 
 		[DataMember(IsRequired = true)]
-		[Seldeza.Library.Data.Attributes.Column("IdFileName", Seldeza.Library.Data.DbDataType.NVARCHAR)]
+		[Seldeza.Library.Data.Attributes.Column("IdFileName", Seldeza.Library.Data.DbDataType.Int)]
 		[NotNull]
 		[Description("Identyfikator nazwy pliku z tabeli sdaFileName.")]
 		public int IdFileName
@@ -109,7 +111,7 @@ namespace Garlazo.Database.Tables
 			}
 
 		[DataMember(IsRequired = true)]
-		[Seldeza.Library.Data.Attributes.Column("IdDirectory", Seldeza.Library.Data.DbDataType.NVARCHAR)]
+		[Seldeza.Library.Data.Attributes.Column("IdDirectory", Seldeza.Library.Data.DbDataType.Int)]
 		[NotNull]
 		[Description("Identyfikator ścieżki dostępu do folderu z tabeli sdaPath.")]
 		public int IdDirectory

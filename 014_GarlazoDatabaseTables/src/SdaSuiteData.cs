@@ -109,10 +109,10 @@ namespace Garlazo.Database.Tables
       {
         // An existing row is only linked, not updated, so the caller's object points at it. Empty
         // is not part of the hash, so its incoming value is not written here.
-        suiteData.Id = sdaSuiteDataId.ToInt32();
+        suiteData.Id = (int)sdaSuiteDataId.ToInt32();
       }
 
-      return sdaSuiteDataId.ToInt32();
+      return (int)sdaSuiteDataId.ToInt32();
     }
 
     /// <summary>
@@ -216,7 +216,7 @@ namespace Garlazo.Database.Tables
     /// <summary>
     /// Architektura aplikacji.
     /// </summary>
-    [DataMember(IsRequired = true), Column("Bits", DbDataType.SHORT)]
+    [DataMember(IsRequired = true), Column("Bits", DbDataType.SmallInt)]
     [Description("Architektura aplikacji.")]
     public Int16? Bits { get; set; }
 

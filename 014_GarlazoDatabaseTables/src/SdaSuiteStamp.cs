@@ -132,7 +132,7 @@ namespace Garlazo.Database.Tables
 
         /// <summary>Flaga ustawiana, gdy element ma być pominięty podczas rozliczania oprogramowania..</summary>
         [DataMember(IsRequired = true)]
-        [Column("Skip", DbDataType.YesNo)]
+        [Column("Skip", DbDataType.Boolean)]
         [Description("Flaga ustawiana, gdy element ma być pominięty podczas rozliczania oprogramowania.")]
         public Nullable<bool> Skip { get; set; }
        

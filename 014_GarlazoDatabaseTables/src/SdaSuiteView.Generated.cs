@@ -12,6 +12,7 @@ namespace Garlazo.Database.Tables
 	/// </summary>
 	[DataContract]
 	[KnownType( typeof( SdaSuite ) )]
+	[DisableCode]
 	public class SdaSuiteView : SdaSuite
 	{
 		/// <summary>

@@ -45,6 +45,11 @@ namespace Garlazo.Database.Tables
     public enum LicenseRuleType
     {
         /// <summary>
+        /// Sentinel for a rule type that is not set; it has no row in the mapped table.
+        /// </summary>
+        [Unmapped]
+        NotDefined = -1,
+        /// <summary>
         /// Unmapped, so Main has no row in the mapped rule type table.
         /// </summary>
         [Unmapped]

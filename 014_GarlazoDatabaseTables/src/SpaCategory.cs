@@ -94,16 +94,19 @@ namespace Garlazo.Database.Tables
 		public override string StdVersion { get; set; }
 
 		[DataMember(IsRequired = true)]
+		[Column("Category", DbDataType.NVarChar, 255)]
 		[NotNull]
 		[LocalizableColumn]
 		[Description("Nazwa kategorii oprogramowania. [Localizable]")]
 		public string Category { get; set; }
 
 		[DataMember(IsRequired = true)]
+		[Column("Application", DbDataType.Boolean)]
 		[Description("Flaga określająca, czy kategoria może być użyta dla aplikacji.")]
 		public bool? Application { get; set; }
 
 		[DataMember(IsRequired = true)]
+		[Column("Suite", DbDataType.Boolean)]
 		[Description("Flaga określająca, czy kategoria może być użyta dla pakietów.")]
 		public bool? Suite { get; set; }
 

@@ -49,6 +49,7 @@ namespace Garlazo.Database.Tables {
         [ DataMember(IsRequired = true) ]
         [ NotNull ]
         [ Description ( "Nazwa kategorii oprogramowania. " )]
+        [Column("Category", DbDataType.NVarChar, 255)]
         public string Category { get; set; }
 
 
@@ -122,7 +123,7 @@ namespace Garlazo.Database.Tables {
                 else {
                     // When the dialect reports case sensitivity, both sides are upper-cased so the
                     // match ignores case; otherwise the plain value is compared directly.
-                    whereClauses.Add ( engine.Dialect.CaseSensitive ? $"UPPER([Category]) = UPPER({new DbValue( p_Category ).ToSqlString( engine.Dialect, noAlias: false, appendCast: false, addLimits: false, tableInfo.Columns[ 2 ]) })" : $"[Category] = {new DbValue( p_Category ).ToSqlString( engine.Dialect, noAlias: false, appendCast: false, addLimits: false, tableInfo.Columns[ 2 ]) }" );
+                    whereClauses.Add ( engine.Dialect.CaseSensitive ? $"UPPER([Category]) = UPPER({new DbValue( p_Category ).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[ 2 ]) })" : $"[Category] = {new DbValue( p_Category ).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[ 2 ]) }" );
                 }
             }
             // The language filter is always applied, even when no name filter is added.

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using Seldeza.Library;
-using Seldeza.Library.AutoMatching.Attributes;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
 using Garlazo.Environment;
@@ -344,7 +343,7 @@ namespace Garlazo.Database.Tables
     ///   Allow NULL: No.
     /// </remarks>
     [DataMember(IsRequired = true)]
-    [Column("Id", DbDataType.Long)]
+    [Column("Id", DbDataType.Int)]
     [Identity]
     [PrimaryKey]
     [NotNull]

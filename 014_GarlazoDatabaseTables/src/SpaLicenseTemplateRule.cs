@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.DbFabrics;
-using Seldeza.Library.Data.Extra;
 //* Definicja tabeli spaLicenseTemplateRule
 
 namespace Garlazo.Database.Tables

@@ -148,7 +148,7 @@ namespace Garlazo.Database.Tables {
                 else {
                     // Under a case-sensitive dialect both sides are upper-cased, so "GPL" and
                     // "gpl" find the same row; otherwise the value is compared as given.
-                    whereClauses.Add ( engine.Dialect.CaseSensitive ? $"UPPER([Name]) = UPPER({new DbValue( p_Name ).ToSqlString( engine.Dialect, noAlias: false, appendCast: false, addLimits: false, tableInfo.Columns[ 2 ]) })" : $"[Name] = {new DbValue( p_Name ).ToSqlString( engine.Dialect, noAlias: false, appendCast: false, addLimits: false, tableInfo.Columns[ 2 ]) }" );
+                    whereClauses.Add ( engine.Dialect.CaseSensitive ? $"UPPER([Name]) = UPPER({new DbValue( p_Name ).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[ 2 ]) })" : $"[Name] = {new DbValue( p_Name ).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[ 2 ]) }" );
                 }
             }
             // SQL equality never matches NULL, so a missing StdId must be tested with IS NULL, not

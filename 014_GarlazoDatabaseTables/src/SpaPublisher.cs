@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using Seldeza.Library;
-using Seldeza.Library.AutoMatching.Attributes;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
 using Garlazo.Environment;
@@ -390,7 +389,7 @@ namespace Garlazo.Database.Tables
     ///   Allow NULL: No.
     /// </remarks>
     [DataMember(IsRequired = true)]
-    [Column("Id", DbDataType.Long)]
+    [Column("Id", DbDataType.Int)]
     [Identity]
     [PrimaryKey]
     [NotNull]
@@ -458,7 +457,7 @@ namespace Garlazo.Database.Tables
     ///   Allow NULL: Yes.
     /// </remarks>
     [DataMember(IsRequired = true)]
-    [Column("IdImage", DbDataType.Long)]
+    [Column("IdImage", DbDataType.Int)]
     [Description("Identyfikator obrazka z tabeli spaImage.")]
     public Int32? IdImage { get; set; }
     #endregion

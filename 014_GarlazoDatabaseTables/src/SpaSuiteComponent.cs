@@ -43,11 +43,13 @@ namespace Garlazo.Database.Tables
         /// both identifiers.
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("IdSuite", DbDataType.Int)]
         [PrimaryKey, NotNull]
         [Description("Identyfikator wzorca pakietu z tabeli spaDefinition.")]
         public int IdSuite { get; set; }
 
         [DataMember(IsRequired = true)]
+        [Column("IdComponent", DbDataType.Int)]
         [PrimaryKey, NotNull]
         [Description("Identyfikator wzorca składnika pakietu z tabeli spaDefinition.")]
         public int IdComponent { get; set; }

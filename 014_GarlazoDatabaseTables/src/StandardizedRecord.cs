@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Utilities;
 
 using Garlazo.Database.Properties;
 
@@ -146,7 +145,7 @@ namespace Garlazo.Database.Tables
 
 			// The StdId is passed as an argument that fills the {0} placeholder in the command
 			// text.
-			object val = engine.ExecuteScalar(cmdText, stdId);
+			DbValue val = engine.ExecuteScalar(cmdText, stdId);
 
 			return val.ToInt32();
 		}

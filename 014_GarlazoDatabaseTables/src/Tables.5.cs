@@ -168,7 +168,7 @@ namespace Garlazo.Database.Tables
 
 			if (l_Conditions.Count > 0)
 			{
-				return engine.Select<CorOVGroup>(where: (string.Join(" AND ", l_Conditions))).First;
+				return engine.Select<CorOVGroup>(columns: null, where: (string.Join(" AND ", l_Conditions))).First;
 			}
 			else
 			{
@@ -215,7 +215,7 @@ namespace Garlazo.Database.Tables
 
 			if (l_Conditions.Count > 0)
 			{
-				return engine.Select<CorOVGroup>(where: (string.Join(" AND ", l_Conditions)));
+				return engine.Select<CorOVGroup>(columns: null, where: (string.Join(" AND ", l_Conditions)));
 			}
 			else
 			{
@@ -262,7 +262,7 @@ namespace Garlazo.Database.Tables
 
 			if (l_Conditions.Count > 0)
 			{
-				return engine.Select<CorOVGroup>(where: (string.Join(" AND ", l_Conditions))).First;
+				return engine.Select<CorOVGroup>(columns: null, where: (string.Join(" AND ", l_Conditions))).First;
 			}
 			else
 			{
@@ -297,7 +297,7 @@ namespace Garlazo.Database.Tables
 
 			if (l_Conditions.Count > 0)
 			{
-				return engine.Select<CorOVGroup>(where: (string.Join(" AND ", l_Conditions))).First;
+				return engine.Select<CorOVGroup>(columns: null, where: (string.Join(" AND ", l_Conditions))).First;
 			}
 			else
 			{
@@ -428,7 +428,7 @@ namespace Garlazo.Database.Tables
 
 			if (l_Conditions.Count > 0)
 			{
-				return engine.Select<CorPnpCompany>(where: (string.Join(" AND ", l_Conditions))).First;
+				return engine.Select<CorPnpCompany>(columns: null, where: (string.Join(" AND ", l_Conditions))).First;
 			}
 			else
 			{
@@ -471,7 +471,7 @@ namespace Garlazo.Database.Tables
 
 			if (l_Conditions.Count > 0)
 			{
-				return engine.Select<CorPnpCompany>(where: (string.Join(" AND ", l_Conditions))).First;
+				return engine.Select<CorPnpCompany>(columns: null, where: (string.Join(" AND ", l_Conditions))).First;
 			}
 			else
 			{
@@ -513,7 +513,7 @@ namespace Garlazo.Database.Tables
 
 			if (l_Conditions.Count > 0)
 			{
-				return engine.Select<CorPnpCompany>(where: (string.Join(" AND ", l_Conditions)));
+				return engine.Select<CorPnpCompany>(columns: null, where: (string.Join(" AND ", l_Conditions)));
 			}
 			else
 			{
@@ -632,7 +632,7 @@ namespace Garlazo.Database.Tables
 
 			if (l_Conditions.Count > 0)
 			{
-				return engine.Select<CorServiceAccount>(where: (string.Join(" AND ", l_Conditions))).First;
+				return engine.Select<CorServiceAccount>(columns: null, where: (string.Join(" AND ", l_Conditions))).First;
 			}
 			else
 			{
@@ -675,7 +675,7 @@ namespace Garlazo.Database.Tables
 
 			if (l_Conditions.Count > 0)
 			{
-				return engine.Select<CorServiceAccount>(where: (string.Join(" AND ", l_Conditions))).First;
+				return engine.Select<CorServiceAccount>(columns: null, where: (string.Join(" AND ", l_Conditions))).First;
 			}
 			else
 			{

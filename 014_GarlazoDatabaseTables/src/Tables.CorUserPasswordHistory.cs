@@ -173,7 +173,7 @@ namespace Garlazo.Database.Tables
 			var w = new List<string>();
 			w.Add("[Id] = " + (new Seldeza.Library.Data.DbValue(p_Id)).ToSqlString(engine.Dialect));
 			if (w.Count > 0)
-			    return engine.Select<CorUserPasswordHistory>(filter: string.Join(" AND ", w)).First;
+			    return engine.Select<CorUserPasswordHistory>(columns: null, where: string.Join(" AND ", w)).First;
 			
 			return engine.Select<CorUserPasswordHistory>().First;
 		}
@@ -187,7 +187,7 @@ namespace Garlazo.Database.Tables
 			var w = new List<string>();
 			w.Add("[IdUser] = " + (new Seldeza.Library.Data.DbValue(p_IdUser)).ToSqlString(engine.Dialect));
 			if (w.Count > 0)
-			    return engine.Select<CorUserPasswordHistory>(filter: string.Join(" AND ", w));
+			    return engine.Select<CorUserPasswordHistory>(columns: null, where: string.Join(" AND ", w));
 			
 			return engine.Select<CorUserPasswordHistory>();
 		}

@@ -95,7 +95,7 @@ namespace Garlazo.Database.Tables
 		/// Standardowy identyfikator.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("StdId", DbDataType.AnsiStringFix)]
+		[Column("StdId", DbDataType.Uid)]
 		[Description("Standardowy identyfikator.")]
 		public override Guid? StdId
 		{
@@ -180,7 +180,7 @@ namespace Garlazo.Database.Tables
 			var w = new List<string>();
 			w.Add("[Id] = " + (new Seldeza.Library.Data.DbValue(p_Id)).ToSqlString(engine.Dialect));
 			if (w.Count > 0)
-			    return engine.Select<CorUserPosition>(filter: string.Join(" AND ", w)).First;
+			    return engine.Select<CorUserPosition>(columns: null, where: string.Join(" AND ", w)).First;
 			
 			return engine.Select<CorUserPosition>().First;
 		}
@@ -199,10 +199,10 @@ namespace Garlazo.Database.Tables
 			    if (p_Name == null)
 			        w.Add("[Name] IS NULL");
 			    else
-			        w.Add((engine.Dialect.CaseSensitive ? "UPPER([Name]) = UPPER(" + (new Seldeza.Library.Data.DbValue(p_Name)).ToSqlString(engine.Dialect, columnInfo: infT.Columns[3]) + ")" : "[Name] = " + (new Seldeza.Library.Data.DbValue(p_Name)).ToSqlString(engine.Dialect, columnInfo: infT.Columns[3])));
+			        w.Add((engine.Dialect.CaseSensitive ? "UPPER([Name]) = UPPER(" + (new Seldeza.Library.Data.DbValue(p_Name)).ToSqlString(engine.Dialect, false, false, false, infT.Columns[3]) + ")" : "[Name] = " + (new Seldeza.Library.Data.DbValue(p_Name)).ToSqlString(engine.Dialect, false, false, false, infT.Columns[3])));
 			}
 			if (w.Count > 0)
-			    return engine.Select<CorUserPosition>(filter: string.Join(" AND ", w)).First;
+			    return engine.Select<CorUserPosition>(columns: null, where: string.Join(" AND ", w)).First;
 			
 			return engine.Select<CorUserPosition>().First;
 		}

@@ -16,10 +16,7 @@ using System.Xml.Schema;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
 using Garlazo.Database.Compatibility;
-using Garlazo.Database.Types;
-using Garlazo.Database.Views;
 using Garlazo.Database.Tables;
-using Garlazo.Database.Lookups;
 
 namespace Garlazo.Database.Tables {
 /// <summary>Przechowuje historię zmian zgłoszonych problemów.</summary>

@@ -16,10 +16,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Garlazo.Database.Types;
-using Garlazo.Database.Views;
 using Garlazo.Database.Tables;
-using Garlazo.Database.Lookups;
 
 namespace Garlazo.Database.Tables
 {
@@ -81,7 +78,7 @@ public class HlpIssueAttributeTemplate : AttributeTemplate
     protected override int IdType { get; set; }
     ///<summary>Obrazek skojarzony z szablonem atrybutu.</summary>
     [DataMember(IsRequired = true)]
-    [Column("Icon", DbDataType.ImageType)]
+    [Column("Icon", DbDataType.Image)]
     [Description("Obrazek skojarzony z szablonem atrybutu.")]
     public override byte[] Icon { get; set; }
     /// <summary>Nazwa kolumny z tabeli zależnej od modułu funkcjonalnego. Jest określona wyłącznie dla atrybutów standardowych.</summary>

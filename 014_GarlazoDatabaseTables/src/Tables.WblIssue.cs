@@ -13,14 +13,14 @@ namespace Garlazo.Database.Tables
 	[SchemaVersion("16.2.4")]
 	[Table("wblIssue")]
 	[Description("Przechowuje zgłoszenia sygnalisty.")]
-	[Index("PK_wblIssue", DbIndexFlags.DbIF_PrimaryKey | DbIndexFlags.DbIF_Unique, "Id", DbSortOrder.DbSO_Ascending)]
+	[Index("PK_wblIssue", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique, "Id", DbSortOrder.DbSO_Ascending)]
 	[Index("IX_wblIssue_IdCategory", DbIndexFlags.DbIF_Default, "IdCategory", DbSortOrder.DbSO_Ascending)]
 	[Index("IX_wblIssue_IdRiskLevel", DbIndexFlags.DbIF_Default, "IdRiskLevel", DbSortOrder.DbSO_Ascending)]
 	[Index("IX_wblIssue_CreationTime", DbIndexFlags.DbIF_Default, "CreationTime", DbSortOrder.DbSO_Ascending)]
 	[Index("IX_wblIssue_UpdateTime", DbIndexFlags.DbIF_Default, "UpdateTime", DbSortOrder.DbSO_Ascending)]
 	[Index("IX_wblIssue_IdUserCreated", DbIndexFlags.DbIF_Default, "IdUserCreated", DbSortOrder.DbSO_Ascending)]
 	[Index("IX_wblIssue_IdUserUpdated", DbIndexFlags.DbIF_Default, "IdUserUpdated", DbSortOrder.DbSO_Ascending)]
-	[Index("IX_wblIssue_AccessKeyHash", DbIndexFlags.DbIF_Unique, "AccessKeyHash", DbSortOrder.DbSO_Ascending)]
+	[Index("IX_wblIssue_AccessKeyHash", DbIndexFlags.Unique, "AccessKeyHash", DbSortOrder.DbSO_Ascending)]
 	public class WblIssue : DbRecord
 	{
 		/// <summary>
@@ -139,12 +139,14 @@ namespace Garlazo.Database.Tables
 		/// Flaga informująca, że rekord został utworzony anonimowo.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("CreatedAnonymously", DbDataType.Boolean)]
 		[Description("Flaga informująca, że rekord został utworzony anonimowo.")]
 		public bool? CreatedAnonymously { get; set; }
 		/// <summary>
 		/// Hash kodu dostępu.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("AccessKeyHash", DbDataType.NVarChar, 192)]
 		[NotNull]
 		[Description("Hash kodu dostępu.")]
 		public string AccessKeyHash { get; set; }
@@ -203,18 +205,21 @@ namespace Garlazo.Database.Tables
 		/// Czas zamknięcia zgłoszenia.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("ClosedTime", DbDataType.DateTime)]
 		[Description("Czas zamknięcia zgłoszenia.")]
 		public DateTime? ClosedTime { get; set; }
 		/// <summary>
 		/// Identyfikator użytkownika z tabeli ucoUser, który zamknął zgłoszenie.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("IdUserClosed", DbDataType.Int)]
 		[Description("Identyfikator użytkownika z tabeli ucoUser, który zamknął zgłoszenie.")]
 		public int? IdUserClosed { get; set; }
 		/// <summary>
 		/// Identyfikator poziomu ryzyka z tabeli wblIssueRiskLevel.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("IdRiskLevel", DbDataType.Int)]
 		[Description("Identyfikator poziomu ryzyka z tabeli wblIssueRiskLevel.")]
 		public int? IdRiskLevel { get; set; }
 		/// <summary>
@@ -228,18 +233,21 @@ namespace Garlazo.Database.Tables
 		/// Czas reakcji na zgłoszenie.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("ReactionTime", DbDataType.DateTime)]
 		[Description("Czas reakcji na zgłoszenie.")]
 		public DateTime? ReactionTime { get; set; }
 		/// <summary>
 		/// Treść podsumowania zgłoszenia przeznaczona dla rozwiązującego.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("InnerSummary", DbDataType.NVarChar)]
 		[Description("Treść podsumowania zgłoszenia przeznaczona dla rozwiązującego.")]
 		public string InnerSummary { get; set; }
 		/// <summary>
 		/// Co się stało? [Encrypted]
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("WhatHappened", DbDataType.NVarChar)]
 		[Encrypted]
 		[Description("Co się stało? [Encrypted]")]
 		public string WhatHappened { get; set; }
@@ -247,6 +255,7 @@ namespace Garlazo.Database.Tables
 		/// Kiedy się stało? [Encrypted]
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("WhenHappened", DbDataType.NVarChar)]
 		[Encrypted]
 		[Description("Kiedy się stało? [Encrypted]")]
 		public string WhenHappened { get; set; }
@@ -254,6 +263,7 @@ namespace Garlazo.Database.Tables
 		/// Gdzie się stało? [Encrypted]
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("WhereHappened", DbDataType.NVarChar)]
 		[Encrypted]
 		[Description("Gdzie się stało? [Encrypted]")]
 		public string WhereHappened { get; set; }
@@ -261,6 +271,7 @@ namespace Garlazo.Database.Tables
 		/// Dodatkowe informacje. [Encrypted]
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("AdditionalInformation", DbDataType.NVarChar)]
 		[Encrypted]
 		[Description("Dodatkowe informacje. [Encrypted]")]
 		public string AdditionalInformation { get; set; }
@@ -268,6 +279,7 @@ namespace Garlazo.Database.Tables
 		/// Podsumowanie działań wykonanych przez rozwiązującego i przekazanych dla sygnalisty. [Encrypted]
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("SummaryOfActions", DbDataType.NVarChar)]
 		[Encrypted]
 		[Description("Podsumowanie działań wykonanych przez rozwiązującego i przekazanych dla sygnalisty. [Encrypted]")]
 		public string SummaryOfActions { get; set; }
@@ -275,6 +287,7 @@ namespace Garlazo.Database.Tables
 		/// Dane osobowe sygnalisty.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("PersonalData", DbDataType.NVarChar)]
 		[Description("Dane osobowe sygnalisty.")]
 		public string PersonalData { get; set; }
 

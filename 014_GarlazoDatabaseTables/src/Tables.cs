@@ -1,7 +1,6 @@
 namespace Garlazo.Database.Tables {
 				using Seldeza.Library.Data;
 				using Seldeza.Library.Data.Attributes;
-				using Seldeza.Library.Data.Parsing;
 				using System;
 				using System.Collections.Generic;
 				using System.Linq;
@@ -128,7 +127,6 @@ namespace Garlazo.Database.Tables {
   namespace Garlazo.Database.Tables {
     using Seldeza.Library.Data;
     using Seldeza.Library.Data.Attributes;
-    using Seldeza.Library.Data.Parsing;
     using System;
     using System.Collections.Generic;
     using System.Linq;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 using System.Runtime.Serialization;
 
-using Seldeza.Library.EventLog;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
 
@@ -77,7 +76,7 @@ namespace Garlazo.Database.Tables
 
         #region Columns
 
-        [Column("Id", DbDataType._ID)]
+        [Column("Id", DbDataType.Int)]
         [PrimaryKey, NotNull, Description("Identyfikator rekordu.")]
 		[DataMember(IsRequired = true)]
 		public int Id { get; set; }
@@ -86,12 +85,12 @@ namespace Garlazo.Database.Tables
         /// Together with Id this forms the primary key, so one group Id can carry one row per
         /// language.
         /// </summary>
-        [Column("LCID", DbDataType._ID)]
+        [Column("LCID", DbDataType.Int)]
         [PrimaryKey, NotNull, Description("LCID")]
         [DataMember(IsRequired = true)]
         public override int LCID { get; set; }
 
-        [Column("Name", DbDataType.MEDIUM_TEXT_MAX, 255)]
+        [Column("Name", DbDataType.NVarChar, 255)]
         [NotNull, Description("Nazwa grupy. ")]
 		[DataMember(IsRequired = true)]
 		public string Name { get; set; }
@@ -99,17 +98,17 @@ namespace Garlazo.Database.Tables
         /// <summary>
         /// Nullable: a group without a parent sits at the top of its view's tree.
         /// </summary>
-        [Column("IdParent", DbDataType._ID)]
+        [Column("IdParent", DbDataType.Int)]
         [Description("Identyfikator grupy nadrzędnej.")]
 		[DataMember(IsRequired = true)]
 		public int? IdParent { get; set; }
 
-        [Column("IdView", DbDataType._ID)]
+        [Column("IdView", DbDataType.Int)]
         [NotNull, Description("Identyfikator widoku z tabeli ucdView.")]
 		[DataMember(IsRequired = true)]
 		public int IdView { get; set; }
 
-        [Column("Description", DbDataType.MEDIUM_TEXT_MAX)]
+        [Column("Description", DbDataType.NVarChar)]
         [Description("Opis grupy. ")]
 		[DataMember(IsRequired = true)]
 		public string Description { get; set; }
@@ -132,7 +131,7 @@ namespace Garlazo.Database.Tables
             {
                 return engine.Select<UcdGroupML>(
                                columns: null
-                             , condition: string.Join(" AND ", clausules)
+                             , where: string.Join(" AND ", clausules)
                             ).First;
             }
             else
@@ -192,7 +191,7 @@ namespace Garlazo.Database.Tables
             {
                 return engine.Select<UcdGroupML>(
                                columns: null
-                             , condition: string.Join(" AND ", clausules)
+                             , where: string.Join(" AND ", clausules)
                             ).First;
             }
             else

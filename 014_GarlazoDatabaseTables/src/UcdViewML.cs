@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 using System.Runtime.Serialization;
 
-using Seldeza.Library.EventLog;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
 
@@ -75,7 +74,7 @@ namespace Garlazo.Database.Tables
 
         #region Columns
 
-        [Column("Id", DbDataType._ID)]
+        [Column("Id", DbDataType.Int)]
         [PrimaryKey, NotNull, Description("Identyfikator rekordu.")]
         [DataMember(IsRequired = true)]
         public int Id { get; set; }
@@ -84,22 +83,22 @@ namespace Garlazo.Database.Tables
         /// Together with Id this forms the primary key, so one view Id can carry one row per
         /// language.
         /// </summary>
-        [Column("LCID", DbDataType._ID)]
+        [Column("LCID", DbDataType.Int)]
         [PrimaryKey, NotNull, Description("LCID")]
         [DataMember(IsRequired = true)]
         public override int LCID { get; set; }
 
-        [Column("Name", DbDataType.MEDIUM_TEXT_MAX, 255)]
+        [Column("Name", DbDataType.NVarChar, 255)]
         [NotNull, Description("Nazwa widoku. ")]
         [DataMember(IsRequired = true)]
         public string Name { get; set; }
 
-        [Column("IdDataType", DbDataType._ID)]
+        [Column("IdDataType", DbDataType.Int)]
         [NotNull, Description("Identyfikator typu danych z tabeli ucdDataType.")]
         [DataMember(IsRequired = true)]
         public int IdDataType { get; set; }
 
-        [Column("Description", DbDataType.MEDIUM_TEXT_MAX)]
+        [Column("Description", DbDataType.NVarChar)]
         [Description("Opis widoku. ")]
         [DataMember(IsRequired = true)]
         public string Description { get; set; }
@@ -122,7 +121,7 @@ namespace Garlazo.Database.Tables
             {
                 return engine.Select<UcdViewML>(
                                columns: null
-                             , condition: string.Join(" AND ", clausules)
+                             , where: string.Join(" AND ", clausules)
                             ).First;
             }
             else
@@ -171,7 +170,7 @@ namespace Garlazo.Database.Tables
             {
                 return engine.Select<UcdViewML>(
                                columns: null
-                             , condition: string.Join(" AND ", clausules)
+                             , where: string.Join(" AND ", clausules)
                             ).First;
             }
             else

@@ -132,7 +132,7 @@ namespace Garlazo.Database.Tables
       // The key goes through the dialect's literal formatting rather than being pasted into the
       // SQL as raw text.
       conds.Add("[Id] = " + new DbValue(p_Id).ToSqlString(engine.Dialect));
-      return (conds.Count > 0 ? engine.Select<UcoBarCodeFamily>(nullOrEmptyList, String.Join(" AND ", conds), null) : engine.Select<UcoBarCodeFamily>()).First;
+      return (conds.Count > 0 ? engine.Select<UcoBarCodeFamily>(null, String.Join(" AND ", conds), null) : engine.Select<UcoBarCodeFamily>()).First;
     }
 
     /// <summary>
@@ -151,7 +151,7 @@ namespace Garlazo.Database.Tables
         "UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[1]) + ")" : 
         "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[1])));
       // The Name index is unique, so at most one row can match a non-empty name.
-      return (conds.Count > 0 ? engine.Select<UcoBarCodeFamily>(nullOrEmptyList, String.Join(" AND ", conds), null) : engine.Select<UcoBarCodeFamily>()).First;
+      return (conds.Count > 0 ? engine.Select<UcoBarCodeFamily>(null, String.Join(" AND ", conds), null) : engine.Select<UcoBarCodeFamily>()).First;
     }
 
     /// <summary>
@@ -166,7 +166,7 @@ namespace Garlazo.Database.Tables
       if (p_SubTypes == null || p_SubTypes.Length > 0) conds.Add(p_SubTypes == null ? "[SubTypes] IS NULL" : (engine.Dialect.CaseSensitive ?
         "UPPER([SubTypes]) = UPPER(" + new DbValue(p_SubTypes).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[2]) + ")" : 
         "[SubTypes] = " + new DbValue(p_SubTypes).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[2])));
-      return (conds.Count > 0 ? engine.Select<UcoBarCodeFamily>(nullOrEmptyList, String.Join(" AND ", conds), null) : engine.Select<UcoBarCodeFamily>());
+      return (conds.Count > 0 ? engine.Select<UcoBarCodeFamily>(null, String.Join(" AND ", conds), null) : engine.Select<UcoBarCodeFamily>());
     }
     #endregion
   }

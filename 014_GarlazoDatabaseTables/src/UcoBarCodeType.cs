@@ -186,6 +186,7 @@ namespace Garlazo.Database.Tables
 		[NotNull]
 
 		[Description("Identyfikator rodziny z tabeli ucoBarCodeFamily.")]
+		[Column("IdFamily", DbDataType.Int)]
 		public Int32 IdFamily { get; set; }
 
 		/// <summary>
@@ -205,6 +206,7 @@ namespace Garlazo.Database.Tables
 		[DataMember(IsRequired = true)]
 
 		[Description("Nazwa podtypu.")]
+		[Column("SubType", DbDataType.NVarChar, 128)]
 		public String SubType { get; set; }
 
 		/// <summary>

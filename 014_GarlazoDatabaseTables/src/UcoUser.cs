@@ -230,7 +230,7 @@ namespace Garlazo.Database.Tables
 		public int Id { get; set; }
 
 		[DataMember(IsRequired=true)]
-		[Column("UID",DbDataType.UID)]
+		[Column("UID",DbDataType.Uid)]
 		[NotNull]
 		[AutoUid]
         [D("Unikalny identyfikator obiektu niezależny od bazy danych. [AutoUID]")]
@@ -265,6 +265,7 @@ namespace Garlazo.Database.Tables
 		[DataMember(IsRequired=true)]
 		[Column("IdUserCreated",DbDataType.Integer)]
 		[AllowReferToSelf]
+		[ForeignKey(FK.FK_ucoUser_ucoUser_IdUserCreated, "ucoUser", "Id", DbDeleteRule.NoAction, DbUpdateRule.NoAction, DbForeignKeyFlags.CheckExistingData)]
         [D("Identyfikator pracownika z tabeli ucoUser, który dodał rekord pracownika. [AllowReferToSelf]")]
 		public int? IdUserCreated { get; set; }
 
@@ -276,6 +277,7 @@ namespace Garlazo.Database.Tables
 		[DataMember(IsRequired=true)]
 		[Column("IdUserUpdated",DbDataType.Integer)]
 		[AllowReferToSelf]
+		[ForeignKey(FK.FK_ucoUser_ucoUser_IdUserUpdated, "ucoUser", "Id", DbDeleteRule.NoAction, DbUpdateRule.NoAction, DbForeignKeyFlags.CheckExistingData)]
         [D("Identyfikator pracownika z tabeli ucoUser, który zaktualizował informacje o pracowniku. [AllowReferToSelf]")]
 		public int? IdUserUpdated { get; set; }
 
@@ -287,6 +289,7 @@ namespace Garlazo.Database.Tables
 		[DataMember(IsRequired=true)]
 		[Column("IdUserArchived",DbDataType.Integer)]
 		[AllowReferToSelf]
+		[ForeignKey(FK.FK_ucoUser_ucoUser_IdUserArchived, "ucoUser", "Id", DbDeleteRule.NoAction, DbUpdateRule.NoAction, DbForeignKeyFlags.CheckExistingData)]
         [D("Identyfikator pracownika z tabeli ucoUser, który zarchiwizował pracownika. [AllowReferToSelf]")]
 		public int? IdUserArchived { get; set; }
 

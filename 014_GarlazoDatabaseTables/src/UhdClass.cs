@@ -143,6 +143,7 @@ namespace Garlazo.Database.Tables
 		[NotNull]
 
 		[Description("Identyfikator nazwy klasy WMI z tabeli uhdClassName.")]
+		[Column("IdName", DbDataType.Int)]
 		public Int32 IdName { get; set; }
 
 		/// <summary>

@@ -32,11 +32,13 @@ namespace Garlazo.Database.Tables
 
 
         [DataMember(IsRequired = true), NotNull]
+        [Column("IdMonitorEvent", DbDataType.Int)]
         [Description("Identyfikator zdarzenia, do którego przypisana jest wartooa.")]
         public int IdMonitorEvent { get; set; }
 
 
         [DataMember(IsRequired = true), NotNull]
+        [Column("IdMonitorEventComparisonEntry", DbDataType.Int)]
         [Description("Identyfikator porównywanej wartooci.")]
         public int IdMonitorEventComparisonEntry { get; set; }
 
@@ -47,6 +49,7 @@ namespace Garlazo.Database.Tables
         /// equality. Equal hashes do not prove equal values.
         /// </summary>
         [DataMember(IsRequired = true), NotNull]
+        [Column("ValueHash", DbDataType.Int)]
         [Description("Hash (CRC32) przekonwertowanej do typu String wartooci pola WMI.")]
         public int ValueHash { get; set; }
 

@@ -57,6 +57,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator klasy z tabeli uhdClass.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("IdClass", DbDataType.Int)]
 		[PrimaryKey]
 		[NotNull]
 		[Description("Identyfikator klasy z tabeli uhdClass.")]
@@ -66,6 +67,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator nazwy wartości z tabeli uhdValueName.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("IdValueName", DbDataType.Int)]
 		[PrimaryKey]
 		[NotNull]
 		[Description("Identyfikator nazwy wartości z tabeli uhdValueName.")]
@@ -75,6 +77,7 @@ namespace Garlazo.Database.Tables
 		/// Indeks właściwości.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("Idx", DbDataType.Int)]
 		[NotNull]
 		[Description("Indeks właściwości.")]
 		public int Idx { get; set; }

@@ -29,11 +29,13 @@ namespace Garlazo.Database.Tables
 
 
         [DataMember(IsRequired = true), NotNull]
+        [Column("IdClass", DbDataType.Int)]
         [Description("Identyfikator klasy z tabeli uhdClass.")]
         public int IdClass { get; set; }
 
 
         [DataMember(IsRequired = true), NotNull]
+        [Column("Idx", DbDataType.Int)]
         [Description("Numer porządkowy (indeks) rekordu.")]
         public int Idx { get; set; }
 

@@ -290,7 +290,7 @@ namespace Garlazo.Database.Tables
             {
                 // Id is the primary key, so at most one row matches, and First takes it from the
                 // returned recordset.
-                return engine.Select<UhdScan>(null, String.Join(" AND ", l_restriction)).First;
+                return engine.Select<UhdScan>(null, string.Join(" AND ", l_restriction)).First;
             }
 
             return engine.Select<UhdScan>().First;
@@ -316,7 +316,7 @@ namespace Garlazo.Database.Tables
                 // Both conditions are required. For example, StartTime 08:00 with IdComputer 17
                 // matches only the scan of computer 17 started at 08:00, not the other scans of
                 // that computer.
-                return engine.Select<UhdScan>(null, String.Join(" AND ", l_restriction)).First;
+                return engine.Select<UhdScan>(null, string.Join(" AND ", l_restriction)).First;
             }
 
             return engine.Select<UhdScan>().First;
@@ -337,7 +337,7 @@ namespace Garlazo.Database.Tables
             if (l_restriction.Count > 0)
             {
                 // No time condition is added, so callers get every scan stored for the computer.
-                return engine.Select<UhdScan>(null, String.Join(" AND ", l_restriction));
+                return engine.Select<UhdScan>(null, string.Join(" AND ", l_restriction));
             }
 
             return engine.Select<UhdScan>();

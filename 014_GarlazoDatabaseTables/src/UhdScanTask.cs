@@ -233,7 +233,7 @@ namespace Garlazo.Database.Tables
 
             if (l_restriction.Count > 0)
             {
-                return engine.Select<UhdScanTask>(null, String.Join(" AND ", l_restriction)).First;
+                return engine.Select<UhdScanTask>(null, string.Join(" AND ", l_restriction)).First;
             }
 
             return engine.Select<UhdScanTask>().First;
@@ -273,7 +273,7 @@ namespace Garlazo.Database.Tables
             {
                 // Name carries the unique IX_uhdScanTask index, so an exact match identifies one
                 // task.
-                return engine.Select<UhdScanTask>(null, String.Join(" AND ", l_restriction)).First;
+                return engine.Select<UhdScanTask>(null, string.Join(" AND ", l_restriction)).First;
             }
 
             // This is reached only for the empty name, where First is simply the first row that

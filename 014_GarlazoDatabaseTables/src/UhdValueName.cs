@@ -151,7 +151,7 @@ namespace Garlazo.Database.Tables
 
             if (l_restriction.Count > 0)
             {
-                return engine.Select<UhdValueName>(null, String.Join(" AND ", l_restriction)).First;
+                return engine.Select<UhdValueName>(null, string.Join(" AND ", l_restriction)).First;
             }
 
             return engine.Select<UhdValueName>().First;
@@ -189,7 +189,7 @@ namespace Garlazo.Database.Tables
             {
                 // The unique IX_uhdValueName index on Name makes an exact match identify one
                 // entry.
-                return engine.Select<UhdValueName>(null, String.Join(" AND ", l_restriction)).First;
+                return engine.Select<UhdValueName>(null, string.Join(" AND ", l_restriction)).First;
             }
 
             // Only the empty-name case gets here.

@@ -19,7 +19,7 @@ namespace Garlazo.Database.Tables {
     [KnownType(typeof(DbRecord))]
     [Table("umgAgent")]
     [Description("Tabela przechowuje informacje o Agentach.")]
-    [Index("PK_ucoAgent", DbIndexFlags.PrimaryNonClustered,
+    [Index("PK_ucoAgent", DbIndexFlags.PrimaryKey,
         "Id", DbSortOrder.Ascending)]
     [Index("IX_umgAgent_LastOnlineUtcTime", DbIndexFlags.None,
         "LastOnlineUtcTime", DbSortOrder.Ascending)]
@@ -192,7 +192,7 @@ namespace Garlazo.Database.Tables {
         /// Czas (UTC) ostatniej aktywności. [UTC]
         /// </summary>
         [DataMember(IsRequired = true)]
-        [Column("LastOnlineUtcTime", DbDataType.DateTimeOffset)]
+        [Column("LastOnlineUtcTime", DbDataType.DateTime)]
         [Utc]
         [Description("Czas (UTC) ostatniej aktywności. [UTC]")]
         public DateTime? LastOnlineUtcTime { get; set; }

@@ -88,7 +88,7 @@ namespace Garlazo.Database.Tables
 		public int IdAgent { get; set; }
 
 		[DataMember(IsRequired=true)]
-		[Column("FeatureName", DbDataType.String, "50")]
+		[Column("FeatureName", DbDataType.String, 50)]
 		[PrimaryKey]
 		[NotNull]
 		public string FeatureName { get; set; }
@@ -141,7 +141,7 @@ namespace Garlazo.Database.Tables
 				if (p_FeatureName == null)
 					 wc.Add("[FeatureName] IS NULL");
 				else
-					wc.Add(engine.Dialect.CaseSensitive ? "UPPER([FeatureName]) = UPPER(" + new DbValue(p_FeatureName).ToSqlString(engine.Dialect, info.Columns[1]) + ")" : "[FeatureName] = " + new DbValue(p_FeatureName).ToSqlString(engine.Dialect, info.Columns[1]));
+					wc.Add(engine.Dialect.CaseSensitive ? "UPPER([FeatureName]) = UPPER(" + new DbValue(p_FeatureName).ToSqlString(engine.Dialect, false, false, false, info.Columns[1]) + ")" : "[FeatureName] = " + new DbValue(p_FeatureName).ToSqlString(engine.Dialect, false, false, false, info.Columns[1]));
 			}
 			return wc.Count > 0 ? engine.Select<UmgAgentPlugin>(null, string.Join(" AND ", wc)).First : engine.Select<UmgAgentPlugin>(null).First;
 		}
@@ -159,7 +159,7 @@ namespace Garlazo.Database.Tables
 				if (p_FeatureName == null)
 					 wc.Add("[FeatureName] IS NULL");
 				else
-					wc.Add(engine.Dialect.CaseSensitive ? "UPPER([FeatureName]) = UPPER(" + new DbValue(p_FeatureName).ToSqlString(engine.Dialect, info.Columns[1]) + ")" : "[FeatureName] = " + new DbValue(p_FeatureName).ToSqlString(engine.Dialect, info.Columns[1]));
+					wc.Add(engine.Dialect.CaseSensitive ? "UPPER([FeatureName]) = UPPER(" + new DbValue(p_FeatureName).ToSqlString(engine.Dialect, false, false, false, info.Columns[1]) + ")" : "[FeatureName] = " + new DbValue(p_FeatureName).ToSqlString(engine.Dialect, false, false, false, info.Columns[1]));
 			}
 			return wc.Count > 0 ? engine.Select<UmgAgentPlugin>(null, string.Join(" AND ", wc)) : engine.Select<UmgAgentPlugin>(null);
 		}

@@ -99,6 +99,7 @@ namespace Garlazo.Database.Tables
         #region Columns Status string(32)
 
         [DataMember(IsRequired = true)]
+        [Column("Status", DbDataType.NVarChar, 32)]
         [NotNull()]
         [Description("Status Agenta.")]
         public string Status

@@ -98,6 +98,7 @@ namespace Garlazo.Database.Tables
         #region Columns Platform string(64)
 
         [DataMember(IsRequired = true)]
+        [Column("Platform", DbDataType.NVarChar, 64)]
         [NotNull()]
         [Description("Nazwa platformy.")]
         public string Platform

@@ -98,6 +98,7 @@ namespace Garlazo.Database.Tables
         #region Columns Type string(128)
 
         [DataMember(IsRequired = true)]
+        [Column("Type", DbDataType.NVarChar, 128)]
         [NotNull()]
         [Description("Typ wtyczki (Hardware, Scan, itp).")]
         public string Type

@@ -126,6 +126,7 @@ namespace Garlazo.Database.Tables
         #region Columns DateModified DateTime
 
         [DataMember(IsRequired = true)]
+        [Column("DateModified", DbDataType.DateTime)]
         [NotNull()]
         [Description("Data i czas ostatniej modyfikacji.")]
         public DateTime DateModified

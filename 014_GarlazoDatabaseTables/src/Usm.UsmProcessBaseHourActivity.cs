@@ -116,16 +116,19 @@ namespace Garlazo.Database.Tables
         [Seldeza.Library.Data.Attributes.NotNullAttribute()]
         [Seldeza.Library.Data.Attributes.DescriptionAttribute("Identyfikator informacji o procesie z tabeli usmProcessInfo.")]
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        [Seldeza.Library.Data.Attributes.ColumnAttribute("IdProcessInfo", Seldeza.Library.Data.DbDataType.Int)]
         public int IdProcessInfo { get; set; } // DbColumn
 
         [Seldeza.Library.Data.Attributes.NotNullAttribute()]
         [Seldeza.Library.Data.Attributes.DescriptionAttribute("Identyfikator loginu pracownika z tabeli ucoUserLogin.")]
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        [Seldeza.Library.Data.Attributes.ColumnAttribute("IdLogin", Seldeza.Library.Data.DbDataType.Int)]
         public int IdLogin { get; set; } // DbColumn
 
         [Seldeza.Library.Data.Attributes.NotNullAttribute()]
         [Seldeza.Library.Data.Attributes.DescriptionAttribute("Identyfikator nazwy komputera z tabeli usmComputerName.")]
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        [Seldeza.Library.Data.Attributes.ColumnAttribute("IdComputerName", Seldeza.Library.Data.DbDataType.Int)]
         public int IdComputerName { get; set; } // DbColumn
 
         /// <summary>
@@ -145,6 +148,7 @@ namespace Garlazo.Database.Tables
         [Seldeza.Library.Data.Attributes.NotNullAttribute()]
         [Seldeza.Library.Data.Attributes.DescriptionAttribute("Całkowity czas (w sekundach) działania aplikacji w ciągu danej godziny. Ze względu na agregację, może być większy o 3600 sekund.")]
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        [Seldeza.Library.Data.Attributes.ColumnAttribute("TotalTime", Seldeza.Library.Data.DbDataType.Int)]
         public int TotalTime { get; set; } // DbColumn
 
         /// <summary>
@@ -153,6 +157,7 @@ namespace Garlazo.Database.Tables
         [Seldeza.Library.Data.Attributes.NotNullAttribute()]
         [Seldeza.Library.Data.Attributes.DescriptionAttribute("Czas (w sekundach), przez który aplikacja znajdowała się na pierwszym planie w ciągu danej godziny. Ze względu na agregację, może być większy o 3600 sekund.")]
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        [Seldeza.Library.Data.Attributes.ColumnAttribute("TopmostTime", Seldeza.Library.Data.DbDataType.Int)]
         public int TopmostTime { get; set; } // DbColumn
 
         [Seldeza.Library.Data.Attributes.ColumnAttribute("ActiveTime", Seldeza.Library.Data.DbDataType.Integer)]
@@ -167,26 +172,31 @@ namespace Garlazo.Database.Tables
         [Seldeza.Library.Data.Attributes.NotNullAttribute()]
         [Seldeza.Library.Data.Attributes.DescriptionAttribute("Czas (w sekundach), przez który aplikacja nie była aktywna w ciągu danej godziny z wyłączeniem przerw.")]
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        [Seldeza.Library.Data.Attributes.ColumnAttribute("InactiveTime", Seldeza.Library.Data.DbDataType.Int)]
         public int InactiveTime { get; set; } // DbColumn
 
         [Seldeza.Library.Data.Attributes.NotNullAttribute()]
         [Seldeza.Library.Data.Attributes.DescriptionAttribute("Czas (w sekundach) przeglądania stron internetowych w ciągu danej godziny z wyłączeniem czasu przerw.")]
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        [Seldeza.Library.Data.Attributes.ColumnAttribute("WebTime", Seldeza.Library.Data.DbDataType.Int)]
         public int WebTime { get; set; } // DbColumn
 
         [Seldeza.Library.Data.Attributes.NotNullAttribute()]
         [Seldeza.Library.Data.Attributes.DescriptionAttribute("Całkowita liczba naciśniętych klawiszy w ciągu danej godziny.")]
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        [Seldeza.Library.Data.Attributes.ColumnAttribute("KbdCount", Seldeza.Library.Data.DbDataType.Int)]
         public int KbdCount { get; set; } // DbColumn
 
         [Seldeza.Library.Data.Attributes.NotNullAttribute()]
         [Seldeza.Library.Data.Attributes.DescriptionAttribute("Całkowita liczba kliknięć (wyłącznie kliknięć) myszy w ciągu danej godziny.")]
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        [Seldeza.Library.Data.Attributes.ColumnAttribute("ClickCount", Seldeza.Library.Data.DbDataType.Int)]
         public int ClickCount { get; set; } // DbColumn
 
         [Seldeza.Library.Data.Attributes.NotNullAttribute()]
         [Seldeza.Library.Data.Attributes.DescriptionAttribute("Całkowita liczba zdarzeń przesunięcia (mouse move) lub scrollowania (mouse wheel) myszy w ciągu danej godziny.")]
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        [Seldeza.Library.Data.Attributes.ColumnAttribute("MoveOrWheelCount", Seldeza.Library.Data.DbDataType.Int)]
         public int MoveOrWheelCount { get; set; } // DbColumn
 
         /// <summary>

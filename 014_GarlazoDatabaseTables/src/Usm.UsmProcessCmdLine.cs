@@ -58,6 +58,7 @@ namespace Garlazo.Database.Tables
         [Seldeza.Library.Data.Attributes.DictionaryValueAttribute()]
         [Seldeza.Library.Data.Attributes.DescriptionAttribute("Wiersz poleceń procesu. [Value]")]
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        [Seldeza.Library.Data.Attributes.ColumnAttribute("CmdLine", Seldeza.Library.Data.DbDataType.NVarChar)]
         public string CmdLine { get; set; } // DbColumn
 
         public UsmProcessCmdLine(int p_Id) : this()

@@ -142,8 +142,8 @@ namespace Garlazo.Database.Tables
 					terms.Add(@"[Name] IS NULL");
 				else
 					terms.Add(engine.Dialect.CaseSensitive ?
-						@"UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, ti.Columns[@"Name"]) + ")" :
-						@"[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, ti.Columns[@"Name"]));
+						@"UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, ti[@"Name"]) + ")" :
+						@"[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, ti[@"Name"]));
 				}
 				// LCID is always part of the condition, so a name only matches within one
 				// language. The same category name may exist once per LCID.

@@ -56,6 +56,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		[Description("Flaga odziedziczenia oceny z obiektu nadrzędnego (usmCategory). ")]
 		[DataMember(IsRequired = true)]
+		[Column("Inherited", DbDataType.Boolean)]
 		public Boolean? Inherited { get; set; }
 
 		#endregion

@@ -107,7 +107,7 @@ public class UsmCategoryScoreUser : DbRecord
 	/// Identyfikator kategorii z tabeli usmCategory.
 	/// </summary>
 	[DataMember(IsRequired = true)]
-    [Column("IdCategory", DbDataType.I4)]
+    [Column("IdCategory", DbDataType.Int)]
     [PrimaryKey]
     [NotNull]
     [Description("Identyfikator kategorii z tabeli usmCategory.")]
@@ -117,7 +117,7 @@ public class UsmCategoryScoreUser : DbRecord
 	/// Identyfikator pracownika z tabeli ucoUser.
 	/// </summary>
 	[DataMember(IsRequired = true)]
-    [Column("IdUser", DbDataType.I4)]
+    [Column("IdUser", DbDataType.Int)]
     [PrimaryKey]
     [NotNull]
     [Description("Identyfikator pracownika z tabeli ucoUser.")]
@@ -127,7 +127,7 @@ public class UsmCategoryScoreUser : DbRecord
 	/// Ocena.
 	/// </summary>
 	[DataMember(IsRequired = true)]
-    [Column("Score", DbDataType.I2)]
+    [Column("Score", DbDataType.SmallInt)]
     [NotNull]
     [Description("Ocena.")]
     public Int16 Score { get; set; }
@@ -136,6 +136,7 @@ public class UsmCategoryScoreUser : DbRecord
 	/// Flaga odziedziczenia oceny z obiektu nadrzędnego (usmCategoryScoreDepartment). 
 	/// </summary>
 	[DataMember(IsRequired = true)]
+    [Column("Inherited", DbDataType.Boolean)]
     [Description("Flaga odziedziczenia oceny z obiektu nadrzędnego (usmCategoryScoreDepartment). ")]
     public bool? Inherited { get; set; }
 

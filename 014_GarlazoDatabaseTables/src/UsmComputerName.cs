@@ -29,7 +29,7 @@ namespace Garlazo.Database.Tables
 		#endregion
 		#region public string Name
 		[DataMember(IsRequired = true)]
-		[Column("Name", DbDataType.VARCHAR, 255), Description("Nazwa komputera.")]
+		[Column("Name", DbDataType.VarChar, 255), Description("Nazwa komputera.")]
 		public string Name { get; set; }
 		#endregion
 

@@ -56,6 +56,7 @@ namespace Garlazo.Database.Tables
 		public Int32 Id { get; set; }
 
         [DataMember( IsRequired = true)]
+		[Column("IdMonitorSession", DbDataType.Int)]
 		[NotNull()]
 		[Description( "Identyfikator sesji monitoringu z tabeli usmMonitorSession.")]
 		public Int32 IdMonitorSession { get; set; }
@@ -71,6 +72,7 @@ namespace Garlazo.Database.Tables
 		public DateTime LTime { get; set; }
 
         [DataMember( IsRequired = true)]
+		[Column("Usage", DbDataType.SmallInt)]
 		[NotNull()]
 		[Description( "Średnie Obciążenie procesora w % w danej minucie.")]
 		public Int16 Usage { get; set; }

@@ -40,7 +40,7 @@ namespace Garlazo.Database.Tables
 		#endregion
 		#region public DateTime LTime
 		[DataMember(IsRequired = true)]
-		[Column("LTime", DbDataType.DATETIME), NotNull, Description("Lokalny czas zdarzenia.")]
+		[Column("LTime", DbDataType.DateTime), NotNull, Description("Lokalny czas zdarzenia.")]
 		public DateTime LTime { get; set; }
 		#endregion
 		#region public short Milliseconds
@@ -49,6 +49,7 @@ namespace Garlazo.Database.Tables
 		/// fall within the same second.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("Milliseconds", DbDataType.SmallInt)]
 		[NotNull, Description("Milisekundy czasu zdarzenia.")]
 		public short Milliseconds { get; set; }
 		#endregion
@@ -59,6 +60,7 @@ namespace Garlazo.Database.Tables
 		#endregion
 		#region public string Drive
 		[DataMember(IsRequired = true)]
+		[Column("Drive", DbDataType.NVarChar, 8)]
 		[NotNull, Description("Symbol napędu, np. C:, D:, itp.")]
 		public string Drive { get; set; }
 		#endregion
@@ -68,26 +70,31 @@ namespace Garlazo.Database.Tables
 		/// which would never match.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("IdDriveType", DbDataType.Int)]
 		[Description("Typ napędu. Identyfikator rekordu z tabeli usmDriveType.")]
 		public Nullable<int> IdDriveType { get; set; }
 		#endregion
 		#region public Nullable<bool> IsMedia
 		[DataMember(IsRequired = true)]
+		[Column("IsMedia", DbDataType.Boolean)]
 		[Description("Flaga ustawiana na true, jeśli jest to zmiana nośnika.")]
 		public Nullable<bool> IsMedia { get; set; }
 		#endregion
 		#region public Nullable<bool> IsNetwork
 		[DataMember(IsRequired = true)]
+		[Column("IsNetwork", DbDataType.Boolean)]
 		[Description("Flaga ustawiana na true, jeśli jest to napęd sieciowy")]
 		public Nullable<bool> IsNetwork { get; set; }
 		#endregion
 		#region public string VolumeLabel
 		[DataMember(IsRequired = true)]
+		[Column("VolumeLabel", DbDataType.NVarChar, 255)]
 		[Description("Etykieta napędu.")]
 		public string VolumeLabel { get; set; }
 		#endregion
 		#region public Nullable<int> Serial
 		[DataMember(IsRequired = true)]
+		[Column("Serial", DbDataType.Int)]
 		[Description("Numer seryjny nośnika.")]
 		public Nullable<int> Serial { get; set; }
 		#endregion

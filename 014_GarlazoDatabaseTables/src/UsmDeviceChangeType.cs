@@ -32,6 +32,7 @@ namespace Garlazo.Database.Tables
 		#endregion
 		#region public string Type
 		[DataMember(IsRequired = true)]
+		[Column("Type", DbDataType.NVarChar, 128)]
 		[NotNull, DictionaryValue, EnumValueName, Description("Opis typu zdarzenia. [Value; Enum]")]
 		public string Type { get; set; }
 		#endregion

@@ -5,11 +5,6 @@ using System.Data.Common;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Constraints;
-using Seldeza.Library.Data.Types;
-using Seldeza.Library.Data.Where;
-using Garlazo.Database.Dictionaries;
-using Garlazo.Database.Enumerations;
 
 namespace Garlazo.Database.Tables
 {
@@ -55,6 +50,7 @@ namespace Garlazo.Database.Tables
     /// Identyfikator sesji monitoringu z tabeli usmMonitorSession.
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("IdMonitorSession", DbDataType.Int)]
     [NotNull, Description("Identyfikator sesji monitoringu z tabeli usmMonitorSession.")]
     public int IdMonitorSession { get; set; }
     
@@ -70,6 +66,7 @@ namespace Garlazo.Database.Tables
     /// Symbol napędu, np. C:, D:, itp.
     /// </summary>
     [DataMember(IsRequired=true), NotNull]
+    [Column("Drive", DbDataType.NVarChar, 8)]
     [Description("Symbol napędu, np. C:, D:, itp.")]
     public string Drive { get; set; }
     
@@ -77,6 +74,7 @@ namespace Garlazo.Database.Tables
     /// Całkowita wielkość dysku w B.
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("TotalSpace", DbDataType.BigInt)]
     [NotNull, Description("Całkowita wielkość dysku w B.")]
     public long TotalSpace { get; set; }
     
@@ -84,6 +82,7 @@ namespace Garlazo.Database.Tables
     /// Ilość wolne miejsca na dysku w B.
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("FreeSpace", DbDataType.BigInt)]
     [NotNull, Description("Ilość wolne miejsca na dysku w B.")]
     public long FreeSpace { get; set; }
     

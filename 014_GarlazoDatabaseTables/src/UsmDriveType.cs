@@ -5,11 +5,6 @@ using System.Data.Common;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Constraints;
-using Seldeza.Library.Data.Types;
-using Seldeza.Library.Data.Where;
-using Garlazo.Database.Dictionaries;
-using Garlazo.Database.Enumerations;
 
 namespace Garlazo.Database.Tables
 {
@@ -50,6 +45,7 @@ namespace Garlazo.Database.Tables
     /// Typ napędu. [Value; Enum]
     /// </summary>
     [DataMember(IsRequired=true), NotNull, DictionaryValue, EnumValueName]
+    [Column("Type", DbDataType.NVarChar, 128)]
     [Description("Typ napędu. [Value; Enum]")]
     public string Type { get; set; }
     

@@ -5,11 +5,6 @@ using System.Data.Common;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Constraints;
-using Seldeza.Library.Data.Types;
-using Seldeza.Library.Data.Where;
-using Garlazo.Database.Dictionaries;
-using Garlazo.Database.Enumerations;
 
 namespace Garlazo.Database.Tables
 {
@@ -70,6 +65,7 @@ namespace Garlazo.Database.Tables
     /// Identyfikator sesji monitoringu z tabeli usmMonitorSession.
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("IdMonitorSession", DbDataType.Int)]
     [NotNull, Description("Identyfikator sesji monitoringu z tabeli usmMonitorSession.")]
     public int IdMonitorSession { get; set; }
     
@@ -77,6 +73,7 @@ namespace Garlazo.Database.Tables
     /// Identyfikator kanału z tabeli usmEventLogChannel.
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("IdChannel", DbDataType.Int)]
     [NotNull, Description("Identyfikator kanału z tabeli usmEventLogChannel.")]
     public int IdChannel { get; set; }
     
@@ -92,6 +89,7 @@ namespace Garlazo.Database.Tables
     /// Wewnętrzny indeks rekordu dziennika zdarzeń.
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("RecordIndex", DbDataType.BigInt)]
     [NotNull, Description("Wewnętrzny indeks rekordu dziennika zdarzeń.")]
     public long RecordIndex { get; set; }
     
@@ -107,6 +105,7 @@ namespace Garlazo.Database.Tables
     /// Systemowy identyfikator (numer) zdarzenia.
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("EventId", DbDataType.Int)]
     [NotNull, Description("Systemowy identyfikator (numer) zdarzenia.")]
     public int EventId { get; set; }
     
@@ -114,6 +113,7 @@ namespace Garlazo.Database.Tables
     /// Systemowe flagi określające typ zdarzenia.
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("EventType", DbDataType.SmallInt)]
     [NotNull, Description("Systemowe flagi określające typ zdarzenia.")]
     public short EventType { get; set; }
     
@@ -121,6 +121,7 @@ namespace Garlazo.Database.Tables
     /// Systemowy identyfikator kategorii zdarzenia.
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("EventCategory", DbDataType.SmallInt)]
     [Description("Systemowy identyfikator kategorii zdarzenia.")]
     public short? EventCategory { get; set; }
     
@@ -144,6 +145,7 @@ namespace Garlazo.Database.Tables
     /// Flaga błędu. Ustawiana, jeśli wewnętrzny typ zdarzenia ma ustawioną flagę EVENTLOG_ERROR_TYPE.
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("IsError", DbDataType.Boolean)]
     [Description("Flaga błędu. Ustawiana, jeśli wewnętrzny typ zdarzenia ma ustawioną flagę EVENTLOG_ERROR_TYPE.")]
     public bool? IsError { get; set; }
     
@@ -151,6 +153,7 @@ namespace Garlazo.Database.Tables
     /// Flaga ostrzeżenia. Ustawiana, jeśli wewnętrzny typ zdarzenia ma ustawioną flagę EVENTLOG_WARNING_TYPE.
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("IsWarning", DbDataType.Boolean)]
     [Description("Flaga ostrzeżenia. Ustawiana, jeśli wewnętrzny typ zdarzenia ma ustawioną flagę EVENTLOG_WARNING_TYPE.")]
     public bool? IsWarning { get; set; }
     
@@ -158,6 +161,7 @@ namespace Garlazo.Database.Tables
     /// Flaga informacji. Ustawiana, jeśli wewnętrzny typ zdarzenia ma ustawioną flagę EVENTLOG_INFORMATION_TYPE.
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("IsInformation", DbDataType.Boolean)]
     [Description("Flaga informacji. Ustawiana, jeśli wewnętrzny typ zdarzenia ma ustawioną flagę EVENTLOG_INFORMATION_TYPE.")]
     public bool? IsInformation { get; set; }
     
@@ -165,6 +169,7 @@ namespace Garlazo.Database.Tables
     /// Flaga sukcesu audytu. Ustawiana, jeśli wewnętrzny typ zdarzenia ma ustawioną flagę EVENTLOG_AUDIT_SUCCESS.
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("IsAuditSuccess", DbDataType.Boolean)]
     [Description("Flaga sukcesu audytu. Ustawiana, jeśli wewnętrzny typ zdarzenia ma ustawioną flagę EVENTLOG_AUDIT_SUCCESS.")]
     public bool? IsAuditSuccess { get; set; }
     
@@ -172,6 +177,7 @@ namespace Garlazo.Database.Tables
     /// Flaga błędu audytu. Ustawiana, jeśli wewnętrzny typ zdarzenia ma ustawioną flagę EVENTLOG_AUDIT_FAILURE.
     /// </summary>
     [DataMember(IsRequired=true)]
+    [Column("IsAuditFailure", DbDataType.Boolean)]
     [Description("Flaga błędu audytu. Ustawiana, jeśli wewnętrzny typ zdarzenia ma ustawioną flagę EVENTLOG_AUDIT_FAILURE.")]
     public bool? IsAuditFailure { get; set; }
     
@@ -179,6 +185,7 @@ namespace Garlazo.Database.Tables
     /// Opis zdarzenia.
     /// </summary>
     [DataMember(IsRequired=true), NotNull, Description("Opis zdarzenia.")]
+    [Column("MessageText", DbDataType.NVarChar)]
     public string MessageText { get; set; }
     
     /// <summary>

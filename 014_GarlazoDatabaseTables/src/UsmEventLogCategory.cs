@@ -7,7 +7,6 @@ using System.Data;
 using System.Linq;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
-using Garlazo.Database.DataSets;
 using Seldeza.Library.Data.Attributes;
 
 namespace Garlazo.Database.Tables

@@ -7,7 +7,6 @@ using System.Data;
 using System.Linq;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
-using Garlazo.Database.DataSets;
 using Seldeza.Library.Data.Attributes;
 
 namespace Garlazo.Database.Tables
@@ -45,6 +44,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator sesji monitoringu z tabeli usmMonitorSession.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("IdMonitorSession", DbDataType.Int)]
 		[NotNull, Description("Identyfikator sesji monitoringu z tabeli usmMonitorSession.")]
 		public int IdMonitorSession { get; set; }
 
@@ -59,6 +59,7 @@ namespace Garlazo.Database.Tables
 		/// Milisekundy czasu zdarzenia.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("Milliseconds", DbDataType.SmallInt)]
 		[NotNull, Description("Milisekundy czasu zdarzenia.")]
 		public short Milliseconds { get; set; }
 
@@ -73,6 +74,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator nazwy pliku z tabeli usmPath.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("IdFile", DbDataType.Int)]
 		[Description("Identyfikator nazwy pliku z tabeli usmPath.")]
 		public int? IdFile { get; set; }
 
@@ -80,6 +82,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator nowej nazwy pliku z tabeli usmPath.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("IdNewFile", DbDataType.Int)]
 		[Description("Identyfikator nowej nazwy pliku z tabeli usmPath.")]
 		public int? IdNewFile { get; set; }
 

@@ -7,7 +7,6 @@ using System.Data;
 using System.Linq;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
-using Garlazo.Database.DataSets;
 using Seldeza.Library.Data.Attributes;
 
 namespace Garlazo.Database.Tables
@@ -39,7 +38,7 @@ namespace Garlazo.Database.Tables
 		/// <summary>
 		/// Plik ico w postaci binarnej.
 		/// </summary>
-		[DataMember(IsRequired = true), Column("Icon", DbDataType.LongVarBinary)]
+		[DataMember(IsRequired = true), Column("Icon", DbDataType.VarBinary)]
 		[Description("Plik ico w postaci binarnej.")]
 		public byte[] Icon { get; set; }
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Tools;
 using Garlazo.Tools;
 
 namespace Garlazo.Database.Tables
@@ -38,7 +37,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;Id&apos; z tabeli &apos;usmMicamActivity&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
-        [Column("Id", DbDataType.BigInt)]
+        [Column("Id", DbDataType.Int)]
         [Identity]
         [PrimaryKey]
         [NotNull]
@@ -50,7 +49,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;IdSession&apos; z tabeli &apos;usmMicamActivity&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
-        [Column("IdSession", DbDataType.BigInt)]
+        [Column("IdSession", DbDataType.Int)]
         [NotNull]
         [Description("Identyfikator sesji z tabeli usmSession.")]
         public int IdSession { get; set; }
@@ -60,6 +59,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;IdDevice&apos; z tabeli &apos;usmMicamActivity&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("IdDevice", DbDataType.Int)]
         [NotNull]
         [Description("Identyfikator urządzenia z tabeli usmMicamDevice.")]
         public int IdDevice { get; set; }
@@ -69,6 +69,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;IdProcessInfo&apos; z tabeli &apos;usmMicamActivity&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("IdProcessInfo", DbDataType.Int)]
         [NotNull]
         [Description("Identyfikator danych procesu z tabeli usmProcessInfo.")]
         public int IdProcessInfo { get; set; }
@@ -78,6 +79,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;IdPath&apos; z tabeli &apos;usmMicamActivity&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("IdPath", DbDataType.Int)]
         [NotNull]
         [Description("Identyfikator ścieżki dostępu do procesu z tabeli usmPath.")]
         public int IdPath { get; set; }
@@ -107,6 +109,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;Finished&apos; z tabeli &apos;usmMicamActivity&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("Finished", DbDataType.Boolean)]
         [Description("Flaga zakończonej aktywności.")]
         public System.Boolean? Finished { get; set; }
 

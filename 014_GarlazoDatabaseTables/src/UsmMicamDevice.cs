@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Tools;
 using Garlazo.Tools;
 
 namespace Garlazo.Database.Tables
@@ -29,7 +28,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;Id&apos; z tabeli &apos;usmMicamDevice&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
-        [Column("Id", DbDataType.BigInt)]
+        [Column("Id", DbDataType.Int)]
         [PrimaryKey]
         [NotNull]
         [Key]

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Tools;
 using Garlazo.Tools;
 
 namespace Garlazo.Database.Tables
@@ -35,7 +34,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;Id&apos; z tabeli &apos;usmMonitorSession&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
-        [Column("Id", DbDataType.BigInt)]
+        [Column("Id", DbDataType.Int)]
         [Identity]
         [PrimaryKey]
         [NotNull]
@@ -48,6 +47,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;AgentUID&apos; z tabeli &apos;usmMonitorSession&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("AgentUID", DbDataType.Uid)]
         [Description("Identyfikator Agenta.")]
         public System.Guid? AgentUID { get; set; }
 
@@ -56,6 +56,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;InternalId&apos; z tabeli &apos;usmMonitorSession&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("InternalId", DbDataType.Uid)]
         [NotNull]
         [Description("Unikalny identyfikator sesji monitoringu. Jest ustawiany przez usm server.")]
         public System.Guid InternalId { get; set; }
@@ -65,6 +66,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;IdComputerName&apos; z tabeli &apos;usmMonitorSession&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("IdComputerName", DbDataType.Int)]
         [Description("Identyfikator nazwy komputera z tabeli usmComputerName.")]
         public int? IdComputerName { get; set; }
 
@@ -73,6 +75,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;IdPlatform&apos; z tabeli &apos;usmMonitorSession&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("IdPlatform", DbDataType.Int)]
         [Description("Identyfikator systemu operacyjnego z tabeli usmPlatform")]
         public int? IdPlatform { get; set; }
 
@@ -81,6 +84,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;StartSystemTime&apos; z tabeli &apos;usmMonitorSession&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("StartSystemTime", DbDataType.DateTime)]
         [NotNull]
         [Description("Systemowy czas początku monitorowania.")]
         public DateTime StartSystemTime { get; set; }
@@ -90,6 +94,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;StartLocalTime&apos; z tabeli &apos;usmMonitorSession&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("StartLocalTime", DbDataType.DateTime)]
         [NotNull]
         [Description("Lokalny czas początku monitorowania.")]
         public DateTime StartLocalTime { get; set; }
@@ -99,6 +104,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;StopSystemTime&apos; z tabeli &apos;usmMonitorSession&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("StopSystemTime", DbDataType.DateTime)]
         [NotNull]
         [Description("Systemowy czas zakończenia monitorowania.")]
         public DateTime StopSystemTime { get; set; }
@@ -108,6 +114,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;StopLocalTime&apos; z tabeli &apos;usmMonitorSession&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("StopLocalTime", DbDataType.DateTime)]
         [NotNull]
         [Description("Lokalny czas zakończenia monitorowania.")]
         public DateTime StopLocalTime { get; set; }

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Tools;
 using Garlazo.Tools;
 
 namespace Garlazo.Database.Tables
@@ -29,7 +28,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;Id&apos; z tabeli &apos;usmPath&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
-        [Column("Id", DbDataType.BigInt)]
+        [Column("Id", DbDataType.Int)]
         [PrimaryKey]
         [NotNull]
         [Key]
@@ -42,6 +41,7 @@ namespace Garlazo.Database.Tables
         /// Pole &apos;Path&apos; z tabeli &apos;usmPath&apos;. Pole wymagane.
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("Path", DbDataType.NVarChar)]
         [NotNull]
         [DictionaryValue]
         [Description("Ścieżka dostępu do pliku. [Value]")]

@@ -32,6 +32,7 @@ namespace Garlazo.Database.Tables
 		public int Id { get; set; }
 
 		[DataMember(IsRequired = true)]
+		[Column("Platform", DbDataType.NVarChar, 64)]
 		[NotNull]
 		[DictionaryValue]
 		[EnumValueName]

@@ -35,6 +35,7 @@ namespace Garlazo.Database.Tables
 		/// time, and a second insert with the same pair is rejected.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("IdMonitorSession", DbDataType.Int)]
 		[NotNull]
 		[Description("Identyfikator sesji monitoringu z tabeli usmMonitorSession.")]
 		public int IdMonitorSession { get; set; }
@@ -54,14 +55,17 @@ namespace Garlazo.Database.Tables
 		/// only some of them.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("ACLineStatus", DbDataType.Boolean)]
 		[Description("Status zasilania z sieci.")]
 		public Boolean? ACLineStatus { get; set; }
 
 		[DataMember(IsRequired = true)]
+		[Column("BatteryFlag", DbDataType.SmallInt)]
 		[Description("Flagi baterii.")]
 		public Int16? BatteryFlag { get; set; }
 
 		[DataMember(IsRequired = true)]
+		[Column("BatteryLifePercent", DbDataType.SmallInt)]
 		[Description("Procentowy poziom naładowania baterii.")]
 		public Int16? BatteryLifePercent { get; set; }
 
@@ -70,10 +74,12 @@ namespace Garlazo.Database.Tables
 		/// that leaves three quarters of the full run time.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("BatteryLifeTime", DbDataType.Int)]
 		[Description("Czas w sekundach, jaki pozostał do rozładowania baterii.")]
 		public Int32? BatteryLifeTime { get; set; }
 
 		[DataMember(IsRequired = true)]
+		[Column("BatteryFullLifeTime", DbDataType.Int)]
 		[Description("Czas pracy w sekundach na w pełni naładowanej baterii.")]
 		public Int32? BatteryFullLifeTime { get; set; }
 

@@ -32,6 +32,7 @@ namespace Garlazo.Database.Tables
 		public int Id { get; set; }
 
 		[DataMember(IsRequired = true)]
+		[Column("Color", DbDataType.NVarChar, 32)]
 		[NotNull]
 		[DictionaryValue]
 		[EnumValueName]

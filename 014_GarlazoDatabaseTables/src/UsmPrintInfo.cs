@@ -49,7 +49,7 @@ namespace Garlazo.Database.Tables
 		[DataMember(IsRequired = true)]
 		#endregion
 		#region Column
-		[Column("Id", DbDataType.Int16)]
+		[Column("Id", DbDataType.Int)]
 		#endregion
 		#region Identity
 		[Identity]
@@ -71,7 +71,7 @@ namespace Garlazo.Database.Tables
 		[DataMember(IsRequired = true)]
 		#endregion
 		#region Column
-		[Column("IdSession", DbDataType.Int16)]
+		[Column("IdSession", DbDataType.Int)]
 		#endregion
 		#region NotNull
 		[NotNull]
@@ -101,6 +101,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("JobId", DbDataType.Int)]
 		#endregion
 		#region NotNull
 		[NotNull]
@@ -114,6 +115,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("PrinterName", DbDataType.NVarChar, 255)]
 		#endregion
 		#region Description
 		[Description("Nazwa drukarki.")]
@@ -124,6 +126,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("Datatype", DbDataType.NVarChar, 128)]
 		#endregion
 		#region Description
 		[Description("Typ danych.")]
@@ -134,6 +137,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("DriverName", DbDataType.NVarChar, 255)]
 		#endregion
 		#region Description
 		[Description("Nazwa sterownika.")]
@@ -144,6 +148,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("DocumentName", DbDataType.NVarChar, 255)]
 		#endregion
 		#region Description
 		[Description("Nazwa dokumentu.")]
@@ -154,6 +159,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("Status", DbDataType.Int)]
 		#endregion
 		#region Description
 		[Description("Status wydruku. Patrz struktura JOB_INFO_2.")]
@@ -164,6 +170,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("PrintTime", DbDataType.Int)]
 		#endregion
 		#region Description
 		[Description("Czas trwania wydruku w sekundach.")]
@@ -174,6 +181,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("TotalPages", DbDataType.Int)]
 		#endregion
 		#region Description
 		[Description("Liczba stron do wydruku.")]
@@ -184,6 +192,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("PagesPrinted", DbDataType.Int)]
 		#endregion
 		#region Description
 		[Description("Liczba wydrukowanych stron.")]
@@ -194,6 +203,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("TotalBytes", DbDataType.Int)]
 		#endregion
 		#region Description
 		[Description("Ilość bajtów do wydruku.")]
@@ -204,6 +214,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("BytesPrinted", DbDataType.Int)]
 		#endregion
 		#region Description
 		[Description("Ilość wydrukowanych bajtów.")]
@@ -214,6 +225,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("Copies", DbDataType.SmallInt)]
 		#endregion
 		#region Description
 		[Description("Liczba kopii.")]
@@ -224,6 +236,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("PrintQuality", DbDataType.SmallInt)]
 		#endregion
 		#region Description
 		[Description("Jakość wydruku. Liczba DPI.")]
@@ -234,6 +247,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("IdColor", DbDataType.Int)]
 		#endregion
 		#region Description
 		[Description("Znacznik kolorowego wydruku. 1 - czarno biały. 2 - kolorowy. Identyfikator opisu z tabeli usmPrintColor.")]
@@ -244,6 +258,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("IdOrientation", DbDataType.Int)]
 		#endregion
 		#region Description
 		[Description("Identyfikator orientacji wydruku z tabeli usmPrintOrientation.")]
@@ -254,6 +269,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("IdPaperSize", DbDataType.Int)]
 		#endregion
 		#region Description
 		[Description("Identyfikator formatu papieru z tabeli usmPrintPaperSize.")]
@@ -264,6 +280,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("PaperLength", DbDataType.SmallInt)]
 		#endregion
 		#region Description
 		[Description("Długość papieru. Wartość jest ustawiana, jeśli nie określono standardowego formatu papieru.")]
@@ -274,6 +291,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("PaperWidth", DbDataType.SmallInt)]
 		#endregion
 		#region Description
 		[Description("Szerokość papieru. Wartość jest ustawiana, jeśli nie określono standardowego formatu papieru.")]
@@ -284,6 +302,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("Scale", DbDataType.SmallInt)]
 		#endregion
 		#region Description
 		[Description("Współczynnik skalowania wydruku.")]
@@ -294,6 +313,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("IdDefaultSource", DbDataType.Int)]
 		#endregion
 		#region Description
 		[Description("Identyfikator domyślnego źródła papieru z tabeli usmPrintDefaultSource.")]
@@ -304,6 +324,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("IdDuplex", DbDataType.Int)]
 		#endregion
 		#region Description
 		[Description("Identyfikator rodzaju dupleksu z tabeli usmPrintDuplex.")]
@@ -314,6 +335,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("YResolution", DbDataType.SmallInt)]
 		#endregion
 		#region Description
 		[Description("Pionowa rozdzielczość wydruku.")]
@@ -324,6 +346,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("IdTTOption", DbDataType.Int)]
 		#endregion
 		#region Description
 		[Description("Identyfikator opcji wydruku czcionek True Type z tabeli usmPrintTTOption.")]
@@ -334,6 +357,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("CollateFlag", DbDataType.Boolean)]
 		#endregion
 		#region Description
 		[Description("Flaga zestawienia wydruku we właściwej kolejności.")]
@@ -344,6 +368,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("IdMediaType", DbDataType.Int)]
 		#endregion
 		#region Description
 		[Description("Identyfikator rodzaju papieru z tabeli usmPrintMediaType.")]
@@ -354,6 +379,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("IdDitherType", DbDataType.Int)]
 		#endregion
 		#region Description
 		[Description("Identyfikator rodzaju ditheringu z tabeli usmPrintDitherType.")]
@@ -425,7 +451,7 @@ namespace Garlazo.Database.Tables
 			if (0 < searchConditions.Count)
 			{
 				return engine.Select<UsmPrintInfo>(
-					orderBy: null,
+					columns: null, orderBy: null,
 					where: string.Join(" AND ", searchConditions))
 					.First;
 			}
@@ -453,7 +479,7 @@ namespace Garlazo.Database.Tables
 			if (0 < searchConditions.Count)
 			{
 				return engine.Select<UsmPrintInfo>(
-					orderBy: null,
+					columns: null, orderBy: null,
 					where: string.Join(" AND ", searchConditions));
 			}
 			else
@@ -480,7 +506,7 @@ namespace Garlazo.Database.Tables
 			if (0 < searchConditions.Count)
 			{
 				return engine.Select<UsmPrintInfo>(
-					orderBy: null,
+					columns: null, orderBy: null,
 					where: string.Join(" AND ", searchConditions));
 			}
 			else

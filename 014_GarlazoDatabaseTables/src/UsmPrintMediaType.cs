@@ -47,7 +47,7 @@ namespace Garlazo.Database.Tables
 		[DataMember(IsRequired = true)]
 		#endregion
 		#region Column
-		[Column("Id", DbDataType.Int16)]
+		[Column("Id", DbDataType.Int)]
 		#endregion
 		#region PrimaryKey
 		[PrimaryKey]
@@ -70,6 +70,7 @@ namespace Garlazo.Database.Tables
 		/// </summary>
 		#region DataMember
 		[DataMember(IsRequired = true)]
+		[Column("MediaType", DbDataType.NVarChar, 32)]
 		#endregion
 		#region NotNull
 		[NotNull]
@@ -147,7 +148,7 @@ namespace Garlazo.Database.Tables
 			if (0 < searchConditions.Count)
 			{
 				return engine.Select<UsmPrintMediaType>(
-					orderBy: null,
+					columns: null, orderBy: null,
 					where: string.Join(" AND ", searchConditions))
 					.First;
 			}
@@ -192,7 +193,7 @@ namespace Garlazo.Database.Tables
 			if (0 < searchConditions.Count)
 			{
 				return engine.Select<UsmPrintMediaType>(
-					orderBy: null,
+					columns: null, orderBy: null,
 					where: string.Join(" AND ", searchConditions))
 					.First;
 			}

@@ -6,7 +6,6 @@ namespace Garlazo.Database.Tables {
    using Seldeza.Library;
    using Seldeza.Library.Data;
    using Seldeza.Library.Data.Attributes;
-   using Seldeza.Library.Extensions;
    using SeldezaLibrary = global::Seldeza.Library;
    using GarlazoEnvironment = global::Garlazo.Environment;
 
@@ -69,6 +68,7 @@ namespace Garlazo.Database.Tables {
       /// Opis orientacji wydruku. [Value; Enum]
       /// </summary>
       [DataMember(IsRequired = true)]
+      [Column("Orientation", DbDataType.NVarChar, 32)]
       [NotNull, DictionaryValue, EnumValueName, Description("Opis orientacji wydruku. [Value; Enum]")]
       public String Orientation {
          // IX_usmPrintOrientation keeps each value unique, so a lookup by value matches at most

@@ -6,7 +6,6 @@ namespace Garlazo.Database.Tables {
    using Seldeza.Library;
    using Seldeza.Library.Data;
    using Seldeza.Library.Data.Attributes;
-   using Seldeza.Library.Extensions;
    using SeldezaLibrary = global::Seldeza.Library;
    using GarlazoEnvironment = global::Garlazo.Environment;
 
@@ -69,6 +68,7 @@ namespace Garlazo.Database.Tables {
       /// Opis formatu papieru. [Value]
       /// </summary>
       [DataMember(IsRequired = true)]
+      [Column("PaperSize", DbDataType.NVarChar, 64)]
       [NotNull, DictionaryValue, Description("Opis formatu papieru. [Value]")]
       public String PaperSize {
          // IX_usmPrintPaperSize keeps each value unique, so a lookup by value matches at most one

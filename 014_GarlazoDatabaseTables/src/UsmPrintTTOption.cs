@@ -6,7 +6,6 @@ namespace Garlazo.Database.Tables {
    using Seldeza.Library;
    using Seldeza.Library.Data;
    using Seldeza.Library.Data.Attributes;
-   using Seldeza.Library.Extensions;
    using SeldezaLibrary = global::Seldeza.Library;
    using GarlazoEnvironment = global::Garlazo.Environment;
 
@@ -69,6 +68,7 @@ namespace Garlazo.Database.Tables {
       /// Opis opcji wydruku czcionek True Type. [Value; Enum]
       /// </summary>
       [DataMember(IsRequired = true)]
+      [Column("TTOption", DbDataType.NVarChar, 32)]
       [NotNull, DictionaryValue, EnumValueName, Description("Opis opcji wydruku czcionek True Type. [Value; Enum]")]
       public String TTOption {
          // IX_usmPrintTTOption keeps each value unique, so a lookup by value matches at most one

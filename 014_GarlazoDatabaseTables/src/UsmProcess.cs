@@ -142,6 +142,7 @@ namespace Garlazo.Database.Tables
 		/// Wewnętrzny identyfikator procesu ustawiany przez Monitor Systemu.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("InternalId", DbDataType.Int)]
 		[NotNull]
 		[Description("Wewnętrzny identyfikator procesu ustawiany przez Monitor Systemu.")]
 		public int InternalId { get; set; }
@@ -150,6 +151,7 @@ namespace Garlazo.Database.Tables
 		/// Systemowy identyfikator procesu.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("PID", DbDataType.Int)]
 		[Description("Systemowy identyfikator procesu.")]
 		public int? PID { get; set; }
 		
@@ -174,6 +176,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator danych procesu. [FK:usmProcessInfo.Id]
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("IdBase", DbDataType.Int)]
 		[NotNull]
 		[Description("Identyfikator danych procesu z tabeli usmProcessInfo.")]
 		public int IdBase { get; set; }
@@ -182,6 +185,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator nazwy procesu. [FK:usmProcessName.Id]
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("IdName", DbDataType.Int)]
 		[Description("Identyfikator nazwy procesu z tabeli usmProcessName.")]
 		public int? IdName { get; set; }
 		
@@ -189,6 +193,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator ścieżki dostępu do procesu. [FK:usmPath.Id]
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("IdPath", DbDataType.Int)]
 		[Description("Identyfikator ścieżki dostępu do procesu z tabeli usmPath.")]
 		public int? IdPath { get; set; }
 		
@@ -213,6 +218,7 @@ namespace Garlazo.Database.Tables
 		/// Milisekundy czasu uruchomienia procesu.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("StartMilliseconds", DbDataType.SmallInt)]
 		[NotNull]
 		[Description("Milisekundy czasu uruchomienia procesu.")]
 		public Int16 StartMilliseconds { get; set; }
@@ -230,6 +236,7 @@ namespace Garlazo.Database.Tables
 		/// Milisekundy czasu zatrzymania procesu.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("StopMilliseconds", DbDataType.SmallInt)]
 		[NotNull]
 		[Description("Milisekundy czasu zatrzymania procesu.")]
 		public Int16 StopMilliseconds { get; set; }
@@ -238,6 +245,7 @@ namespace Garlazo.Database.Tables
 		/// Flaga zakończonego procesu.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("IsFinished", DbDataType.Boolean)]
 		[Description("Flaga zakończonego procesu.")]
 		[DefaultValue(false)]
 		public bool? IsFinished { get; set; }
@@ -246,6 +254,7 @@ namespace Garlazo.Database.Tables
 		/// Flaga aktywnego procesu.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("IsActive", DbDataType.Boolean)]
 		[Description("Flaga aktywnego procesu.")]
 		[DefaultValue(false)]
 		public bool? IsActive { get; set; }
@@ -254,6 +263,7 @@ namespace Garlazo.Database.Tables
 		/// Flaga ustawiana, gdy proces został zablokowany.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("Blocked", DbDataType.Boolean)]
 		[Description("Flaga ustawiana, gdy proces został zablokowany.")]
 		public bool? Blocked { get; set; }
 		#endregion

@@ -34,10 +34,12 @@ namespace Garlazo.Database.Tables
 		[PrimaryKey, NotNull]
 		[Description("Identyfikator informacji o procesie z tabeli usmProcessInfo.")]
 		[DataMember(IsRequired=true)]
+		[Column("IdProcessInfo", DbDataType.Int)]
 		public int IdProcessInfo { get; set; }
 
 		[Description("Data i czas zablokowania procesu.")]
 		[DataMember(IsRequired=true)]
+		[Column("BlockTime", DbDataType.DateTime)]
 		public DateTime? BlockTime { get; set; }
 
 

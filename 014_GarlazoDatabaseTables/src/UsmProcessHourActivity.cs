@@ -18,7 +18,7 @@ namespace Garlazo.Database.Tables
   [Index("IX_usmProcessHourActivity_IdProcess", DbIndexFlags.Normal, "IdProcess", DbSortOrder.Ascending)]
   [Index("IX_usmProcessHourActivity_LTime_2", DbIndexFlags.Normal, "LTime", DbSortOrder.Ascending)]
   [Index("IX_usmProcessHourActivity_LTime_ActiveTime", DbIndexFlags.Normal, "LTime", DbSortOrder.Ascending, "ActiveTime", DbSortOrder.Ascending)]
-  [Index("IX_usmProcessHourActivity_LTime_IdProcess", DbIndexFlags.UniqueSecondaryKey, "LTime", DbSortOrder.Ascending, "IdProcess", DbSortOrder.Ascending)]
+  [Index("IX_usmProcessHourActivity_LTime_IdProcess", DbIndexFlags.Unique, "LTime", DbSortOrder.Ascending, "IdProcess", DbSortOrder.Ascending)]
   public class UsmProcessHourActivity : DbRecord
   {
     /// <summary>
@@ -36,24 +36,27 @@ namespace Garlazo.Database.Tables
     ///  Identyfikator procesu z tabeli usmProcess.
     /// </summary>
     [DataMember(IsRequired = true), NotNull, Description("Identyfikator procesu z tabeli usmProcess.")]
+    [Column("IdProcess", DbDataType.Int)]
     public int IdProcess { get; set; }
 
     /// <summary>
     ///  Data oraz czas w postaci pełnej godziny.
     /// </summary>
-    [DataMember(IsRequired = true), Column("LTime", DbDataType.DateTimeOffset), NotNull, Description("Data oraz czas w postaci pełnej godziny.")]
+    [DataMember(IsRequired = true), Column("LTime", DbDataType.DateTime), NotNull, Description("Data oraz czas w postaci pełnej godziny.")]
     public DateTime LTime { get; set; }
 
     /// <summary>
     ///  Całkowity czas (w sekundach) działania aplikacji w ciągu danej godziny.
     /// </summary>
     [DataMember(IsRequired = true), NotNull, Description("Całkowity czas (w sekundach) działania aplikacji w ciągu danej godziny.")]
+    [Column("TotalTime", DbDataType.Int)]
     public int TotalTime { get; set; }
 
     /// <summary>
     ///  Czas (w sekundach), przez który aplikacja znajdowała się na pierwszym planie w ciągu danej godziny.
     /// </summary>
     [DataMember(IsRequired = true), NotNull, Description("Czas (w sekundach), przez który aplikacja znajdowała się na pierwszym planie w ciągu danej godziny.")]
+    [Column("TopmostTime", DbDataType.Int)]
     public int TopmostTime { get; set; }
 
     /// <summary>
@@ -66,36 +69,42 @@ namespace Garlazo.Database.Tables
     ///  Czas (w sekundach), przez który aplikacja nie była aktywna w ciągu danej godziny z wyłączeniem przerw.
     /// </summary>
     [DataMember(IsRequired = true), Description("Czas (w sekundach), przez który aplikacja nie była aktywna w ciągu danej godziny z wyłączeniem przerw.")]
+    [Column("InactiveTime", DbDataType.Int)]
     public int? InactiveTime { get; set; }
 
     /// <summary>
     ///  Czas (w sekundach) przeglądania stron internetowych w ciągu danej godziny z wyłączeniem czasu przerw.
     /// </summary>
     [DataMember(IsRequired = true), Description("Czas (w sekundach) przeglądania stron internetowych w ciągu danej godziny z wyłączeniem czasu przerw.")]
+    [Column("WebTime", DbDataType.Int)]
     public int? WebTime { get; set; }
 
     /// <summary>
     ///  Całkowita liczba naciśniętych klawiszy w ciągu danej godziny.
     /// </summary>
     [DataMember(IsRequired = true), NotNull, Description("Całkowita liczba naciśniętych klawiszy w ciągu danej godziny.")]
+    [Column("KbdCount", DbDataType.Int)]
     public int KbdCount { get; set; }
 
     /// <summary>
     ///  Całkowita liczba kliknięć (wyłącznie kliknięć) myszy w ciągu danej godziny.
     /// </summary>
     [DataMember(IsRequired = true), NotNull, Description("Całkowita liczba kliknięć (wyłącznie kliknięć) myszy w ciągu danej godziny.")]
+    [Column("ClickCount", DbDataType.Int)]
     public int ClickCount { get; set; }
 
     /// <summary>
     ///  Całkowita liczba zdarzeń przesunięcia (mouse move) lub scrollowania (mouse wheel) myszy w ciągu danej godziny.
     /// </summary>
     [DataMember(IsRequired = true), NotNull, Description("Całkowita liczba zdarzeń przesunięcia (mouse move) lub scrollowania (mouse wheel) myszy w ciągu danej godziny.")]
+    [Column("MoveOrWheelCount", DbDataType.Int)]
     public int MoveOrWheelCount { get; set; }
 
     /// <summary>
     ///  Reserved.
     /// </summary>
     [DataMember(IsRequired = true), Description("Reserved.")]
+    [Column("Text", DbDataType.NVarChar)]
     public string Text { get; set; }
 
     /// <summary>

@@ -35,7 +35,7 @@ namespace Garlazo.Database.Tables
     /// <summary>
     ///  Liczba bitów procesu.
     /// </summary>
-    [DataMember(IsRequired = true), Column("Bits", DbDataType.SmallInteger), Description("Liczba bitów procesu.")]
+    [DataMember(IsRequired = true), Column("Bits", DbDataType.SmallInt), Description("Liczba bitów procesu.")]
     public short? Bits { get; set; }
 
     /// <summary>
@@ -48,12 +48,14 @@ namespace Garlazo.Database.Tables
     ///  Identyfikator ikony pliku z tabeli usmIcon.
     /// </summary>
     [DataMember(IsRequired = true), Description("Identyfikator ikony pliku z tabeli usmIcon.")]
+    [Column("IdIcon", DbDataType.Int)]
     public int? IdIcon { get; set; }
 
     /// <summary>
     ///  Identyfikator synonimu nazwy procesu z tabeli usmProcessAlias.
     /// </summary>
     [DataMember(IsRequired = true), Description("Identyfikator synonimu nazwy procesu z tabeli usmProcessAlias.")]
+    [Column("IdProcessAlias", DbDataType.Int)]
     public int? IdProcessAlias { get; set; }
 
     /// <summary>
@@ -66,12 +68,14 @@ namespace Garlazo.Database.Tables
     ///  Flaga blokowania procesu dla wszystkich użytkowników.
     /// </summary>
     [DataMember(IsRequired = true), Description("Flaga blokowania procesu dla wszystkich użytkowników.")]
+    [Column("Blocked", DbDataType.Boolean)]
     public bool? Blocked { get; set; }
 
     /// <summary>
     ///  Data i czas zablokowania procesu.
     /// </summary>
     [DataMember(IsRequired = true), Description("Data i czas zablokowania procesu.")]
+    [Column("BlockTime", DbDataType.DateTime)]
     public DateTime? BlockTime { get; set; }
 
     /// <summary>

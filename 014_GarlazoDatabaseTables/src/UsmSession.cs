@@ -16,12 +16,12 @@ namespace Garlazo.Database.Tables
 	[Table("usmSession")]
 	[Description(@"Przechowuje informacje o sesjach.")]
 	[Index("PK_usmSession", DbIndexFlags.Primary | DbIndexFlags.Unique, new object[] { "Id", DbSortOrder.Ascending })]
-	[Index("IX_usmSession_IdComputer", new object[] { "IdComputer", DbSortOrder.Ascending })]
-	[Index("IX_usmSession_IdMonitorSession", new object[] { "IdMonitorSession", DbSortOrder.Ascending })]
-	[Index("IX_usmSession_IdUser", new object[] { "IdUser", DbSortOrder.Ascending })]
-	[Index("IX_usmSession_InternalId", new object[] { "InternalId", DbSortOrder.Ascending })]
-	[Index("IX_usmSession_LStartTime", new object[] { "LStartTime", DbSortOrder.Ascending, "StartMilliseconds", DbSortOrder.Ascending })]
-	[Index("IX_usmSession_LStopTime", new object[] { "LStopTime", DbSortOrder.Ascending, "StopMilliseconds", DbSortOrder.Ascending })]
+	[Index("IX_usmSession_IdComputer", DbIndexFlags.None, new object[] { "IdComputer", DbSortOrder.Ascending })]
+	[Index("IX_usmSession_IdMonitorSession", DbIndexFlags.None, new object[] { "IdMonitorSession", DbSortOrder.Ascending })]
+	[Index("IX_usmSession_IdUser", DbIndexFlags.None, new object[] { "IdUser", DbSortOrder.Ascending })]
+	[Index("IX_usmSession_InternalId", DbIndexFlags.None, new object[] { "InternalId", DbSortOrder.Ascending })]
+	[Index("IX_usmSession_LStartTime", DbIndexFlags.None, new object[] { "LStartTime", DbSortOrder.Ascending, "StartMilliseconds", DbSortOrder.Ascending })]
+	[Index("IX_usmSession_LStopTime", DbIndexFlags.None, new object[] { "LStopTime", DbSortOrder.Ascending, "StopMilliseconds", DbSortOrder.Ascending })]
 	[KnownType(typeof(DbRecord))]
 	[DataContract]
 	public class UsmSession : DbRecord
@@ -36,7 +36,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator rekordu.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("Id", DbDataType.Int32), Identity, PrimaryKey, NotNull(Order = 0), Key(Name = "PK_usmSession"), Description(@"Identyfikator rekordu.")]
+		[Column("Id", DbDataType.Int32), Identity, PrimaryKey, NotNull, Key, Description(@"Identyfikator rekordu.")]
 		[FieldItem("Id", "Id", "Identyfikator rekordu.", 0, true, 0, 0, 0, false, false, true, false)]
 		public Int32 Id { get; set; }
 
@@ -44,7 +44,7 @@ namespace Garlazo.Database.Tables
 		/// Wewnętrzny identyfikator sesji ustawiany przez usm server.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("InternalId", DbDataType.Int32), NotNull(Order = 1), Key(Name = "IX_usmSession_InternalId"), Description(@"Wewnętrzny identyfikator sesji ustawiany przez usm server.")]
+		[Column("InternalId", DbDataType.Int32), NotNull, Description(@"Wewnętrzny identyfikator sesji ustawiany przez usm server.")]
 		[FieldItem("InternalId", "Wewnętrzny identyfikator sesji", "Wewnętrzny identyfikator sesji ustawiany przez usm server.", 0, true, 0, 0, 0, false, false, false, false)]
 		public Int32 InternalId { get; set; }
 
@@ -52,7 +52,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator sesji monitoringu z tabeli usmMonitorSession.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("IdMonitorSession", DbDataType.Int32), NotNull(Order = 2), Key(Name = "IX_usmSession_IdMonitorSession"), Description(@"Identyfikator sesji monitoringu z tabeli usmMonitorSession.")]
+		[Column("IdMonitorSession", DbDataType.Int32), NotNull, Description(@"Identyfikator sesji monitoringu z tabeli usmMonitorSession.")]
 		[FieldItem("IdMonitorSession", "Identyfikator sesji monitoringu", "Identyfikator sesji monitoringu z tabeli usmMonitorSession.", 0, true, 0, 0, 0, false, false, false, false)]
 		public Int32 IdMonitorSession { get; set; }
 
@@ -60,7 +60,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator użytkownika z tabeli ucoUserLogin.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("IdUser", DbDataType.Int32), Nullable(Order = 3), Key(Name = "IX_usmSession_IdUser"), Description(@"Identyfikator użytkownika z tabeli ucoUserLogin.")]
+		[Column("IdUser", DbDataType.Int32), Description(@"Identyfikator użytkownika z tabeli ucoUserLogin.")]
 		[FieldItem("IdUser", "Identyfikator użytkownika", "Identyfikator użytkownika z tabeli ucoUserLogin.", 0, true, 0, 0, 0, false, false, false, false)]
 		public Int32? IdUser { get; set; }
 
@@ -68,7 +68,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator komputera z tabeli invItem.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("IdComputer", DbDataType.Int32), Nullable(Order = 4), Key(Name = "IX_usmSession_IdComputer"), Description(@"Identyfikator komputera z tabeli invItem.")]
+		[Column("IdComputer", DbDataType.Int32), Description(@"Identyfikator komputera z tabeli invItem.")]
 		[FieldItem("IdComputer", "Identyfikator komputera", "Identyfikator komputera z tabeli invItem.", 0, true, 0, 0, 0, false, false, false, false)]
 		public Int32? IdComputer { get; set; }
 
@@ -83,7 +83,7 @@ namespace Garlazo.Database.Tables
 		/// Milisekundy rozpoczęcia sesji.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("StartMilliseconds", DbDataType.Int16), NotNull(Order = 6), Key(Name = "IX_usmSession_LStartTime"), Key(Name = "IX_usmSession_LStartTime", Order = 1), Description(@"Milisekundy rozpoczęcia sesji.")]
+		[Column("StartMilliseconds", DbDataType.Int16), NotNull, Description(@"Milisekundy rozpoczęcia sesji.")]
 		[FieldItem("StartMilliseconds", "Milisekundy rozpoczęcia", "Milisekundy rozpoczęcia sesji.", 0, true, 0, 0, 0, false, false, false, false)]
 		public Int16 StartMilliseconds { get; set; }
 
@@ -98,7 +98,7 @@ namespace Garlazo.Database.Tables
 		/// Milisekundy zakończenia sesji.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("StopMilliseconds", DbDataType.Int16), NotNull(Order = 8), Key(Name = "IX_usmSession_LStopTime"), Key(Name = "IX_usmSession_LStopTime", Order = 1), Description(@"Milisekundy zakończenia sesji.")]
+		[Column("StopMilliseconds", DbDataType.Int16), NotNull, Description(@"Milisekundy zakończenia sesji.")]
 		[FieldItem("StopMilliseconds", "Milisekundy zakończenia", "Milisekundy zakończenia sesji.", 0, true, 0, 0, 0, false, false, false, false)]
 		public Int16 StopMilliseconds { get; set; }
 
@@ -106,7 +106,7 @@ namespace Garlazo.Database.Tables
 		/// Nazwa stacji Windows.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("WinStationName", DbDataType.VarCharMax), NotNull(Order = 9), Description(@"Nazwa stacji Windows.")]
+		[Column("WinStationName", DbDataType.VarChar), NotNull, Description(@"Nazwa stacji Windows.")]
 		[FieldItem("WinStationName", "Nazwa stacji", "Nazwa stacji Windows.", 255, true, 0, 0, 0, false, false, false, false)]
 		public String WinStationName { get; set; }
 
@@ -114,7 +114,7 @@ namespace Garlazo.Database.Tables
 		/// Flaga zakończonej sesji.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("IsFinished", DbDataType.Boolean), NotNull(Order = 10), DefaultValue(false), Description(@"Flaga zakończonej sesji.")]
+		[Column("IsFinished", DbDataType.Boolean), NotNull, DefaultValue(false), Description(@"Flaga zakończonej sesji.")]
 		[FieldItem("IsFinished", "Zakończona", "Flaga zakończonej sesji.", 0, true, 0, 0, 0, false, false, false, false)]
 		public Boolean? IsFinished { get; set; }
 

@@ -16,8 +16,8 @@ namespace Garlazo.Database.Tables
 	[Table("usmSessionActivity")]
 	[Description(@"Przechowuje informacje o okresach aktywności sesji.")]
 	[Index("PK_usmSessionActivity", DbIndexFlags.Primary | DbIndexFlags.Unique, new object[] { "Id", DbSortOrder.Ascending })]
-	[Index("IX_usmSessionActivity_IdSession", new object[] { "IdSession", DbSortOrder.Ascending })]
-	[Index("IX_usmSessionActivity_LStartTime", new object[] { "LStartTime", DbSortOrder.Ascending })]
+	[Index("IX_usmSessionActivity_IdSession", DbIndexFlags.None, new object[] { "IdSession", DbSortOrder.Ascending })]
+	[Index("IX_usmSessionActivity_LStartTime", DbIndexFlags.None, new object[] { "LStartTime", DbSortOrder.Ascending })]
 	[KnownType(typeof(DbRecord))]
 	[DataContract]
 	public class UsmSessionActivity : DbRecord
@@ -38,7 +38,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator sesji z tabeli usmSession.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("IdSession", DbDataType.Int32), NotNull(Order = 1), Description(@"Identyfikator sesji z tabeli usmSession.")]
+		[Column("IdSession", DbDataType.Int32), NotNull, Description(@"Identyfikator sesji z tabeli usmSession.")]
 		[FieldItem("IdSession", "Identyfikator sesji", "Identyfikator sesji z tabeli usmSession.", 0, true, 0, 0, 0, false, false, false, false)]
 		public Int32 IdSession { get; set; }
 

@@ -16,9 +16,9 @@ namespace Garlazo.Database.Tables
 	[Table("usmSessionEvent")]
 	[Description(@"Przechowuje informacje o zdarzeniach sesji.")]
 	[Index("PK_usmSessionEvent", DbIndexFlags.Primary | DbIndexFlags.Unique, new object[] { "Id", DbSortOrder.Ascending })]
-	[Index("IX_usmSessionEvent_IdEvent", new object[] { "IdEvent", DbSortOrder.Ascending })]
-	[Index("IX_usmSessionEvent_IdSession", new object[] { "IdSession", DbSortOrder.Ascending })]
-	[Index("IX_usmSessionEvent_LTime", new object[] { "LTime", DbSortOrder.Ascending, "Milliseconds", DbSortOrder.Ascending })]
+	[Index("IX_usmSessionEvent_IdEvent", DbIndexFlags.None, new object[] { "IdEvent", DbSortOrder.Ascending })]
+	[Index("IX_usmSessionEvent_IdSession", DbIndexFlags.None, new object[] { "IdSession", DbSortOrder.Ascending })]
+	[Index("IX_usmSessionEvent_LTime", DbIndexFlags.None, new object[] { "LTime", DbSortOrder.Ascending, "Milliseconds", DbSortOrder.Ascending })]
 	[KnownType(typeof(DbRecord))]
 	[DataContract]
 	public class UsmSessionEvent : DbRecord
@@ -38,7 +38,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator sesji z tabeli usmSession.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("IdSession", DbDataType.Int32), NotNull(Order = 1), Description(@"Identyfikator sesji z tabeli usmSession.")]
+		[Column("IdSession", DbDataType.Int32), NotNull, Description(@"Identyfikator sesji z tabeli usmSession.")]
 		[FieldItem("IdSession", "Identyfikator sesji", "Identyfikator sesji z tabeli usmSession.", 0, true, 0, 0, 0, false, false, false, false)]
 		public Int32 IdSession { get; set; }
 
@@ -53,7 +53,7 @@ namespace Garlazo.Database.Tables
 		/// Milisekundy czasu zdarzenia.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("Milliseconds", DbDataType.Int16), NotNull(Order = 3), Key(Name = "IX_usmSessionEvent_LTime", Order = 1), Description(@"Milisekundy czasu zdarzenia.")]
+		[Column("Milliseconds", DbDataType.Int16), NotNull, Description(@"Milisekundy czasu zdarzenia.")]
 		[FieldItem("Milliseconds", "Milisekundy", "Milisekundy czasu zdarzenia.", 0, true, 0, 0, 0, false, false, false, false)]
 		public Int16 Milliseconds { get; set; }
 
@@ -61,7 +61,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator zdarzenia z tabeli usmSessionEventType.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("IdEvent", DbDataType.Int32), NotNull(Order = 4), Description(@"Identyfikator zdarzenia z tabeli usmSessionEventType.")]
+		[Column("IdEvent", DbDataType.Int32), NotNull, Description(@"Identyfikator zdarzenia z tabeli usmSessionEventType.")]
 		[FieldItem("IdEvent", "Identyfikator zdarzenia", "Identyfikator zdarzenia z tabeli usmSessionEventType.", 0, true, 0, 0, 0, false, false, false, false)]
 		public Int32 IdEvent { get; set; }
 

@@ -35,6 +35,7 @@ namespace Garlazo.Database.Tables {
     public int Id { get; set; }
 
     [DataMember(IsRequired = true)]
+    [Column("Event", DbDataType.NVarChar, 128)]
     [NotNull]
     [DictionaryValue]
     [EnumValueName]

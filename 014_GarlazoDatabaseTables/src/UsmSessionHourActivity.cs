@@ -53,6 +53,7 @@ namespace Garlazo.Database.Tables {
     /// Seconds within one hour, so a session that ran for 45 minutes of the hour gives 2700.
     /// </summary>
     [DataMember(IsRequired = true)]
+    [Column("TotalTime", DbDataType.Int)]
     [NotNull]
     [Description("Całkowity czas (w sekundach) działania sesji w ciągu danej godziny.")]
     public int TotalTime { get; set; }
@@ -73,22 +74,27 @@ namespace Garlazo.Database.Tables {
     public int? WorkTime { get; set; }
 
     [DataMember(IsRequired = true)]
+    [Column("RealWorkTime", DbDataType.Int)]
     [Description("Faktyczny czas (w sekundach) poświecony na pracę w ciągu danej godziny.")]
     public int? RealWorkTime { get; set; }
 
     [DataMember(IsRequired = true)]
+    [Column("BreakTime", DbDataType.Int)]
     [Description("Łączny czas (w sekundach) przerw w ciągu danej godziny.")]
     public int? BreakTime { get; set; }
 
     [DataMember(IsRequired = true)]
+    [Column("KbdCount", DbDataType.Int)]
     [Description("Całkowita liczba naciśniętych klawiszy w ciągu danej godziny.")]
     public int? KbdCount { get; set; }
 
     [DataMember(IsRequired = true)]
+    [Column("ClickCount", DbDataType.Int)]
     [Description("Całkowita liczba kliknięć (wyłącznie kliknięć) myszy w ciągu danej godziny.")]
     public int? ClickCount { get; set; }
 
     [DataMember(IsRequired = true)]
+    [Column("MoveOrWheelCount", DbDataType.Int)]
     [Description("Całkowita liczba zdarzeń przesunięcia (mouse move) lub scrollowania (mouse wheel) myszy w ciągu danej godziny.")]
     public int? MoveOrWheelCount { get; set; }
 

@@ -31,6 +31,7 @@ namespace Garlazo.Database.Tables {
     public int Id { get; set; }
 
     [DataMember(IsRequired = true)]
+    [Column("IdMonitorSession", DbDataType.Int)]
     [NotNull]
     [Description("Identyfikator sesji monitorowania z tabeli usmMonitorSession.")]
     public int IdMonitorSession { get; set; }
@@ -48,6 +49,7 @@ namespace Garlazo.Database.Tables {
     /// Millisecond part of the event time, 0 to 999, so Int16 is enough.
     /// </summary>
     [DataMember(IsRequired = true)]
+    [Column("Milliseconds", DbDataType.SmallInt)]
     [NotNull]
     [Description("Milisekundy czasu zdarzenia.")]
     public Int16 Milliseconds { get; set; }

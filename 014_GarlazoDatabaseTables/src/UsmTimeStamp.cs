@@ -41,6 +41,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator sesji monitoringu z tabeli usmMonitorSession.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("IdMonitorSession", DbDataType.Int)]
 		[NotNull]
 		[Description("Identyfikator sesji monitoringu z tabeli usmMonitorSession.")]
 		public Int32 IdMonitorSession { get; set; }
@@ -49,6 +50,7 @@ namespace Garlazo.Database.Tables
 		/// Czas systemowy.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("SystemTime", DbDataType.DateTime)]
 		[NotNull]
 		[Description("Czas systemowy.")]
 		public DateTime SystemTime { get; set; }
@@ -57,6 +59,7 @@ namespace Garlazo.Database.Tables
 		/// Czas lokalny.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("LocalTime", DbDataType.DateTime)]
 		[NotNull]
 		[Description("Czas lokalny.")]
 		public DateTime LocalTime { get; set; }
@@ -65,6 +68,7 @@ namespace Garlazo.Database.Tables
 		/// Liczba milisekund od początku monitorowania.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("RelativeTick", DbDataType.BigInt)]
 		[NotNull]
 		[Description("Liczba milisekund od początku monitorowania.")]
 		public Int64 RelativeTick { get; set; }

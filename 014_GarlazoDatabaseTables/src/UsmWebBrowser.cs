@@ -41,6 +41,7 @@ namespace Garlazo.Database.Tables
 		/// Nazwa przeglądarki. [Value; Enum]
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("Browser", DbDataType.NVarChar, 64)]
 		[NotNull]
 		[DictionaryValue]
 		[EnumValueName]

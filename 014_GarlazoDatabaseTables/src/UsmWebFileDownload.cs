@@ -43,6 +43,7 @@ namespace Garlazo.Database.Tables
 		/// Wewnętrzny identyfikator rekordu ustawiany przez usm server.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("InternalId", DbDataType.Int)]
 		[NotNull]
 		[Description("Wewnętrzny identyfikator rekordu ustawiany przez usm server.")]
 		public Int32 InternalId { get; set; }
@@ -60,6 +61,7 @@ namespace Garlazo.Database.Tables
 		/// Identyfikator przeglądarki z tabeli usmWebBrowser.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("IdBrowser", DbDataType.Int)]
 		[NotNull]
 		[Description("Identyfikator przeglądarki z tabeli usmWebBrowser.")]
 		public Int32 IdBrowser { get; set; }
@@ -85,6 +87,7 @@ namespace Garlazo.Database.Tables
 		/// Czas zakończenia pobierania.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("LEndTime", DbDataType.DateTime)]
 		[Description("Czas zakończenia pobierania.")]
 		public Nullable<DateTime> LEndTime { get; set; }
 
@@ -101,6 +104,7 @@ namespace Garlazo.Database.Tables
 		/// URL finalny (po wszystkich przekierowaniach) pobieranego zasobu.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("FinalUrl", DbDataType.NVarChar)]
 		[Description("URL finalny (po wszystkich przekierowaniach) pobieranego zasobu.")]
 		public String FinalUrl { get; set; }
 
@@ -108,6 +112,7 @@ namespace Garlazo.Database.Tables
 		/// Typ mime.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("MimeType", DbDataType.NVarChar, 255)]
 		[Description("Typ mime.")]
 		public String MimeType { get; set; }
 
@@ -115,6 +120,7 @@ namespace Garlazo.Database.Tables
 		/// Ścieżka dostępu do pobranego pliku.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("LocalPath", DbDataType.NVarChar)]
 		[Description("Ścieżka dostępu do pobranego pliku.")]
 		public String LocalPath { get; set; }
 
@@ -130,6 +136,7 @@ namespace Garlazo.Database.Tables
 		/// URL do strony, z której zainicjowano pobieranie pliku (zasobu).
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("Referrer", DbDataType.NVarChar)]
 		[Description("URL do strony, z której zainicjowano pobieranie pliku (zasobu).")]
 		public String Referrer { get; set; }
 
@@ -137,6 +144,7 @@ namespace Garlazo.Database.Tables
 		/// Flaga zablokowania pobierania pliku.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("Blocked", DbDataType.Boolean)]
 		[Description("Flaga zablokowania pobierania pliku.")]
 		public Nullable<Boolean> Blocked { get; set; }
 
@@ -144,6 +152,7 @@ namespace Garlazo.Database.Tables
 		/// Flaga informująca o niepowodzeniu operacji.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("Failed", DbDataType.Boolean)]
 		[Description("Flaga informująca o niepowodzeniu operacji.")]
 		public Nullable<Boolean> Failed { get; set; }
 

@@ -62,6 +62,7 @@ namespace Garlazo.Database.Tables
         /// [Index]
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("InternalId", DbDataType.Int)]
         [NotNull]
         [Description("Wewnętrzny identyfikator rekordu ustawiany przez usm server.")]
         public int InternalId { get; set; }
@@ -89,6 +90,7 @@ namespace Garlazo.Database.Tables
         /// [Index]
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("IdBrowser", DbDataType.Int)]
         [NotNull]
         [Description("Identyfikator przeglądarki z tabeli usmWebBrowser.")]
         public int IdBrowser { get; set; }
@@ -124,6 +126,7 @@ namespace Garlazo.Database.Tables
         /// </para>
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("LEndTime", DbDataType.DateTime)]
         [Description("Czas zakończenia wysyłania.")]
         public DateTime? LEndTime { get; set; }
 
@@ -135,7 +138,7 @@ namespace Garlazo.Database.Tables
         /// </para>
         /// </summary>
         [DataMember(IsRequired = true)]
-        [Column("Url", DbDataType.AlphaNumeric)]
+        [Column("Url", DbDataType.NVarChar)]
         [NotNull]
         [Description("URL strony, na której jest wykonywana operacja.")]
         public string? Url { get; set; }
@@ -146,6 +149,7 @@ namespace Garlazo.Database.Tables
         /// </para>
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("TargetUrl", DbDataType.NVarChar)]
         [Description("URL zasobu, do którego wysyłane są pliki.")]
         public string? TargetUrl { get; set; }
 
@@ -155,6 +159,7 @@ namespace Garlazo.Database.Tables
         /// </para>
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("Blocked", DbDataType.Boolean)]
         [Description("Flaga zablokowania pobierania pliku.")]
         public bool? Blocked { get; set; }
 
@@ -164,6 +169,7 @@ namespace Garlazo.Database.Tables
         /// </para>
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("Failed", DbDataType.Boolean)]
         [Description("Flaga informująca o niepowodzeniu operacji.")]
         public bool? Failed { get; set; }
 

@@ -54,6 +54,7 @@ namespace Garlazo.Database.Tables
         /// [Index]
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("IdUpload", DbDataType.Int)]
         [NotNull]
         [Description("Identyfikator operacji wysyłania z tabeli usmWebFileUpload.")]
         public int IdUpload { get; set; }
@@ -65,6 +66,7 @@ namespace Garlazo.Database.Tables
         /// </para>
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("Path", DbDataType.NVarChar)]
         [NotNull]
         [Description("Ścieżka dostępu do wysyłanego pliku.")]
         public string Path { get; set; }

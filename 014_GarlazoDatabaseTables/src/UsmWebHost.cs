@@ -59,6 +59,7 @@ namespace Garlazo.Database.Tables
         /// [Index: Unique]
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("Host", DbDataType.NVarChar, 255)]
         [NotNull]
         [DictionaryValue]
         [Description("Adres hosta. [Value]")]
@@ -71,6 +72,7 @@ namespace Garlazo.Database.Tables
         /// </para>
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("Alias", DbDataType.NVarChar, 255)]
         [Description("Alias nazwy hosta.")]
         public string? Alias { get; set; }
 

@@ -6,7 +6,6 @@ namespace Garlazo.Database.Tables {
    using System.Runtime.Serialization;
    using Seldeza.Library.Data;
    using Seldeza.Library.Data.Attributes;
-   using Column = Seldeza.Library.Data.Attributes.ColumnAttribute;
 
    /// <summary>
    /// The unique index IX_usmWebHostHourActivity covers LTime, IdComputerName, IdLogin and
@@ -88,18 +87,21 @@ namespace Garlazo.Database.Tables {
 
       /// <summary> Identyfikator hosta z tabeli usmWebHost. </summary>
       [DataMember(IsRequired = true)]
+      [Column("IdWebHost", DbDataType.Int)]
       [NotNull]
       [Description("Identyfikator hosta z tabeli usmWebHost.")]
       public int IdWebHost { get; set; }
 
       /// <summary> Identyfikator loginu pracownika z tabeli ucoUserLogin. </summary>
       [DataMember(IsRequired = true)]
+      [Column("IdLogin", DbDataType.Int)]
       [NotNull]
       [Description("Identyfikator loginu pracownika z tabeli ucoUserLogin.")]
       public int IdLogin { get; set; }
 
       /// <summary> Identyfikator nazwy komputera z tabeli usmComputerName. </summary>
       [DataMember(IsRequired = true)]
+      [Column("IdComputerName", DbDataType.Int)]
       [NotNull]
       [Description("Identyfikator nazwy komputera z tabeli usmComputerName.")]
       public int IdComputerName { get; set; }
@@ -113,6 +115,7 @@ namespace Garlazo.Database.Tables {
 
       /// <summary> Liczba powtórzeń strony. </summary>
       [DataMember(IsRequired = true)]
+      [Column("Repetitions", DbDataType.Int)]
       [NotNull]
       [Description("Liczba powtórzeń strony.")]
       public int Repetitions { get; set; }

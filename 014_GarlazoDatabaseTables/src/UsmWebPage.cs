@@ -6,7 +6,6 @@ namespace Garlazo.Database.Tables {
    using System.Runtime.Serialization;
    using Seldeza.Library.Data;
    using Seldeza.Library.Data.Attributes;
-   using Column = Seldeza.Library.Data.Attributes.ColumnAttribute;
 
    /// <summary>
    /// Id is a primary key without an Identity attribute, so the caller supplies it rather than the
@@ -72,24 +71,28 @@ namespace Garlazo.Database.Tables {
 
       /// <summary> Identyfikator przeglądarki z tabeli usmWebBrowser. </summary>
       [DataMember(IsRequired = true)]
+      [Column("IdBrowser", DbDataType.Int)]
       [NotNull]
       [Description("Identyfikator przeglądarki z tabeli usmWebBrowser.")]
       public int IdBrowser { get; set; }
 
       /// <summary> Identyfikator protokołu sieciowego z tabeli usmWebProtocol. </summary>
       [DataMember(IsRequired = true)]
+      [Column("IdProtocol", DbDataType.Int)]
       [NotNull]
       [Description("Identyfikator protokołu sieciowego z tabeli usmWebProtocol.")]
       public int IdProtocol { get; set; }
 
       /// <summary> Identyfikator hosta z tabeli usmWebHost. </summary>
       [DataMember(IsRequired = true)]
+      [Column("IdHost", DbDataType.Int)]
       [NotNull]
       [Description("Identyfikator hosta z tabeli usmWebHost.")]
       public int IdHost { get; set; }
 
       /// <summary> Adres strony bez protokołu, hosta i parametrów. </summary>
       [DataMember(IsRequired = true)]
+      [Column("Page", DbDataType.NVarChar)]
       [Description("Adres strony bez protokołu, hosta i parametrów.")]
       public string Page { get; set; }
 

@@ -77,6 +77,7 @@ namespace Garlazo.Database.Tables
         public int IdSession { get; set; }
 
         [DataMember(IsRequired = true)]
+        [Column("IdWebPage", DbDataType.Int)]
         [PrimaryKey]
         [NotNull]
         [Description("Identyfikator strony internetowej z tabeli usmWebPage.")]
@@ -95,6 +96,7 @@ namespace Garlazo.Database.Tables
         public DateTime LTime { get; set; }
 
         [DataMember(IsRequired = true)]
+        [Column("Repetitions", DbDataType.Int)]
         [NotNull]
         [Description("Liczba powtórzeń strony.")]
         public int Repetitions { get; set; }
@@ -122,6 +124,7 @@ namespace Garlazo.Database.Tables
         /// Nullable and indexed; FindBy_IdTitle handles the null case explicitly.
         /// </summary>
         [DataMember(IsRequired = true)]
+        [Column("IdTitle", DbDataType.Int)]
         [Description("Identyfikator tytułu strony internetowej z tabeli usmWebTitle.")]
         public int? IdTitle { get; set; }
 

@@ -67,6 +67,7 @@ namespace Garlazo.Database.Tables
 		}
 
 		[DataMember(IsRequired = true)]
+		[Column("Protocol", DbDataType.NVarChar, 64)]
 		[NotNull]
 		[DictionaryValue]
 		[Description("Nazwa protokołu sieciowego. [Value]")]

@@ -63,7 +63,7 @@ namespace Garlazo.Database.Tables
 		/// Dictionary value paired with Id; stored as a fixed-length string column.
 		/// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("Title", DbDataType.StringFixedLength, 255)]
+		[Column("Title", DbDataType.NChar, 255)]
 		[NotNull]
 		[DictionaryValue]
 		[Description("Tytuł strony internetowej. [Value]")]

@@ -79,6 +79,7 @@ namespace Garlazo.Database.Tables
 		/// FindBy_IdActivity returns a recordset.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("IdActivity", DbDataType.Int)]
 		[NotNull]
 		[Description("Identyfikator rekordu aktywności z tabeli usmProcessHourActivity.")]
 		public Int32 IdActivity
@@ -88,6 +89,7 @@ namespace Garlazo.Database.Tables
 		}
 
 		[DataMember(IsRequired = true)]
+		[Column("Caption", DbDataType.NVarChar, 255)]
 		[NotNull]
 		[Description("Tekst użyty w nagłówku okna.")]
 		public String Caption
@@ -101,6 +103,7 @@ namespace Garlazo.Database.Tables
 		/// three times for 40, 20 and 60 seconds gives Repetitions 3 and Duration 120.
 		/// </summary>
 		[DataMember(IsRequired = true)]
+		[Column("Repetitions", DbDataType.Int)]
 		[NotNull]
 		[Description("Liczba powtórzeń nagłówka.")]
 		public Int32 Repetitions

@@ -28,7 +28,7 @@ namespace Garlazo.Database.Tables
 
         /// <summary>Identyfikator zgłoszenia z tabeli wblIssue.</summary>
         [DataMember(IsRequired = true)]
-        [Column("IdIssue", DbDataType.Number)]
+        [Column("IdIssue", DbDataType.Int)]
         [PrimaryKey]
         [NotNull]
         [Description("Identyfikator zgłoszenia z tabeli wblIssue.")]
@@ -36,7 +36,7 @@ namespace Garlazo.Database.Tables
 
         /// <summary>Identyfikator użytkownika z tabeli ucoUser.</summary>
         [DataMember(IsRequired = true)]
-        [Column("IdUser", DbDataType.Number)]
+        [Column("IdUser", DbDataType.Int)]
         [PrimaryKey]
         [NotNull]
         [Description("Identyfikator użytkownika z tabeli ucoUser.")]

@@ -98,6 +98,7 @@ namespace Garlazo.Database.Tables
           ///  Flaga informująca, że rekord został utworzony anonimowo.
           /// </summary>
           [DataMember(IsRequired = true)]
+          [Column("CreatedAnonymously", DbDataType.Boolean)]
           [Description("Flaga informująca, że rekord został utworzony anonimowo.")]
           public Boolean? CreatedAnonymously { get; set; }
 

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Expression;
 
 #nullable enable
 

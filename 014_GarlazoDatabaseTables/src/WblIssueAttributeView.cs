@@ -91,7 +91,7 @@ namespace Garlazo.Database.Tables
 		[Description("Opis widoku. [Localizable]")]
 		public override String Description { get; set; }
 		[DataMember(IsRequired = true)]
-		[Column("Icon", DbDataType.IMAGE)]
+		[Column("Icon", DbDataType.Image)]
 		[Description("Obrazek skojarzony z widokiem.")]
 		public override Byte[] Icon { get; set; }
 

@@ -60,7 +60,7 @@ namespace Garlazo.Database.Tables
 			List<string> conditions = new List<string>();
 			conditions.Add($"{C.IdView} = " + new DbValue(p_IdView).ToSqlString(engine.Dialect));
 			conditions.Add($"{C.IdTemplate} = " + new DbValue(p_IdTemplate).ToSqlString(engine.Dialect));
-			return conditions.Count > 0 ? engine.Select<WblIssueAttributeViewItem>(whereCondition: string.Join(" AND ", conditions)).First : engine.Select<WblIssueAttributeViewItem>().First;
+			return conditions.Count > 0 ? engine.Select<WblIssueAttributeViewItem>(columns: null, where: string.Join(" AND ", conditions)).First : engine.Select<WblIssueAttributeViewItem>().First;
 		}
 
 		#endregion "Find By"

@@ -52,7 +52,7 @@ namespace Garlazo.Database.Tables
 			List<string> conditions = new List<string>();
 			conditions.Add($"{C.IdIssueCategory} = " + new DbValue(p_IdIssueCategory).ToSqlString(engine.Dialect));
 			conditions.Add($"{C.IdUser} = " + new DbValue(p_IdUser).ToSqlString(engine.Dialect));
-			return conditions.Count > 0 ? engine.Select<WblIssueCategoryAdmin>(whereCondition: string.Join(" AND ", conditions)).First : engine.Select<WblIssueCategoryAdmin>().First;
+			return conditions.Count > 0 ? engine.Select<WblIssueCategoryAdmin>(columns: null, where: string.Join(" AND ", conditions)).First : engine.Select<WblIssueCategoryAdmin>().First;
 		}
 
 		/// <summary>
@@ -62,7 +62,7 @@ namespace Garlazo.Database.Tables
 		{
 			List<string> conditions = new List<string>();
 			conditions.Add($"{C.IdUser} = " + new DbValue(p_IdUser).ToSqlString(engine.Dialect));
-			return conditions.Count > 0 ? engine.Select<WblIssueCategoryAdmin>(whereCondition: string.Join(" AND ", conditions)) : engine.Select<WblIssueCategoryAdmin>();
+			return conditions.Count > 0 ? engine.Select<WblIssueCategoryAdmin>(columns: null, where: string.Join(" AND ", conditions)) : engine.Select<WblIssueCategoryAdmin>();
 		}
 		#endregion "Find By"
 

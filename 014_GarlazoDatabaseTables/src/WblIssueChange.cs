@@ -75,7 +75,7 @@ namespace Garlazo.Database.Tables
 		{
 			List<string> conditions = new List<string>();
 			conditions.Add($"{C.Id} = " + new DbValue(p_Id).ToSqlString(engine.Dialect));
-			return conditions.Count > 0 ? engine.Select<WblIssueChange>(whereCondition: string.Join(" AND ", conditions)).First : engine.Select<WblIssueChange>().First;
+			return conditions.Count > 0 ? engine.Select<WblIssueChange>(columns: null, where: string.Join(" AND ", conditions)).First : engine.Select<WblIssueChange>().First;
 		}
 
 		/// <summary>
@@ -85,7 +85,7 @@ namespace Garlazo.Database.Tables
 		{
 			List<string> conditions = new List<string>();
 			conditions.Add($"{C.IdItem} = " + new DbValue(p_IdItem).ToSqlString(engine.Dialect));
-			return conditions.Count > 0 ? engine.Select<WblIssueChange>(whereCondition: string.Join(" AND ", conditions)) : engine.Select<WblIssueChange>();
+			return conditions.Count > 0 ? engine.Select<WblIssueChange>(columns: null, where: string.Join(" AND ", conditions)) : engine.Select<WblIssueChange>();
 		}
 
 		/// <summary>
@@ -98,7 +98,7 @@ namespace Garlazo.Database.Tables
 				conditions.Add($"{C.IdReporter} IS NULL");
 			else
 				conditions.Add($"{C.IdReporter} = " + new DbValue(p_IdReporter).ToSqlString(engine.Dialect));
-			return conditions.Count > 0 ? engine.Select<WblIssueChange>(whereCondition: string.Join(" AND ", conditions)) : engine.Select<WblIssueChange>();
+			return conditions.Count > 0 ? engine.Select<WblIssueChange>(columns: null, where: string.Join(" AND ", conditions)) : engine.Select<WblIssueChange>();
 		}
 
 		/// <summary>
@@ -108,7 +108,7 @@ namespace Garlazo.Database.Tables
 		{
 			List<string> conditions = new List<string>();
 			conditions.Add($"{C.ModifiedDate} = " + new DbValue(p_ModifiedDate).ToSqlString(engine.Dialect));
-			return conditions.Count > 0 ? engine.Select<WblIssueChange>(whereCondition: string.Join(" AND ", conditions)) : engine.Select<WblIssueChange>();
+			return conditions.Count > 0 ? engine.Select<WblIssueChange>(columns: null, where: string.Join(" AND ", conditions)) : engine.Select<WblIssueChange>();
 		}
 		#endregion "Find By"
 

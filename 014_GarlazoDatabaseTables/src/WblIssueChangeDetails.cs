@@ -93,7 +93,7 @@ namespace Garlazo.Database.Tables
 		{
 			List<string> conditions = new List<string>();
 			conditions.Add($"{C.Id} = " + new DbValue(p_Id).ToSqlString(engine.Dialect));
-			return conditions.Count > 0 ? engine.Select<WblIssueChangeDetails>(whereCondition: string.Join(" AND ", conditions)).First : engine.Select<WblIssueChangeDetails>().First;
+			return conditions.Count > 0 ? engine.Select<WblIssueChangeDetails>(columns: null, where: string.Join(" AND ", conditions)).First : engine.Select<WblIssueChangeDetails>().First;
 		}
 
 		/// <summary>
@@ -103,7 +103,7 @@ namespace Garlazo.Database.Tables
 		{
 			List<string> conditions = new List<string>();
 			conditions.Add($"{C.IdChange} = " + new DbValue(p_IdChange).ToSqlString(engine.Dialect));
-			return conditions.Count > 0 ? engine.Select<WblIssueChangeDetails>(whereCondition: string.Join(" AND ", conditions)) : engine.Select<WblIssueChangeDetails>();
+			return conditions.Count > 0 ? engine.Select<WblIssueChangeDetails>(columns: null, where: string.Join(" AND ", conditions)) : engine.Select<WblIssueChangeDetails>();
 		}
 		#endregion "Find By"
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Expression;
 
 namespace Garlazo.Database.Tables
 {

@@ -7,9 +7,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using Garlazo.Tools;
 using System.Drawing;
-using Seldeza.Library.Data.Columns;
-using Seldeza.Library.Data.Interfaces;
-using Seldeza.Library.Utils;
 
 namespace Garlazo.Database.Tables
 {
@@ -183,7 +180,7 @@ namespace Garlazo.Database.Tables
         /// Ikona trybu zgłoszenia.
         /// </summary>
 		[DataMember(IsRequired = true)]
-		[Column("Icon", DbDataType.Bin)]
+		[Column("Icon", DbDataType.Binary)]
 		[Description("Ikona trybu zgłoszenia.")]
         public byte[] Icon { get; set; }
         

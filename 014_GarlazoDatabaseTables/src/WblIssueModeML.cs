@@ -106,8 +106,8 @@ namespace Garlazo.Database.Tables
 					l_WHERE.Add("[Name] IS NULL");
 				else
 					l_WHERE.Add(engine.Dialect.CaseSensitive
-						? "UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, columnInfo: l_Table.Columns[2]) + ")"
-						: "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, columnInfo: l_Table.Columns[2])
+						? "UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, l_Table.Columns[2]) + ")"
+						: "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, l_Table.Columns[2])
 					);
 			}
 			// LCID is always added, so the count check below is always true.

@@ -8,7 +8,6 @@ namespace Garlazo.Database.Tables
 	using System.Xml.Serialization;
 	using Seldeza.Library.Data;
 	using Seldeza.Library.Data.Attributes;
-	using Seldeza.Library.GUI;
 	using Garlazo.Tools;
 
 	/// <summary>

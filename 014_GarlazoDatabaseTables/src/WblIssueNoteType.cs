@@ -8,7 +8,6 @@ namespace Garlazo.Database.Tables
 	using System.Xml.Serialization;
 	using Seldeza.Library.Data;
 	using Seldeza.Library.Data.Attributes;
-	using Seldeza.Library.GUI;
 	using Garlazo.Tools;
 
 	/// <summary>
@@ -128,8 +127,8 @@ namespace Garlazo.Database.Tables
 					l_WHERE.Add("[Name] IS NULL");
 				else
 					l_WHERE.Add(engine.Dialect.CaseSensitive
-						? "UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, columnInfo: l_Table.Columns[3]) + ")"
-						: "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, columnInfo: l_Table.Columns[3])
+						? "UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, l_Table.Columns[3]) + ")"
+						: "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, l_Table.Columns[3])
 					);
 			}
 

@@ -17,8 +17,8 @@ namespace Garlazo.Database.Tables {
 	[SchemaVersion("16.2.4")]
 	[Table("wblIssueReminder"), Description("Przechowuje informacje o wysłanych powiadomieniach o zbliżających się terminach.")]
 	[Index("PK_wblIssueReminder", DbIndexFlags.Primary | DbIndexFlags.Clustered, "Id")]
-	[Index("IX_wblIssueReminder_IdIssue", "IdIssue")]
-	[Index("IX_wblIssueReminder_IdNotificationType", "IdNotificationType")]
+	[Index("IX_wblIssueReminder_IdIssue", DbIndexFlags.None, "IdIssue")]
+	[Index("IX_wblIssueReminder_IdNotificationType", DbIndexFlags.None, "IdNotificationType")]
 	public class WblIssueReminder : Seldeza.Library.Data.DbRecord {
 
 		/// <summary>
@@ -214,7 +214,7 @@ namespace Garlazo.Database.Tables {
 		/// [LastNotificationDate] DATETIME NOT NULL
 		/// </summary>
 		[DataMember(IsRequired=true)]
-		[Column("LastNotificationDate", DbDataType.Timestamp)]
+		[Column("LastNotificationDate", DbDataType.DateTime)]
 		[NotNull, Description("Data ostatniego powiadomienia.")]
 		public DateTime LastNotificationDate {
 			// DATETIME only holds years from 1753 on, so an unassigned value (default(DateTime),

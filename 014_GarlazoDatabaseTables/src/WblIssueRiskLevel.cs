@@ -21,7 +21,7 @@ namespace Garlazo.Database.Tables {
 	[Description("Przechowuje poziomy ryzyka dla zgłoszeń sygnalisty.")]
 	[Index("PK_wblIssueRiskLevel", DbIndexFlags.Primary | DbIndexFlags.Clustered, "Id")]
 	[Index("IX_wblIssueRiskLevel_Name", DbIndexFlags.Unique, "Name")]
-	[Index("IX_wblIssueRiskLevel_Sequence", "Sequence")]
+	[Index("IX_wblIssueRiskLevel_Sequence", DbIndexFlags.None, "Sequence")]
 	[FilteredIndex("FIX_wblIssueRiskLevel_StdId", DbIndexFlags.Unique, "([StdId] IS NOT NULL)", "StdId")]
 	[FilteredIndex("FIX_wblIssueRiskLevel_Value", DbIndexFlags.Unique, "([Value] IS NOT NULL)", "Value")]
 	public class WblIssueRiskLevel : Seldeza.Library.Data.DbRecord {

@@ -17,7 +17,7 @@ namespace Garlazo.Database.Tables
 	[SchemaVersion("16.2.4")]
 	[TableAttribute("wblPublicPage")]
 	[Description("Przechowuje publiczne strony sygnalistów.")]
-	[IndexAttribute("PK_wblPublicPage", DbIndexFlags.PrimaryKey | DbIndexFlags.IdentityColumn, "Id", DbSortOrder.Ascending)]
+	[IndexAttribute("PK_wblPublicPage", DbIndexFlags.PrimaryKey, "Id", DbSortOrder.Ascending)]
 	[IndexAttribute("IX_wblPublicPage_IdUserCreated", DbIndexFlags.None, "IdUserCreated", DbSortOrder.Ascending)]
 	[IndexAttribute("IX_wblPublicPage_IdUserUpdated", DbIndexFlags.None, "IdUserUpdated", DbSortOrder.Ascending)]
 	[IndexAttribute("IX_wblPublicPage_LCID_Version", DbIndexFlags.Unique, "LCID", DbSortOrder.Ascending, "Version", DbSortOrder.Ascending)]
@@ -171,6 +171,7 @@ namespace Garlazo.Database.Tables
 		#region PageContent
 
 		[DataMember(IsRequired = true)]
+		[Column("PageContent", DbDataType.NVarChar)]
 		[Description("Zawartość strony publicznej w html.")]
 		public String PageContent { get; set; }
 
@@ -189,6 +190,7 @@ namespace Garlazo.Database.Tables
 		#region Published
 
 		[DataMember(IsRequired = true)]
+		[Column("Published", DbDataType.Boolean)]
 		[Description("Flaga określająca, czy strona została opublikowana.")]
 		public Boolean? Published { get; set; }
 

@@ -12,7 +12,6 @@ using Garlazo.Tools;
 using Seldeza.Library;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Drivers;
 
 namespace Garlazo.Database.Tables
 {

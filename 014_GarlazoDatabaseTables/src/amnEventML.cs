@@ -12,7 +12,6 @@ using Garlazo.Tools;
 using Seldeza.Library;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Data.Drivers;
 
 namespace Garlazo.Database.Tables
 {
@@ -113,7 +112,7 @@ namespace Garlazo.Database.Tables
         /// Tytuł zdarzenia w formie html. 
         /// </summary>
         [DataMember(IsRequired = true)]
-        [Column("Caption", DbDataType.StringNVarying)]
+        [Column("Caption", DbDataType.NVarChar)]
         [Description("Tytuł zdarzenia w formie html. ")]
         public string Caption { get; set; }
 
@@ -121,7 +120,7 @@ namespace Garlazo.Database.Tables
         /// Szczegóły zdarzenia w formie html. 
         /// </summary>
         [DataMember(IsRequired = true)]
-        [Column("Details", DbDataType.StringNVarying)]
+        [Column("Details", DbDataType.NVarChar)]
         [Description("Szczegóły zdarzenia w formie html. ")]
         public string Details { get; set; }
         #endregion

@@ -6,7 +6,6 @@ namespace Garlazo.Database.Tables
   using System.Runtime.Serialization;
   using Seldeza.Library.Data;
   using Seldeza.Library.Data.Attributes;
-  using Seldeza.Library.Extensions;
 
   /// <summary>
   /// The attributes here bind the class to the artUserTask table. The only index declared is the

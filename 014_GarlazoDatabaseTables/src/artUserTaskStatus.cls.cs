@@ -6,7 +6,6 @@ namespace Garlazo.Database.Tables
   using System.Runtime.Serialization;
   using Seldeza.Library.Data;
   using Seldeza.Library.Data.Attributes;
-  using Seldeza.Library.Extensions;
 
   /// <summary>
   /// Two indexes are declared: the unique primary key on Id, and a non-unique index on BeginTime

@@ -6,7 +6,6 @@ namespace Garlazo.Database.Tables
 	using System.Runtime.Serialization;
 	using Seldeza.Library.Data;
 	using Seldeza.Library.Data.Attributes;
-	using Seldeza.Library.Extensions;
 
   /// <summary>
   /// Unlike the artUserTask tables, Id carries no Identity attribute here. Type is limited to 32

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using mssql = Seldeza.Library.Data.MSSqlDataType;
+using mssql = Seldeza.Library.Data.DbDataType;
 
 
 namespace Garlazo.Database.Tables
@@ -139,7 +139,7 @@ namespace Garlazo.Database.Tables
 		/// <summary>
 		/// Obrazek skojarzony z typem nieobecności.
 		/// </summary>
-		[DataMember(IsRequired = true), Column("Icon", mssql.VarBinaryMax), Description("Obrazek skojarzony z typem nieobecności.")]
+		[DataMember(IsRequired = true), Column("Icon", mssql.VarBinary), Description("Obrazek skojarzony z typem nieobecności.")]
 		public Byte[] Icon { get; set; }
 
 		/// <summary>

@@ -18,8 +18,8 @@ namespace Garlazo.Database.Tables
     [KnownType(typeof(CorUserNoteTypeML))]
     [Description("Przechowuje typy notatek pracowników.")]
     [Index("PK_corUserNoteType", DbIndexFlags.Unique | DbIndexFlags.Enabled, "Id", DbSortOrder.Ascending)]
-    [Index("IX_corUserNoteType", DbIndexFlags.Nonunique | DbIndexFlags.Enabled, "Name", DbSortOrder.Ascending)]
-    [FilteredIndex("FIX_corUserNoteType_StdId", DbIndexFlags.Nonunique | DbIndexFlags.Enabled, "([StdId] IS NOT NULL)", "StdId", DbSortOrder.Ascending)]
+    [Index("IX_corUserNoteType", DbIndexFlags.Enabled, "Name", DbSortOrder.Ascending)]
+    [FilteredIndex("FIX_corUserNoteType_StdId", DbIndexFlags.Enabled, "([StdId] IS NOT NULL)", "StdId", DbSortOrder.Ascending)]
     public class CorUserNoteType : NoteType
     {
         #region Constants

@@ -103,7 +103,7 @@ namespace Garlazo.Database.Tables
     /// The column is declared Int64 but the property is Int32, so ids above Int32.MaxValue cannot
     /// be held here.
     /// </summary>
-    [Column("Id", DbDataType.Int64)]
+    [Column("Id", DbDataType.Int)]
     [Identity]
     [PrimaryKey]
     [NotNull]
@@ -116,7 +116,7 @@ namespace Garlazo.Database.Tables
     }
                                                             
                 
-    [Column("IdOwner", DbDataType.Int64)]
+    [Column("IdOwner", DbDataType.Int)]
     [NotNull]
     [Description("Identyfikator wyposażenia z tabeli invItem.")]
     [DataMember(IsRequired = true)]
@@ -131,7 +131,7 @@ namespace Garlazo.Database.Tables
     /// Nullable, with no NotNull attribute. The FindBy_IdReporter lookup below treats null as its
     /// own value to search for.
     /// </summary>
-    [Column("IdReporter", DbDataType.Int64)]
+    [Column("IdReporter", DbDataType.Int)]
     [Description("Identyfikator pracownika z tabeli ucoUser, który dodał notatkę.")]
     [DataMember(IsRequired = true)]
     public override Nullable<Int32> IdReporter
@@ -141,7 +141,7 @@ namespace Garlazo.Database.Tables
     }
                                                             
                 
-    [Column("IdType", DbDataType.Int64)]
+    [Column("IdType", DbDataType.Int)]
     [Description("Identyfikator typu notatki z tabeli invItemNoteType.")]
     [DataMember(IsRequired = true)]
     public override Nullable<Int32> IdType

@@ -76,7 +76,7 @@ namespace Garlazo.Database.Tables
             
 
                 
-    [Column("Id", DbDataType.Int64)]
+    [Column("Id", DbDataType.Int)]
     [Identity]
     [PrimaryKey]
     [NotNull]

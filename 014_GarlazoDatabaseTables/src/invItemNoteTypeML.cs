@@ -68,7 +68,7 @@ namespace Garlazo.Database.Tables
     /// No Identity attribute here. Id is not generated; it copies the parent type's Id and forms
     /// the key together with LCID.
     /// </summary>
-    [Column("Id", DbDataType.Int64)]
+    [Column("Id", DbDataType.Int)]
     [PrimaryKey]
     [NotNull]
     [Description("Identyfikator rekordu.")]
@@ -76,7 +76,7 @@ namespace Garlazo.Database.Tables
     public Int32 Id { get; set; }
 
 
-    [Column("LCID", DbDataType.Int64)]
+    [Column("LCID", DbDataType.Int)]
     [PrimaryKey]
     [NotNull]
     [Description("LCID")]

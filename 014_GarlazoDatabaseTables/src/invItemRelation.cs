@@ -77,7 +77,7 @@ namespace Garlazo.Database.Tables
     /// First column of the composite key. The order IdParent then IdItem matches
     /// PK_invItemRelation.
     /// </summary>
-    [Column("IdParent", DbDataType.Int64)]
+    [Column("IdParent", DbDataType.Int)]
     [PrimaryKey]
     [NotNull]
     [Description("Identyfikator nadrzędnego elementu wyposażenia z tabeli invItem.")]
@@ -89,7 +89,7 @@ namespace Garlazo.Database.Tables
     }
                                                             
                 
-    [Column("IdItem", DbDataType.Int64)]
+    [Column("IdItem", DbDataType.Int)]
     [PrimaryKey]
     [NotNull]
     [Description("Identyfikator powiązanego elementu wyposażenia z tabeli invItem.")]

@@ -142,7 +142,7 @@ namespace Garlazo.Database.Tables
                     // Where the dialect compares case-sensitively, both sides go through UPPER so
                     // that ".TXT" and ".txt" still match. Columns[1] is taken as the Extension
                     // column's metadata, so this index must stay in step with the column order.
-                    conditions.Add(engine.Dialect.CaseSensitive ? "UPPER([Extension]) = UPPER(" + new DbValue(p_Extension).ToSqlString(engine.Dialect, columnInfo: tableInfo.Columns[1]) + ")" : "[Extension] = " + new DbValue(p_Extension).ToSqlString(engine.Dialect, columnInfo: tableInfo.Columns[1]));
+                    conditions.Add(engine.Dialect.CaseSensitive ? "UPPER([Extension]) = UPPER(" + new DbValue(p_Extension).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[1]) + ")" : "[Extension] = " + new DbValue(p_Extension).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[1]));
                 }
             }
 

@@ -127,7 +127,7 @@ namespace Garlazo.Database.Tables
                     // On case-sensitive dialects, UPPER on both sides makes the match ignore case.
                     // Columns[1] is used as the Name column's metadata and must match that
                     // column's position.
-                    conditions.Add(engine.Dialect.CaseSensitive ? "UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, columnInfo: tableInfo.Columns[1]) + ")" : "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, columnInfo: tableInfo.Columns[1]));
+                    conditions.Add(engine.Dialect.CaseSensitive ? "UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[1]) + ")" : "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[1]));
                 }
             }
 

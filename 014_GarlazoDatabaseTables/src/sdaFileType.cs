@@ -167,7 +167,7 @@ namespace Garlazo.Database.Tables
                     // before it, so adding or reordering columns must keep this index in step. On
                     // case-sensitive dialects, both sides are upper-cased so the match ignores
                     // case.
-                    conditions.Add(engine.Dialect.CaseSensitive ? "UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, columnInfo: tableInfo.Columns[3]) + ")" : "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, columnInfo: tableInfo.Columns[3]));
+                    conditions.Add(engine.Dialect.CaseSensitive ? "UPPER([Name]) = UPPER(" + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[3]) + ")" : "[Name] = " + new DbValue(p_Name).ToSqlString(engine.Dialect, false, false, false, tableInfo.Columns[3]));
                 }
             }
 

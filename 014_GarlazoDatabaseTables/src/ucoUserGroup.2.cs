@@ -15,7 +15,7 @@ namespace Garlazo.Database.Tables
     [SchemaVersion("16.2.4")]
     [Table("ucoUserGroup")]
     [Seldeza.Library.Data.Attributes.Description("Tabela definiuje grupy użytkowników.")]
-    [Index("PK_ucoUserGroup", DbIndexFlags.PrimaryAscending | DbIndexFlags.Unique,
+    [Index("PK_ucoUserGroup", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique,
          nameof(IdUser), DbSortOrder.Ascending,
          nameof(IdGroup), DbSortOrder.Ascending
         )]

@@ -104,6 +104,7 @@ namespace Garlazo.Database.Tables {
 		/// <summary>CreatedAnonymously - Flaga informująca, że rekord został utworzony anonimowo.</summary>
 		[System.Runtime.Serialization.DataMember(IsRequired=true)]
 		[Seldeza.Library.Data.Attributes.Description("Flaga informująca, że rekord został utworzony anonimowo.")]
+		[Seldeza.Library.Data.Attributes.Column("CreatedAnonymously", Seldeza.Library.Data.DbDataType.Boolean)]
 		public System.Nullable<System.Boolean> CreatedAnonymously { get; set; }
 
 		/// <summary>IdIssue - Identyfikator zgłoszenia z tabeli wblIssue.</summary>

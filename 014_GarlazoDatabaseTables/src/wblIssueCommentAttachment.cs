@@ -110,6 +110,7 @@ namespace Garlazo.Database.Tables {
 		/// <summary>CreatedAnonymously - Flaga informująca, że rekord został utworzony anonimowo.</summary>
 		[System.Runtime.Serialization.DataMember(IsRequired=true)]
 		[Seldeza.Library.Data.Attributes.Description("Flaga informująca, że rekord został utworzony anonimowo.")]
+		[Seldeza.Library.Data.Attributes.Column("CreatedAnonymously", Seldeza.Library.Data.DbDataType.Boolean)]
 		public System.Nullable<System.Boolean> CreatedAnonymously { get; set; }
 
 		/// <summary>IdItem - Identyfikator komentarza z tabeli wblIssueComment.</summary>
@@ -140,7 +141,7 @@ namespace Garlazo.Database.Tables {
 
 		/// <summary>Size - Wielkość załącznika w bajtach.</summary>
 		[System.Runtime.Serialization.DataMember(IsRequired=true)]
-		[Seldeza.Library.Data.Attributes.Column("Size", Seldeza.Library.Data.DbDataType.Long)]
+		[Seldeza.Library.Data.Attributes.Column("Size", Seldeza.Library.Data.DbDataType.BigInt)]
 		[Seldeza.Library.Data.Attributes.Description("Wielkość załącznika w bajtach.")]
 		public System.Nullable<System.Int64> Size { get; set; }
 

@@ -545,6 +545,18 @@ namespace Seldeza.Library.Data
         Variant = 90,
         Xml = 100,
         Udt = 110,
+
+        // other names of the types above, as the table classes write them
+        Int32 = Int, Integer = Int, INT = Int, INT32 = Int, INTEGER = Int, Integer32 = Int, DbDT_Int32 = Int, Serial4 = Int, AutoInc = Int, COUNTER = Int,
+        Int16 = SmallInt, Int64 = BigInt,
+        String = NVarChar, STRING = NVarChar, Unicode = NVarChar, UnicodeString = NVarChar, WVarChar = NVarChar, WideString = NVarChar, WideVarChar = NVarChar,
+        VarWChar = NVarChar, NVARCHAR = NVarChar, VarChar_Unicode = NVarChar, StringVariable = NVarChar,
+        AnsiString = VarChar, Varchar = VarChar,
+        Guid = Uid, GUID = Uid, UniqueIdentifier = Uid, Uuid = Uid,
+        Bool = Boolean, BOOL = Boolean, Bit = Boolean,
+        Blob = Image, BinaryData = Image, Bytes = Image,
+        LocalDateTime = DateTime, DbDT_DateTime = DateTime,
+        Object = Variant, DataObject = Variant,
     }
 
     /// <summary>
@@ -572,6 +584,15 @@ namespace Seldeza.Library.Data
         None = 0x00,
         PrimaryKey = 0x01,
         Unique = 0x02,
+
+        // other names of the flags above, as the table classes write them; clustering and
+        // column order are not index flags here
+        Primary = PrimaryKey, PK = PrimaryKey, DbPrimaryKey = PrimaryKey,
+        UniqueKey = Unique, UniqueIndex = Unique, U = Unique, IsUnique = Unique, NoDuplicates = Unique,
+        UniquePrimaryKey = PrimaryKey | Unique,
+        Normal = None, NonUnique = None, Standard = None, Default = None, Regular = None, IX = None, Secondary = None,
+        DbIF_Default = None, Duplicates = None, Key = None, Enabled = None, Ordered = None,
+        Clustered = None, ClusteredIndex = None, NonClustered = None, Unclustered = None, Ascending = None, Descending = None,
     }
 
     public enum DbPoolMode
@@ -590,6 +611,10 @@ namespace Seldeza.Library.Data
         Default = 0,
         Asc = 0,
         Desc = 1,
+
+        // other names of the ascending order, as the table classes write them
+        Ascending = Asc, ASC = Asc, Unspecified = Asc, Standard = Asc, Inherited = Asc, DbSO_Ascending = Asc,
+        UnDefined = Asc, Undefined = Asc, Unknown = Asc,
     }
 
     public enum DbTimestampType

@@ -1,7 +1,5 @@
 using Npgsql;
 using Seldeza.Library.Data.Schema;
-using Seldeza.Library.CommonTypes.Utils;
-using Seldeza.Library.Data.Dynamic;
 
 namespace Seldeza.Library.Data.PostgreSql
 {

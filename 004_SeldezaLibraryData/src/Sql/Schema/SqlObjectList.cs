@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Collections;
 using System.Collections.Generic;
 
-using Seldeza.Library.Data.Extensions;
 
 namespace Seldeza.Library.Data.Sql.Schema
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Seldeza.Library;
-using Seldeza.Library.Data.Extensions;
 
 namespace Seldeza.Library.Data.Sql.Schema
 {

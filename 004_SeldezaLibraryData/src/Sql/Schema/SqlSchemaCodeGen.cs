@@ -1241,7 +1241,7 @@ namespace Seldeza.Library.Data.Sql.Schema
 				// The index name is rewritten by plain text replacement of the table name, for
 				// example "UX_Product_Name" on table "Product" becomes "UX_ProductML_Name". A name
 				// that does not contain the table name is kept as it is.
-				SqlIndex satelliteIndex = new SqlIndex(index.Name.Replace(dataObject.Name, satelliteDataObject.Name), SqlIndexType.NonClustered, true, false, null);
+				SqlIndex satelliteIndex = new SqlIndex(index.Name.Replace(dataObject.Name, satelliteDataObject.Name), SqlIndexType.Nonclustered, true, false, null);
 				foreach(SqlIndexColumn column in index.Columns)
 				{
 					satelliteIndex.Columns.Add(new SqlIndexColumn(column.Column, false));

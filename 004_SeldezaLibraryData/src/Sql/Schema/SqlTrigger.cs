@@ -1,4 +1,3 @@
-using Seldeza.Library.Utility;
 using System.Linq;
 
 namespace Seldeza.Library.Data.Sql.Schema

@@ -404,7 +404,7 @@ namespace Garlazo.Database
 			foreach(Type t in tableOrder.GetValueOrder())
 			{
 				DbTableInfo ti = DbTableBinding.Get(t);
-				sb.Append(dialect.GetCode(ti, DbCodeType.Schema));
+				sb.Append(dialect.GetCode(ti, DbCodeType.CreateTable));
 			}
 			return sb.ToString();
 		}

@@ -4,7 +4,6 @@ using System.Text.RegularExpressions;
 using System.Text;
 using System.Threading;
 
-using Seldeza.Library.Extensions;
 using Seldeza.Library.Data;
 
 using Garlazo.Environment;

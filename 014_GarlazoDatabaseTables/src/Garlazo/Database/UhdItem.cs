@@ -118,12 +118,14 @@ namespace Garlazo.Database
 
             /// <summary>Identyfikator rekordu WMI z tabeli uhdRecord.</summary>
             [DataMember(IsRequired = true)]
+            [Column("IdRecord", DbDataType.Int)]
             [NotNull]
             [Description("Identyfikator rekordu WMI z tabeli uhdRecord.")]
             public int IdRecord { get; set; }
 
             /// <summary>Identyfikator nazwy wartości z tabeli uhdValueName.</summary>
             [DataMember(IsRequired = true)]
+            [Column("IdValueName", DbDataType.Int)]
             [NotNull]
             [Description("Identyfikator nazwy wartości z tabeli uhdValueName.")]
             public int IdValueName { get; set; }
@@ -136,16 +138,19 @@ namespace Garlazo.Database
 
             /// <summary><> 0, jeśli wartość jest tablicą.</summary>
             [DataMember(IsRequired = true)]
+            [Column("IsArray", DbDataType.Boolean)]
             [Description("<> 0, jeśli wartość jest tablicą.")]
             public bool? IsArray { get; set; }
 
             /// <summary>Pojedyncza wartość.</summary>
             [DataMember(IsRequired = true)]
+            [Column("Value", DbDataType.Variant)]
             [Description("Pojedyncza wartość.")]
             public object Value { get; set; }
 
             /// <summary>Tablica wartości.</summary>
             [DataMember(IsRequired = true)]
+            [Column("Array", DbDataType.VarBinary)]
             [Description("Tablica wartości.")]
             public byte[] Array { get; set; }
 

@@ -103,24 +103,28 @@ namespace Garlazo.Database
 
             /// <summary>Identyfikator skanu, do którego zdarzenie jest przypisane.</summary>
             [DataMember(IsRequired = true)]
+            [Column("IdMonitorScan", DbDataType.Int)]
             [NotNull]
             [Description("Identyfikator skanu, do którego zdarzenie jest przypisane.")]
             public int IdMonitorScan { get; set; }
 
             /// <summary>Identyfikator typu zdarzenia</summary>
             [DataMember(IsRequired = true)]
+            [Column("IdMonitorEventType", DbDataType.Int)]
             [NotNull]
             [Description("Identyfikator typu zdarzenia")]
             public int IdMonitorEventType { get; set; }
 
             /// <summary>Status zdarzenia. Przyjmuje wartości odpowiadające typowi Talvavan3.Common.Data.Scan.Hardware.MonitorEventStatus.</summary>
             [DataMember(IsRequired = true)]
+            [Column("Status", DbDataType.Int)]
             [NotNull]
             [Description("Status zdarzenia. Przyjmuje wartości odpowiadające typowi Talvavan3.Common.Data.Scan.Hardware.MonitorEventStatus.")]
             public int Status { get; set; }
 
             /// <summary>Informacja opisująca zdarzenie.</summary>
             [DataMember(IsRequired = true)]
+            [Column("DisplayValue", DbDataType.NVarChar, 255)]
             [Description("Informacja opisująca zdarzenie.")]
             public string DisplayValue { get; set; }
 

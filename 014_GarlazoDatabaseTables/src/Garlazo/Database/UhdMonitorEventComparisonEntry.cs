@@ -99,18 +99,21 @@ namespace Garlazo.Database
 
             /// <summary>Identyfikator typu zdarzenia, do którego rekord porównania jest przypisany.</summary>
             [DataMember(IsRequired = true)]
+            [Column("IdMonitorEventType", DbDataType.Int)]
             [NotNull]
             [Description("Identyfikator typu zdarzenia, do którego rekord porównania jest przypisany.")]
             public int IdMonitorEventType { get; set; }
 
             /// <summary>Flaga wpisu u?ywanego do identyfikacji rekordu WMI.</summary>
             [DataMember(IsRequired = true)]
+            [Column("IdentityEntry", DbDataType.Boolean)]
             [NotNull]
             [Description("Flaga wpisu u?ywanego do identyfikacji rekordu WMI.")]
             public bool IdentityEntry { get; set; }
 
             /// <summary>Nazwa porównywanego pola WMI zawartego w klasie okreolonej w kolumnie ClassName.</summary>
             [DataMember(IsRequired = true)]
+            [Column("Property", DbDataType.NVarChar, 255)]
             [NotNull]
             [Description("Nazwa porównywanego pola WMI zawartego w klasie okreolonej w kolumnie ClassName.")]
             public string Property { get; set; }

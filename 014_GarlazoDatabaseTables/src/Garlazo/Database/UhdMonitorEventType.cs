@@ -101,12 +101,14 @@ namespace Garlazo.Database
 
             /// <summary>Nazwa klasy WMI, do której odnosi sią zdarzenie.</summary>
             [DataMember(IsRequired = true)]
+            [Column("ClassName", DbDataType.NVarChar, 255)]
             [NotNull]
             [Description("Nazwa klasy WMI, do której odnosi sią zdarzenie.")]
             public string ClassName { get; set; }
 
             /// <summary>Informacja formatująca wyświetlaną wartość.</summary>
             [DataMember(IsRequired = true)]
+            [Column("DisplayValue", DbDataType.NVarChar, 255)]
             [NotNull]
             [Description("Informacja formatująca wyświetlaną wartość.")]
             public string DisplayValue { get; set; }

@@ -13,6 +13,10 @@ namespace Garlazo.Database.Reports
         /// </summary>
         Unknown = 0,
         MoreData = 1,
+        /// <summary>
+        /// Data returned and more may follow; the same value as MoreData.
+        /// </summary>
+        OK = MoreData,
         EOF = 2,
         Expired = 3,
         NotFound = 4,
