@@ -4,7 +4,6 @@ using Garlazo.Database.Tables;
 using Garlazo.Data.Automation.Rules;
 using Garlazo.Data.Core.User;
 using Garlazo.Data.Security;
-using Garlazo.Tools.DatabaseQuery.QueryCommands;
 using Garlazo.Tools.XmlSerialization;
 using Garlazo.Resource;
 using System;

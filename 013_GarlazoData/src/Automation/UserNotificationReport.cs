@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Runtime.Serialization;
-using Seldeza.Library.Data.Interfaces;
 using Garlazo.Data.Automation.Rules;
 using Garlazo.Data.Automation.Rules.Params;
 using Garlazo.Data.Core;
 using Garlazo.Data.Core.User;
-using Garlazo.Data.Helpers.Core;
 using Garlazo.Data.Security;
 using Garlazo.Database.Tables;
 

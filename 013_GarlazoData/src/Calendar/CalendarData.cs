@@ -1,4 +1,4 @@
-using Seldeza.Library.Collections.Generic;
+using Seldeza.Library;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
 using System;

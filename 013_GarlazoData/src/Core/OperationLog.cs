@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Threading;
 using Garlazo.Data.Manage;
 
-using Seldeza.Library.DateTimeTools;
 using Garlazo.Database;
 using Garlazo.Database.Tables;
 using Garlazo.Environment;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Seldeza.Library;
-using Seldeza.Library.Collections.Generic;
 using Garlazo.Database.Tables;
 
 namespace Garlazo.Data.Core
@@ -72,7 +71,7 @@ namespace Garlazo.Data.Core
 			// gets 1 April.
 			record.ValidTo = ValidTo.HasValue ? ValidTo.Value.Round(DateTimeRoundMode.Day).AddDays(1) : (DateTime?)null;
 			record.Description = Description;
-            record.Inherited = Source != TimeRangeDataSource.Local;
+            record.Inherited = Source != TimeRangeDataSource.Employee;
         }
 
 		/// <summary>
@@ -119,7 +118,7 @@ namespace Garlazo.Data.Core
 				return false;
 			if ((currentValidTo ?? DateTime.MaxValue) != (other.ValidTo ?? DateTime.MaxValue))
 				return false;
-			if ((Source == TimeRangeDataSource.Local) && other.Inherited.GetValueOrDefault(true))
+			if ((Source == TimeRangeDataSource.Employee) && other.Inherited.GetValueOrDefault(true))
 				return false;
 			return true;
 		}

@@ -382,18 +382,6 @@ namespace Garlazo.Data.Helpdesk
         }
     }
 
-	/// <summary>
-	/// Members are ordered so their numeric values follow declaration order. Inserting a new member
-	/// in the middle changes the values of the ones after it.
-	/// </summary>
-	public enum GDPRAuthorizationPrintoutType
-	{
-		AccessAuthorization,
-		AccessModification,
-		AccessRemoval,
-		EntrustingProcessingData
-	}
-
     public static class GDPRAuthorizationPrintout
     {
 		/// <summary>

@@ -1,7 +1,5 @@
 using System.Runtime.Serialization;
 using Garlazo.Data.Core;
-using Garlazo.Data.Hr;
-using Garlazo.Data.Inventory;
 using Garlazo.Database.Tables;
 using Garlazo.Database.Tables.Changes;
 

@@ -1,4 +1,3 @@
-using Seldeza.Library.Data.Interfaces;
 using Garlazo.Resource;
 using System.Runtime.Serialization;
 

@@ -1,4 +1,3 @@
-using Seldeza.Library.Data.Interfaces;
 
 namespace Garlazo.Data.Helpdesk
 {

@@ -110,9 +110,6 @@ namespace Garlazo.Data.Helpdesk
                     return Resources.Impact;
                 // These kinds are listed explicitly, yet they still reach the throwing default
                 // branch.
-                case IssueChangeType.Phase:
-                case IssueChangeType.ExternalReference:
-                case IssueChangeType.IPhoneNumbers:
                 default:
                     throw new NotImplementedException();
             }

@@ -1,7 +1,6 @@
 namespace Garlazo.Data.Helpdesk
 {
     using System.Runtime.Serialization;
-    using Seldeza.Library.Database;
     using Garlazo.Database.Tables;
 
 

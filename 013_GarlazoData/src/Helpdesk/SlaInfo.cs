@@ -3,11 +3,9 @@ namespace Garlazo.Data.Helpdesk
 	using System.Data.Common;
 	using System.Runtime.Serialization;
 
-	using Seldeza.Library.Collections.Generic;
-	using Seldeza.Library.Database;
+	using Seldeza.Library;
 	using Seldeza.Library.Data;
 	using Seldeza.Library.Data.Attributes;
-	using Seldeza.Library.Environment;
 
 	using Garlazo.Database.Tables;
 	

@@ -27,8 +27,8 @@ namespace Garlazo.Data.Manage
         // Anything other than Assigned or Denied is shown as not assigned.
         switch( IdStatus )
         {
-          case AgenteState.Assigned: return Resources.AgentInfoAgentStatusAssigned;
-          case AgenteState.Denied: return Resources.AgentInfoAgentStatusDenied;
+          case (int)AgentStatus.Authorized: return Resources.AgentInfoAgentStatusAssigned;
+          case (int)AgentStatus.Denied: return Resources.AgentInfoAgentStatusDenied;
           default: return Resources.AgentInfoAgentStatusNotAssigned;
         }
       }
@@ -125,7 +125,7 @@ namespace Garlazo.Data.Manage
       SID = null;
       UID = System.Guid.Empty;
       LastOnlineUtcTime = null;
-      IdStatus = AgenteState.NotAssigned;
+      IdStatus = (int)AgentStatus.NotAuthorized;
       Plugins.Clear();
     }
   }

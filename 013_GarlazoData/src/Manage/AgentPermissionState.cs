@@ -15,6 +15,8 @@ namespace Garlazo.Data.Manage {
     PluginDenied,
     Denying,
     PluginDenying,
-    Error
+    Error,
+    Permitted = Success,
+    Granted = Success
   }
 }

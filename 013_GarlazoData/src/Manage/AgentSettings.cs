@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-using Garlazo.Environment.RegSettings;
+using Garlazo.Environment;
 using Garlazo.Tools;
 
 namespace Garlazo.Data.Manage

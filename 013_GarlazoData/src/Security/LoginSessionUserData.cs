@@ -22,12 +22,12 @@ namespace Garlazo.Data.Security
         /// Rights are nested: Administrator implies Manager implies Supervisor, so check the
         /// narrowest property needed.
         /// </summary>
-        public bool HasAdministratorRights => UserGroup == UserGroup.Administrator;
+        public bool HasAdministratorRights => UserGroup == UserGroup.Administrators;
 
-        public bool HasManagerRights => UserGroup == UserGroup.Administrator || UserGroup == UserGroup.Manager;
+        public bool HasManagerRights => UserGroup == UserGroup.Administrators || UserGroup == UserGroup.Managers;
 
-        public bool HasSupervisorRights => UserGroup == UserGroup.Administrator || UserGroup == UserGroup.Manager ||
-                                           UserGroup == UserGroup.Supervisor;
+        public bool HasSupervisorRights => UserGroup == UserGroup.Administrators || UserGroup == UserGroup.Managers ||
+                                           UserGroup == UserGroup.Supervisors;
 
         /// <summary>
         /// <para>Доступы к модулям.</para>

@@ -1,4 +1,3 @@
-using Garlazo.Data.Reporting;
 using System;
 using System.Runtime.Serialization;
 

@@ -3,11 +3,7 @@ namespace Garlazo.Data.Whistleblower {
 	using System.Runtime.Serialization;
 
 	using Seldeza.Library.Data.Attributes;
-	using Seldeza.Library.Data.Driver.Interface;
-	using Seldeza.Library.Data.Interface;
-	using Seldeza.Library.Framework;
 
-	using Garlazo.Data.Identity;
 	using Garlazo.Database;
 	using Garlazo.Database.Tables;
 

@@ -15,13 +15,13 @@ namespace Garlazo.Logic.Users
 			{
 			switch (aggregateType)
 				{
-				case AggregateType.Weeks:
+				case AggregateType.Week:
 					return dateBegin + new TimeSpan(dateItems * 7, 0, 0, 0);
-				case AggregateType.Months:
+				case AggregateType.Month:
 					// AddMonths clamps to month end, e.g. Jan 31 plus one month gives Feb 28 or
 					// 29.
 					return dateBegin.AddMonths(dateItems);
-				case AggregateType.Years:
+				case AggregateType.Year:
 					return dateBegin.AddYears(dateItems);
 				default:
 					return dateBegin + new TimeSpan(dateItems, 0, 0, 0);
@@ -32,11 +32,11 @@ namespace Garlazo.Logic.Users
 			{
 			switch (aggregateType)
 				{
-				case AggregateType.Weeks:
+				case AggregateType.Week:
 					return date + new TimeSpan(7, 0, 0, 0);
-				case AggregateType.Months:
+				case AggregateType.Month:
 					return date.AddMonths(1);
-				case AggregateType.Years:
+				case AggregateType.Year:
 					return date.AddYears(1);
 				default:
 					return date + new TimeSpan(1, 0, 0, 0);

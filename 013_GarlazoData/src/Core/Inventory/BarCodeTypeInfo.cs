@@ -1,5 +1,4 @@
 using Seldeza.Library.Data.Attributes;
-using Garlazo.Database.SchemaReflection;
 using Garlazo.Database.Tables;
 using System;
 using System.Runtime.Serialization;

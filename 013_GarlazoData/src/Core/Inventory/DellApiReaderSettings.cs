@@ -82,7 +82,7 @@ namespace Garlazo.Data.Core.Inventory
         /// </summary>
         public bool AnyEnabled()
         {
-            return GetAllModes().Any(mode => mode != DellApiUpdateDataMode.Disable);
+            return GetAllModes().Any(mode => mode != DellApiUpdateDataMode.Disabled);
         }
 
         /// <summary>

@@ -22,8 +22,8 @@ namespace Garlazo.Data.Core.Inventory
             {
                 SID = Garlazo.Tools.LocalMachineInfo.GetActiveDirectorySID(),
                 ActiveDirectoryUID = Garlazo.Tools.LocalMachineInfo.GetActiveDirectoryUID(),
-                Address = string.Join(";", Garlazo.Tools.LocalMachineInfo.GetIPAdresses()),
-                AddressMAC = string.Join(";", Garlazo.Tools.LocalMachineInfo.GetMACAddresses()),
+                Address = string.Join<System.Net.IPAddress>(";", Garlazo.Tools.LocalMachineInfo.GetIPAdresses()),
+                AddressMAC = string.Join<Garlazo.Tools.Network.MACAddress>(";", Garlazo.Tools.LocalMachineInfo.GetMACAddresses()),
                 DNSName = Garlazo.Tools.LocalMachineInfo.FullName
             };
         }

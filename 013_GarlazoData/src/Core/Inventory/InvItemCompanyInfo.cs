@@ -1,6 +1,3 @@
-using Garlazo.Data.Core.Data;
-using Garlazo.Data.Seldeza;
-using Garlazo.Database.Extensions;
 using Garlazo.Database.Tables;
 using System.Runtime.Serialization;
 

@@ -1,7 +1,4 @@
 using Garlazo.Data.Attachment;
-using Garlazo.Data.Core.Data;
-using Garlazo.Data.Seldeza;
-using Garlazo.Database.Extensions;
 using Garlazo.Database.Tables;
 using System.Runtime.Serialization;
 

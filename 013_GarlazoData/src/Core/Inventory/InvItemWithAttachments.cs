@@ -1,5 +1,4 @@
 using Garlazo.Data.Attachment;
-using Garlazo.Data.Core.Data;
 using Garlazo.Database.Tables;
 using System.Runtime.Serialization;
 

@@ -1,4 +1,3 @@
-using Garlazo.Data.Helpers;
 using System.Runtime.Serialization;
 
 namespace Garlazo.Data.Core.Inventory

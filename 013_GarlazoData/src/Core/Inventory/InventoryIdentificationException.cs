@@ -1,5 +1,4 @@
 using Garlazo.Database;
-using Garlazo.Database.SchemaReflection;
 using Garlazo.Database.Tables;
 using Garlazo.Tools;
 using Garlazo.Tools.Network;

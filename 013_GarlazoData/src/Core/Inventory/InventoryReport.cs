@@ -1,8 +1,4 @@
 using Garlazo.Data.Attributes;
-using Garlazo.Data.Manage.Attributes;
-using Garlazo.Data.Manage.DataSets;
-using Garlazo.Data.Manage.NetworkFilters;
-using Garlazo.Database.Extensions;
 using Garlazo.Database.Tables;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

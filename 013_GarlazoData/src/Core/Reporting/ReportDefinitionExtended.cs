@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 using Seldeza.Library.Data;
-using Seldeza.Library.Data.SqlServer;
 using Garlazo.Resource;
 using Garlazo.Tools;
 using Garlazo.Database.Tables;
@@ -11,8 +10,6 @@ using Garlazo.Data.Helpdesk.Reporting;
 using Garlazo.Data.Core.Inventory.Reporting;
 using System.Xml.Serialization;
 using Garlazo.Data.Software.Reporting;
-using Seldeza.Library.Data.Structures;
-using Garlazo.Database.ReportSql;
 using System.Runtime.Serialization;
 
 namespace Garlazo.Data.Core.Reporting

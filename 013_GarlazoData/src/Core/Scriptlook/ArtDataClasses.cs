@@ -8,13 +8,10 @@ using Seldeza.Library.Data.Attributes;
 using Garlazo.Environment;
 using Garlazo.Resource;
 using Garlazo.Tools;
-using Seldeza.Library.Tools;
 using Garlazo.Data.Core.Inventory;
 using Garlazo.Data.Users;
 using System.Runtime.Serialization;
 using Seldeza.Library.Data;
-using Seldeza.Library.Data.SqlServer;
-using Seldeza.Library.Data.Structures;
 using Garlazo.Database;
 
 namespace Garlazo.Data.Core.Scriptlook

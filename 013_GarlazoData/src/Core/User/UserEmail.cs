@@ -1,6 +1,5 @@
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Garlazo.Database.SchemaReflection;
 using Garlazo.Database.Tables;
 using Garlazo.Tools;
 using System.Runtime.Serialization;

@@ -1,7 +1,6 @@
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
 using Garlazo.Data.Attributes;
-using Garlazo.Database.SchemaReflection;
 using Garlazo.Database.Tables;
 using Garlazo.Resource;
 using Garlazo.Tools;
@@ -25,7 +24,7 @@ namespace Garlazo.Data.Core.User
         /// columns use.
         /// </summary>
         [DataMember(IsRequired = true)]
-        [Column(name: "Status", dbDataType: DbDataType.Text)]
+        [Column("Status", DbDataType.Text)]
         public string Status
         {
             get;

@@ -1,4 +1,3 @@
-using Garlazo.Database.SchemaReflection;
 using Garlazo.Database.Tables;
 using Garlazo.Tools;
 using System.Runtime.Serialization;

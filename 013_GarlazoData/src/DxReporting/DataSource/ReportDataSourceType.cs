@@ -3,17 +3,6 @@ using System;
 
 namespace Garlazo.Data.DxReporting.DataSource
 {
-    /// <summary>
-    /// Root data sources a report can be built on.
-    /// </summary>
-    public enum ReportDataSourceType
-    {
-        Inventory,
-        User,
-        License,
-        Helpdesk
-    }
-
     public static class ReportDataSourceTypeTools
     {
         /// <summary>

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using Garlazo.Tools;
 using Garlazo.Data.Scan.Hardware.Storage.Views;
-using Garlazo.Data.Scan.Hardware.Parser.WmiProperties;
 
 namespace Garlazo.Data.Scan.Hardware
 {

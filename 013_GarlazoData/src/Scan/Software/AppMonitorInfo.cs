@@ -75,7 +75,7 @@ namespace Garlazo.Data.Scan.Software
                         return (SoftwareLicenseType)IdLicenseType.Value;
                     }
 
-                    return SoftwareLicenseType.Paid;
+                    return SoftwareLicenseType.Commercial;
                 }
 
                 return null;

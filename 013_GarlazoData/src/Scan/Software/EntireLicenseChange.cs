@@ -1,6 +1,5 @@
 using Garlazo.Data.Core;
 using System.Runtime.Serialization;
-using Garlazo.Data.Scan.Data;
 using Garlazo.Data.Software;
 
 namespace Garlazo.Data.Scan.Software

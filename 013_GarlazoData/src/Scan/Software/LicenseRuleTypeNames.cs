@@ -13,7 +13,7 @@ namespace Garlazo.Data.Scan.Software
             switch (type)
             {
                 // The rule type Other is shown with the other-product label.
-                case LicenseRuleType.Other:
+                case LicenseRuleType.OtherProduct:
                     return Properties.Resources.OtherProduct;
 
                 case LicenseRuleType.Downgrade:

@@ -1,4 +1,3 @@
-using Garlazo.Data.Scan.Data;
 
 namespace Garlazo.Data.Scan.Software
 {

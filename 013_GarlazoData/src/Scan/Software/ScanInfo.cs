@@ -8,9 +8,7 @@ using System.Xml.Serialization;
 using Seldeza.Library;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.Base;
 
-using Garlazo.Common.Miscellaneous;
 using Garlazo.Database.Tables;
 
 namespace Garlazo.Data.Scan.Software

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Seldeza.Library;
 using Seldeza.Library.Data;
-using Garlazo.Data.Scan.Target;
 using Garlazo.Database.Tables;
 using System.Runtime.Serialization;
 using Garlazo.Database.Compatibility;

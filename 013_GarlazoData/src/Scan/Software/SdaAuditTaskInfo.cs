@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Seldeza.Library.Data;
-using Garlazo.Data.Scan.Target;
 using Garlazo.Database.Tables;
 using System.Runtime.Serialization;
 using Garlazo.Database.Compatibility;

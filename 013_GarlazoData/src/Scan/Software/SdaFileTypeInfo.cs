@@ -1,5 +1,6 @@
 using System;
 using Garlazo.Database;
+using Garlazo.Database.Compatibility;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
 using Garlazo.Database.Tables;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Seldeza.Library.Data;
-using Garlazo.Data.Scan.Target;
 using Garlazo.Database.Tables;
 using System.Runtime.Serialization;
 

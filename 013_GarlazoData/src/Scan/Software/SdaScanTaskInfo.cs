@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Seldeza.Library.Data;
 
-using Garlazo.Data.Scan.Target;
 using Garlazo.Database.Tables;
 using Garlazo.Database.Compatibility;
 using System.Runtime.Serialization;

@@ -86,11 +86,11 @@ namespace Garlazo.Data.Scan.Software
             // produces no type condition.
             if ((typeFlags & SoftwarePatternTypeFlags.All) != SoftwarePatternTypeFlags.All)
             {
-                if ((typeFlags & SoftwarePatternTypeFlags.FileInfo) == SoftwarePatternTypeFlags.FileInfo)
+                if ((typeFlags & SoftwarePatternTypeFlags.Application) == SoftwarePatternTypeFlags.Application)
                     typeQuery.Add("[spaDefinition].[IdType] = 1");
-                if ((typeFlags & SoftwarePatternTypeFlags.NameInfo) == SoftwarePatternTypeFlags.NameInfo)
+                if ((typeFlags & SoftwarePatternTypeFlags.Suite) == SoftwarePatternTypeFlags.Suite)
                     typeQuery.Add("[spaDefinition].[IdType] = 2");
-                if ((typeFlags & SoftwarePatternTypeFlags.PassiveInfo) == SoftwarePatternTypeFlags.PassiveInfo)
+                if ((typeFlags & SoftwarePatternTypeFlags.OperatingSystem) == SoftwarePatternTypeFlags.OperatingSystem)
                     typeQuery.Add("[spaDefinition].[IdType] = 3");
             };
 
@@ -146,7 +146,7 @@ namespace Garlazo.Data.Scan.Software
 							[spaCategory] ON [spaDefinition].[IdCategory] = [spaCategory].[Id] LEFT JOIN
 							[spaImage] ON [spaDefinition].[IdImage] = [spaImage].[Id]
 							{0}",
-                typeof(SpaCategory)
+                new[] { typeof(SpaCategory) }
             );
             #endregion
         }

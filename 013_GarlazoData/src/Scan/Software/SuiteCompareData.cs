@@ -1,6 +1,4 @@
-using Seldeza.Library.Base;
 using Garlazo.Database.Tables;
-using Garlazo.Environment.Scan;
 using System;
 
 namespace Garlazo.Data.Scan.Software

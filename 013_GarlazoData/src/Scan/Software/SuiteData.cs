@@ -1,6 +1,4 @@
-using Seldeza.Library.Base;
 using Garlazo.Database.Tables;
-using Garlazo.Environment.Scan;
 using System;
 using System.Collections.Generic;
 

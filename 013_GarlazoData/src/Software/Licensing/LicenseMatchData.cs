@@ -52,7 +52,7 @@ namespace Garlazo.Data.Software.Licensing
                 {
                     switch (value.Value)
                     {
-                        case LicenseRuleType.None:
+                        case LicenseRuleType.Main:
                             RuleTypeLabel = string.Empty;
                             break;
 

@@ -1,5 +1,4 @@
 using Seldeza.Library.Data;
-using Garlazo.Data.Software.Patterns.Former2;
 using Garlazo.Database.Compatibility;
 using Garlazo.Database.Tables;
 using Garlazo.Tools;
@@ -477,7 +476,7 @@ namespace Garlazo.Data.Software.Patterns
 				}
 				break;
 
-				case SoftwarePatternType.System:
+				case SoftwarePatternType.OperatingSystem:
 				{
 					Former2.SpaOperatingSystem posys = new Former2.SpaOperatingSystem();
 					posys.Id				= CorrectId( d.Id, FormerPatternsSet2.CorrectionSystem );
@@ -935,7 +934,7 @@ namespace Garlazo.Data.Software.Patterns
 				}
 			}
 
-			DbTableBinding binding = DbTableBinding.Get( typeof( SpaDefinition ) );
+			DbTableInfo binding = DbTableBinding.Get( typeof( SpaDefinition ) );
 
 			// delete remaining stamps in spaDefinition table
 			if ( ids.Count > 0 )

@@ -1,5 +1,4 @@
 using Seldeza.Library.Data;
-using Seldeza.Library.Data.Pools;
 using Garlazo.Database.Tables;
 using System.Collections.Generic;
 using System.Linq;

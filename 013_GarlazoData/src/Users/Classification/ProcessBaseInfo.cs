@@ -1,10 +1,7 @@
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.Attributes;
-using Seldeza.Library.DbFramework.DataAccess;
-using Seldeza.Library.DbFramework.DataAccess.Database;
 using Garlazo.Database;
 using Garlazo.Database.Tables;
-using Garlazo.Tools.Compression;
 using System;
 using System.Linq;
 using System.Runtime.Serialization;

@@ -1,4 +1,3 @@
-using Garlazo.Tools.Local;
 using System.Collections.Generic;
 using System.Linq;
 using System.Security.Principal;

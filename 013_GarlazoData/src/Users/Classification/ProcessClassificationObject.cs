@@ -1,4 +1,3 @@
-using Garlazo.Tools.Compression;
 
 namespace Garlazo.Data.Users.Classification
 {

@@ -159,7 +159,7 @@ namespace Garlazo.Logic.OrganizationalView.Scan
                         {
                             OVResultGroup ovGrp = new OVResultGroup
                             {
-                                ActiveDirectoryUID = directoryEntryElement.Element.Guid, 
+                                ActiveDirectoryUID = EntryGuid(directoryEntryElement.Element), 
                                 LDAPPath = directoryEntryElement.Element.Path, 
                                 Name = CreateGroupName(directoryEntryElement.Element)
                             };
@@ -303,7 +303,9 @@ namespace Garlazo.Logic.OrganizationalView.Scan
                 // SecurityDescriptor syntax. Attributes missing from the schema map count as plain
                 // strings.
                 if ((syntaxMap != null) && attributeNames.Select(_attributeName => syntaxMap.TryGetValue(_attributeName, out ActiveDirectorySyntax syntax) ? syntax : ActiveDirectorySyntax.CaseExactString).Contains(ActiveDirectorySyntax.SecurityDescriptor))
-                    directorySearcher.SecurityMasks = SecurityMasks.Owner | SecurityMasks.Group | SecurityMasks.Dacl;
+                    SetSecurityMasks();
+                // Mono has no DirectorySearcher.SecurityMasks; in a local function it is bound only when called.
+                void SetSecurityMasks() => directorySearcher.SecurityMasks = SecurityMasks.Owner | SecurityMasks.Group | SecurityMasks.Dacl;
 
                 using (SearchResultCollection searchResultCollection = directorySearcher.FindAll())
                     for (int n = 0; n < searchResultCollection.Count; n++)
@@ -324,24 +326,24 @@ namespace Garlazo.Logic.OrganizationalView.Scan
                             // Walks up from the hit's parent until it reaches a container already
                             // in groupMap. Inserting at 0 keeps the list ordered from the top
                             // down, so groups are created parent first.
-                            for (; ((directoryEntry != null) && !groupMap.ContainsKey(directoryEntry.Guid)); directoryEntry = directoryEntry.Parent)
+                            for (; ((directoryEntry != null) && !groupMap.ContainsKey(EntryGuid(directoryEntry))); directoryEntry = directoryEntry.Parent)
                                 directoryEntries.Insert(0, directoryEntry);
     
                             // If the walk runs off the top without a known container, the missing
                             // chain is attached to the root group.
-                            OVResultGroup parentOVGroup = (directoryEntry != null ? groupMap[directoryEntry.Guid] : ovRootGroup);
+                            OVResultGroup parentOVGroup = (directoryEntry != null ? groupMap[EntryGuid(directoryEntry)] : ovRootGroup);
 
                             foreach (DirectoryEntry de in directoryEntries)
                             {
                                 OVResultGroup ovGrp = new OVResultGroup()
                                 {
-                                    ActiveDirectoryUID = de.Guid,
+                                    ActiveDirectoryUID = EntryGuid(de),
                                     LDAPPath = de.Path,
                                     Name = CreateGroupName(de)
                                 };
 
                                 parentOVGroup.Groups.Add(ovGrp);
-                                groupMap.Add(de.Guid, ovGrp);
+                                groupMap.Add(EntryGuid(de), ovGrp);
                                 parentOVGroup = ovGrp;
                             }
 
@@ -380,6 +382,14 @@ namespace Garlazo.Logic.OrganizationalView.Scan
                 // Falls back to the raw RDN string so a parsing failure never aborts the scan.
                 return directoryEntry.Name;
             }
+        }
+
+        // Mono's DirectoryEntry.Guid throws NotImplementedException; there a GUID hashed from the
+        // entry's path stands in, so the same entry always maps to the same group.
+        private static Guid EntryGuid(DirectoryEntry directoryEntry)
+        {
+            try { return directoryEntry.Guid; }
+            catch (NotImplementedException) { using (var md5 = System.Security.Cryptography.MD5.Create()) return new Guid(md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(directoryEntry.Path.ToLowerInvariant()))); }
         }
 
         private static Dictionary<Int32, String> ReadSNMPVendorNameMap()

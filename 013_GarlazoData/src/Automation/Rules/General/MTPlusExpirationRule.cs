@@ -5,16 +5,7 @@ using Newtonsoft.Json;
 
 using Garlazo.Data.Automation.Rules.Params;
 using Garlazo.Data.Helpdesk;
-using Garlazo.Data.Infrastructure;
-using Garlazo.Data.Inventory;
-using Garlazo.Data.Repositories.Automation.OrmDataModel;
-using Garlazo.Data.Repositories.Core.OrmDataModel;
-using Garlazo.Data.Repositories.Helpdesk.OrmDataModel;
-using Garlazo.Data.Repositories.Inventory.OrmDataModel;
 using Garlazo.Database;
-using Garlazo.Database.OrmDataModel;
-using Garlazo.Database.OrmObjects;
-using Garlazo.Database.QueryLinq;
 using Garlazo.Resource;
 using Garlazo.Tools.XmlSerialization;
 

@@ -2,11 +2,7 @@ using System;
 using System.Runtime.Serialization;
 
 using Garlazo.Data.Helpdesk;
-using Garlazo.Data.Repositories;
-using Garlazo.Data.Repositories.Helpdesk.OrmDataModel;
 using Garlazo.Database;
-using Garlazo.Database.OrmObjects;
-using Garlazo.Database.QueryLinq;
 using Garlazo.Resource;
 
 namespace Garlazo.Data.Automation.Rules.Params

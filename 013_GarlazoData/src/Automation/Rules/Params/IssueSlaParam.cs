@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Garlazo.Data.Helpdesk;
 using Garlazo.Database;
-using Garlazo.Database.OrmObjects;
-using Garlazo.Database.QueryLinq;
 using Garlazo.Resource;
 
 namespace Garlazo.Data.Automation.Rules.Params

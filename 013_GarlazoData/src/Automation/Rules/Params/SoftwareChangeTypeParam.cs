@@ -1,6 +1,4 @@
 using Garlazo.Database;
-using Garlazo.Database.OrmObjects;
-using Garlazo.Database.QueryLinq;
 using System;
 using System.Runtime.Serialization;
 using Garlazo.Resource;

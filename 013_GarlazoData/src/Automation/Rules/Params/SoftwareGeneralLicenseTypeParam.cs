@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Garlazo.Database;
-using Garlazo.Database.OrmObjects;
-using Garlazo.Database.QueryLinq;
 using Garlazo.Resource;
 
 namespace Garlazo.Data.Automation.Rules.Params

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Garlazo.Database;
-using Garlazo.Database.OrmObjects;
-using Garlazo.Database.QueryLinq;
 using Garlazo.Resource;
 
 namespace Garlazo.Data.Automation.Rules.Params

@@ -4,12 +4,6 @@ using System.Runtime.Serialization;
 
 namespace Garlazo.Data.Core.Inventory.Reporting
 {
-    public enum InventoryUpcomingDateType
-    {
-        EndOfWarranty,
-        EndOfServiceContract
-    }
-
     public static class InventoryUpcomingDateTypeNams
     {
         /// <summary>

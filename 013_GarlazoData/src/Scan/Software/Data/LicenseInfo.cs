@@ -28,7 +28,7 @@ namespace Garlazo.Data.Scan.Software.Data
             CopyFrom(item,false);
             // No installation type gives an empty string, never null.
             InstallationType = IdInstallationType == null ? string.Empty
-                : LicenseInstallationTypeNames.GetName((Garlazo.Database.Tables.LicenseInstallationType)IdInstallationType.Value);
+                : LicenseInstallationTypeNames.GetName((Garlazo.Data.Scan.Software.LicenseInstallationType)IdInstallationType.Value);
 
             // A multi-language license shows the shared resource text and ignores LangCode.
             if (MultiLang == true)

@@ -2,7 +2,7 @@ namespace Garlazo.Data.Scan.Software.Data {
   /// <summary>
   /// Possible states of given product key.
   /// </summary>
-  public enum ProductKeyType {
+  public enum ProductKeyState {
 
     /// <summary>
     /// Undefined state.

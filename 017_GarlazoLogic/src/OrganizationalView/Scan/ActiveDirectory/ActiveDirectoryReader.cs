@@ -367,6 +367,8 @@ namespace Garlazo.Logic.OrganizationalView.Scan.ActiveDirectory
 					if ( values.Count == 1 )
 					{
 						object value = values[0];
+						// Mono's DirectorySearcher hands binary attributes (objectGuid, objectSid) over as UTF-8 decoded text.
+						if ( value is string text && expectedType == typeof(byte[]) ) { value = System.Text.Encoding.UTF8.GetBytes(text); }
 						if ( value != null && value.GetType() == expectedType )
 						{
 							return value;

@@ -64,7 +64,7 @@ namespace Garlazo.Logic.OrganizationalView.Scan.ActiveDirectory
         {
             var directoryEntryList = new List<DirectoryEntryElement>();
 
-            if (m_ScanSettings.ConnectionType == ADConnectionType.NetBiosDomainName)
+            if (m_ScanSettings.ConnectionType == ADConnectionType.Domain)
             {
                 if (string.IsNullOrWhiteSpace(m_ScanSettings.TargetName))
                 {
@@ -78,7 +78,7 @@ namespace Garlazo.Logic.OrganizationalView.Scan.ActiveDirectory
 
                 // Tree scope walks the domain and its child domains through the name filter; any
                 // other scope adds only this domain and ignores the filter.
-                if (m_ScanSettings.ScanScope == ADScanScope.Tree)
+                if (m_ScanSettings.ScanScope == ADScanScope.DomainWithChildren)
                 {
                     AddDomain(m_Domain, null, directoryEntryList);
                 }
@@ -90,7 +90,7 @@ namespace Garlazo.Logic.OrganizationalView.Scan.ActiveDirectory
                             null));
                 }
             }
-            else if (m_ScanSettings.ConnectionType == ADConnectionType.NetBiosForestName)
+            else if (m_ScanSettings.ConnectionType == ADConnectionType.Forest)
             {
                 if (string.IsNullOrWhiteSpace(m_ScanSettings.TargetName))
                 {
@@ -108,7 +108,7 @@ namespace Garlazo.Logic.OrganizationalView.Scan.ActiveDirectory
                     AddDomain(domain, null, directoryEntryList);
                 }
             }
-            else if (m_ScanSettings.ConnectionType == ADConnectionType.DirectoryServers)
+            else if (m_ScanSettings.ConnectionType == ADConnectionType.DirectoryServer)
             {
                 // TargetName is a semicolon-separated list such as "dc1;dc2"; the servers are
                 // tried in order as failover, not all scanned.
@@ -135,7 +135,7 @@ namespace Garlazo.Logic.OrganizationalView.Scan.ActiveDirectory
                         }
                         else
                         {
-                            if (m_ScanSettings.ScanScope == ADScanScope.Tree)
+                            if (m_ScanSettings.ScanScope == ADScanScope.DomainWithChildren)
                             {
                                 AddDomain(m_Domain, null, directoryEntryList);
                             }
@@ -164,7 +164,7 @@ namespace Garlazo.Logic.OrganizationalView.Scan.ActiveDirectory
                     break;
                 }
             }
-            else if (m_ScanSettings.ConnectionType == ADConnectionType.LDAPServicePath)
+            else if (m_ScanSettings.ConnectionType == ADConnectionType.LDAPService)
             {
                 if (string.IsNullOrWhiteSpace(m_ScanSettings.TargetName))
                 {
