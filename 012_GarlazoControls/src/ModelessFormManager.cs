@@ -96,7 +96,7 @@ namespace Garlazo.Controls
                         }
                         catch (Exception ex)
                         {
-                            Tools.ErrorBox.Show(null
+                            ErrorBox.Show(null
                                 , $"Failed to activate modeless form ({formType}).", ex);
                         }
                     });
@@ -132,7 +132,7 @@ namespace Garlazo.Controls
                     }
                     catch (Exception ex)
                     {
-                        Tools.ErrorBox.Show(null
+                        ErrorBox.Show(null
                             , $"Modeless form ({formType}) UI thread failure.", ex);
                     }
                 });
@@ -143,7 +143,7 @@ namespace Garlazo.Controls
             }
             catch (Exception ex)
             {
-                Tools.ErrorBox.Show(parent
+                ErrorBox.Show(parent
                     , $"Failed to open modeless form ({formType}).", ex);
             }
         }

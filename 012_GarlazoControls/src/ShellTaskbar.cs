@@ -19,7 +19,7 @@ namespace Garlazo.Controls
             try
             {
                 //>= Windows 7
-                if ((Environment.OSVersion.Version.Major == 6 && Environment.OSVersion.Version.Minor >= 1) || Environment.OSVersion.Version.Major > 6)
+                if ((System.Environment.OSVersion.Version.Major == 6 && System.Environment.OSVersion.Version.Minor >= 1) || System.Environment.OSVersion.Version.Major > 6)
                     return new ShellTaskbar();
             }
             catch (Exception ex)

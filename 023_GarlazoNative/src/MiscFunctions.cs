@@ -247,21 +247,79 @@ namespace Garlazo.Native
                 KeyContainerName = keyContainerName,
                 Flags = CspProviderFlags.UseMachineKeyStore,
             };
-            using (var rsa = new RSACryptoServiceProvider(2048, cspParameters))
+            var rsa = new RSACryptoServiceProvider(2048, cspParameters) { PersistKeyInCsp = true };
+            try
             {
-                rsa.PersistKeyInCsp = true;
-                var request = new CertificateRequest(new X500DistinguishedName(subjectName), rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-                request.CertificateExtensions.Add(new X509KeyUsageExtension(X509KeyUsageFlags.DigitalSignature | X509KeyUsageFlags.KeyEncipherment, false));
-                request.CertificateExtensions.Add(new X509EnhancedKeyUsageExtension(new OidCollection { new Oid("1.3.6.1.5.5.7.3.1") }, false));
-                var now = DateTimeOffset.UtcNow;
-                using (var certificate = request.CreateSelfSigned(now.AddDays(-1), now.AddYears(10)))
-                {
-                    // Re-imported through PFX so the returned certificate carries a usable private key.
-                    return new X509Certificate2(certificate.Export(X509ContentType.Pfx), (string)null,
-                        X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable);
-                }
+                return CreateWithCertificateRequest(subjectName, rsa);
+            }
+            catch (TypeLoadException)
+            {
+                // Mono 6.8 has no CertificateRequest: the certificate is DER-encoded and signed here.
+                using (var certificate = new X509Certificate2(EncodeSelfSignedCertificate(subjectName, rsa)))
+                    return certificate.CopyWithPrivateKey(rsa);
             }
         }
+
+        private static X509Certificate2 CreateWithCertificateRequest(string subjectName, RSA rsa)
+        {
+            var request = new CertificateRequest(new X500DistinguishedName(subjectName), rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            request.CertificateExtensions.Add(new X509KeyUsageExtension(X509KeyUsageFlags.DigitalSignature | X509KeyUsageFlags.KeyEncipherment, false));
+            request.CertificateExtensions.Add(new X509EnhancedKeyUsageExtension(new OidCollection { new Oid("1.3.6.1.5.5.7.3.1") }, false));
+            var now = DateTimeOffset.UtcNow;
+            using (var certificate = request.CreateSelfSigned(now.AddDays(-1), now.AddYears(10)))
+            {
+                // Re-imported through PFX so the returned certificate carries a usable private key.
+                return new X509Certificate2(certificate.Export(X509ContentType.Pfx), (string)null,
+                    X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable);
+            }
+        }
+
+        #region DER encoding of a self-signed X.509 v3 certificate
+        private static readonly byte[] Sha256WithRsaOid = { 0x06, 0x09, 0x2A, 0x86, 0x48, 0x86, 0xF7, 0x0D, 0x01, 0x01, 0x0B };
+        private static readonly byte[] RsaEncryptionOid = { 0x06, 0x09, 0x2A, 0x86, 0x48, 0x86, 0xF7, 0x0D, 0x01, 0x01, 0x01 };
+        private static readonly byte[] ExtendedKeyUsageOid = { 0x06, 0x03, 0x55, 0x1D, 0x25 };
+        private static readonly byte[] ServerAuthOid = { 0x06, 0x08, 0x2B, 0x06, 0x01, 0x05, 0x05, 0x07, 0x03, 0x01 };
+        private static readonly byte[] Null = { 0x05, 0x00 };
+
+        private static byte[] Der(byte tag, params byte[][] contents)
+        {
+            var body = contents.SelectMany(c => c).ToArray();
+            var length = body.Length < 0x80 ? new[] { (byte)body.Length }
+                : body.Length < 0x100 ? new byte[] { 0x81, (byte)body.Length }
+                : body.Length < 0x10000 ? new byte[] { 0x82, (byte)(body.Length >> 8), (byte)body.Length }
+                : new byte[] { 0x83, (byte)(body.Length >> 16), (byte)(body.Length >> 8), (byte)body.Length };
+            return new[] { tag }.Concat(length).Concat(body).ToArray();
+        }
+
+        private static byte[] DerInteger(byte[] bigEndian)
+        {
+            var value = bigEndian.SkipWhile((b, i) => b == 0 && i < bigEndian.Length - 1).ToArray();
+            return Der(0x02, (value[0] & 0x80) != 0 ? new byte[] { 0 }.Concat(value).ToArray() : value);
+        }
+
+        private static byte[] DerTime(DateTime utc) => Der(0x17, Encoding.ASCII.GetBytes(utc.ToString("yyMMddHHmmss") + "Z"));
+
+        private static byte[] EncodeSelfSignedCertificate(string subjectName, RSA rsa)
+        {
+            var name = new X500DistinguishedName(subjectName).RawData;
+            var key = rsa.ExportParameters(false);
+            var algorithm = Der(0x30, Sha256WithRsaOid, Null);
+            var serial = Guid.NewGuid().ToByteArray();
+            serial[0] &= 0x7F;
+            var now = DateTime.UtcNow;
+            var tbs = Der(0x30,
+                Der(0xA0, DerInteger(new byte[] { 2 })),
+                DerInteger(serial),
+                algorithm,
+                name,
+                Der(0x30, DerTime(now.AddDays(-1)), DerTime(now.AddYears(10))),
+                name,
+                Der(0x30, Der(0x30, RsaEncryptionOid, Null), Der(0x03, new byte[] { 0 }, Der(0x30, DerInteger(key.Modulus), DerInteger(key.Exponent)))),
+                Der(0xA3, Der(0x30, Der(0x30, ExtendedKeyUsageOid, Der(0x04, Der(0x30, ServerAuthOid))))));
+            var signature = rsa.SignData(tbs, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            return Der(0x30, tbs, algorithm, Der(0x03, new byte[] { 0 }, signature));
+        }
+        #endregion
         #endregion
     }
 }

@@ -144,6 +144,7 @@ namespace DevExpress.XtraEditors
                     if (m.Groups[1].Success) { link = m.Groups[1].Value; part = m.Groups[2].Value; }
                     else if (m.Value.StartsWith("<")) continue;
                     else part = m.Value;
+                    part = System.Net.WebUtility.HtmlDecode(part);
                     var size = e.Graphics.MeasureString(part, Font);
                     using (var font = link != null ? new Font(Font, FontStyle.Underline) : null)
                     using (var brush = new SolidBrush(link != null ? Color.Blue : ForeColor))

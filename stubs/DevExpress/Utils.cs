@@ -27,6 +27,7 @@ namespace DevExpress.Utils
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseImage { get; set; }
+        public bool UseImageAlign { get; set; }
     }
 
     public class TextOptions
@@ -80,6 +81,7 @@ namespace DevExpress.Utils
         public Color BorderColor { get => m_BorderColor; set { m_BorderColor = value; Options.UseBorderColor = true; OnChanged(); } }
         public Font Font { get => m_Font; set { m_Font = value; Options.UseFont = value != null; OnChanged(); } }
         public Image Image { get => m_Image; set { m_Image = value; Options.UseImage = value != null; OnChanged(); } }
+        public ContentAlignment ImageAlign { get; set; } = ContentAlignment.MiddleLeft;
         public LinearGradientMode GradientMode { get; set; }
 
         protected void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);

@@ -10,7 +10,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using SkinResource = Garlazo.SkinExtender;
+using SkinResource = Garlazo.Controls.SkinExtender;
 
 namespace Garlazo.Controls.AutocompleteRichEditControl
 {

@@ -5,7 +5,7 @@ using System.Threading;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
 
-using Garlazo.Tools.TimeRangeSchedule;
+using static Garlazo.Tools.TimeRangeSchedule;
 
 namespace Garlazo.Controls.TimeRangeScheduleControls
 {

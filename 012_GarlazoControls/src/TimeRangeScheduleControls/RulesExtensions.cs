@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Threading;
 
-using Garlazo.Tools.TimeRangeSchedule;
+using static Garlazo.Tools.TimeRangeSchedule;
 
 
 namespace Garlazo.Controls.TimeRangeScheduleControls
