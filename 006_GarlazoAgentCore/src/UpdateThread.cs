@@ -5,7 +5,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
-using Garlazo.Environment.RegSettings;
+using static Garlazo.Environment.RegSettings;
 using Garlazo.Tools;
 using Garlazo.Tools.Network;
 using Garlazo.Tools.Security;

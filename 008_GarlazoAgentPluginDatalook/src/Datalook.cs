@@ -1,7 +1,7 @@
 using Microsoft.Win32;
 using Garlazo.Data.Datalook;
 using Garlazo.Database.Tables;
-using Garlazo.Environment.RegSettings.Agent;
+using static Garlazo.Environment.RegSettings.Agent;
 using Garlazo.FileSystemFilterControl;
 using Garlazo.Logic;
 using Garlazo.SystemMonitor;

@@ -17,6 +17,11 @@ namespace Garlazo.Wcf {
     InvalidCustomerId,
     InvalidLoginSession,
     AgentUIDForbidden,
+    // Statuses the assistant compares the fault message with.
+    Updating,
+    FailedToLogin,
+    ClientVersionObsolete,
+    UserNotLoggedIn,
   }
 
 

@@ -1,4 +1,4 @@
-using Garlazo.Environment.RegSettings;
+using static Garlazo.Environment.RegSettings;
 using Garlazo.Tools;
 using System;
 using System.Runtime.Serialization.Formatters;

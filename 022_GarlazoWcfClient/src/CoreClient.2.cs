@@ -11,7 +11,6 @@ namespace Garlazo.Wcf.Client
     using Garlazo.Data.DxReporting;
     using Garlazo.Data.Whistleblower;
     using Garlazo.Database.Tables;
-    using Garlazo.Tools.Environment;
     
     
     public partial class CoreClient : System.ServiceModel.ClientBase<ICore>, ICore

@@ -17,8 +17,6 @@ namespace Garlazo.Wcf.Client
     using System.Threading.Tasks;
 
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CoreClient : System.ServiceModel.ClientBase<ICore>, ICore
     {
         

@@ -141,9 +141,9 @@ namespace Garlazo.Wcf.Client
 					if (endpoint.Protocol == WcfProtocol.Http || endpoint.Protocol == WcfProtocol.Https)
 					{
 						var netTcpEndpoint = ConnectionTest.SafeTestConnection(endpoint.HostName, channel.Connectivity.GetNetTcpPort(),
-						                                                       (endpoint.Protocol == WcfProtocol.Http
+						                                                       new[] { endpoint.Protocol == WcfProtocol.Http
 							                                                        ? WcfProtocol.NetTcp
-							                                                        : WcfProtocol.NetTcpWithEncryption));
+							                                                        : WcfProtocol.NetTcpWithEncryption });
 						if (netTcpEndpoint != null) endpoint = netTcpEndpoint;
 					}
 				}

@@ -3,8 +3,10 @@ using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
+#if ASYNC_CLIENTS
 using AR_CoreClient = Garlazo.Wcf.Client.AsyncResult.CoreClient;
 using AR_SoftwareClient = Garlazo.Wcf.Client.SoftwareAsyncResult.SoftwareClient;
+#endif
 
 namespace Garlazo.Wcf.Client
 {
@@ -54,10 +56,12 @@ namespace Garlazo.Wcf.Client
 			return Create<CoreClient, ICore>("talvavanService/Plugins/Core");
 		}
 
+#if ASYNC_CLIENTS
 		public static AR_CoreClient CreateCoreAsyncResult()
 		{
 			return Create<AR_CoreClient, AsyncResult.ICore>("talvavanService/Plugins/Core");
 		}
+#endif
 
 		public static DatalookClient CreateDatalook()
 		{
@@ -84,10 +88,12 @@ namespace Garlazo.Wcf.Client
 			return Create<SoftwareClient, ISoftware>("talvavanService/Plugins/Software");
 		}
 
+#if ASYNC_CLIENTS
 		public static AR_SoftwareClient CreateSoftwareAsyncResult()
 		{
 			return Create<AR_SoftwareClient, SoftwareAsyncResult.ISoftware>("talvavanService/Plugins/Software");
 		}
+#endif
 
 		public static GarlazoClient CreateGarlazo()
 		{

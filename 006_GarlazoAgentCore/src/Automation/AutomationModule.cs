@@ -5,7 +5,7 @@ using System.Linq;
 using Garlazo.Database.Tables;
 using Garlazo.Data.Automation.Rules;
 using Garlazo.Environment;
-using Garlazo.Environment.RegSettings;
+using static Garlazo.Environment.RegSettings;
 using Garlazo.Tools;
 using Garlazo.Wcf.Client;
 

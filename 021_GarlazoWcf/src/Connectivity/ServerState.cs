@@ -7,5 +7,7 @@ namespace Garlazo.Wcf.Connectivity {
     Initializing,
     Running,
     Terminating,
+    // The name the server-busy form waits for.
+    Ready = Running,
   }
 }

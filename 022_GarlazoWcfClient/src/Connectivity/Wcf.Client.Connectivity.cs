@@ -54,7 +54,7 @@ namespace Garlazo.Wcf.Client.Connectivity {
             m_TestCompletedEvent = new ManualResetEvent(false);
             var endpointTests = new List<EndpointTest>();
             try {
-                foreach (var protocol in protocols ?? (IEnumerable<WcfProtocol>) Enum.GetValues(typeof(WcfProtocol)))
+                foreach (var protocol in protocols ?? Enum.GetValues(typeof(WcfProtocol)).Cast<WcfProtocol>().Distinct()) // aliases repeat values
                     endpointTests.Add(new EndpointTest(new WcfEndpoint(protocol, hostName, port), this));
                 // The array is assigned before any probe begins, because completion callbacks read
                 // its length and iterate it.

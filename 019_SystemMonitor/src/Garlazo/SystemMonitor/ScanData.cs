@@ -8,8 +8,6 @@ using System.Security.Principal;
 
 using System.Xml;
 
-using Garlazo.RsaCrypto;
-using Garlazo.SystemMonitor.Properties;
 
 namespace Garlazo.SystemMonitor
 {

@@ -3,6 +3,9 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace Garlazo.SystemMonitor
 {
+    // ScanFlags and MonitorDataFlags of another scanner version: SystemMonitor.cs declares the ones this
+    // product uses (CS0101 otherwise); only ScanPriority below is built.
+#if SNAP_SCANNER_ENUMS
     /// <summary>
     /// Single-bit values may be combined; _Default (0) means no option is set.
     /// </summary>
@@ -64,6 +67,7 @@ namespace Garlazo.SystemMonitor
         IsolateInfo = 0x00002000
     }
 
+#endif
     /// <summary>
     /// Values are steps of ten rather than bits, so they are not meant to be combined; a lower
     /// number means a higher priority, and _Default (0) leaves the choice unset.

@@ -1,0 +1,401 @@
+// Garlazo server stand-in (not the product's server): the operations the parts call, per contract. Each answer is
+// computed from what the stand-in was started with (StandInData) and from what the client sends (arguments and the
+// RequestMessageHeader). Sign-in accepts only the configured user/password pairs; agents are authorized only when
+// their UID was configured. The stand-in grants no licence and no licensed plugin.
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using System.ServiceModel;
+using System.Threading.Tasks;
+using Garlazo.Data.Core.User;
+using Garlazo.Data.Datalook;
+using Garlazo.Data.Helpdesk;
+using Garlazo.Data.Manage;
+using Garlazo.Data.Permissions;
+using Garlazo.Data.Security;
+using Garlazo.Data.Users;
+using Garlazo.Database.Tables;
+using Garlazo.Environment;
+using Garlazo.Tools.Security;
+using Garlazo.Wcf;
+using Garlazo.Wcf.Connectivity;
+
+namespace Garlazo.ServerStandIn
+{
+	/// <summary>State shared by the services: the start data, the live login sessions and what agents sent.</summary>
+	public class StandInState
+	{
+		public StandInState(StandInData data, int httpPort, int netTcpPort)
+		{
+			Data = data;
+			HttpPort = httpPort;
+			NetTcpPort = netTcpPort;
+		}
+
+		public StandInData Data { get; }
+		public int HttpPort { get; }
+		public int NetTcpPort { get; }
+		public ServerState State { get; set; } = ServerState.Initializing;
+		public ConcurrentDictionary<string, StandInData.User> Sessions { get; } = new ConcurrentDictionary<string, StandInData.User>();
+		public ConcurrentDictionary<string, StandInData.User> LoginTickets { get; } = new ConcurrentDictionary<string, StandInData.User>();
+		public ConcurrentBag<DatRegisteredDisk> RegisteredDisks { get; } = new ConcurrentBag<DatRegisteredDisk>();
+	}
+
+	public abstract class StandInService
+	{
+		protected StandInService(StandInState state)
+		{
+			State = state;
+		}
+
+		protected StandInState State { get; }
+
+		protected static RequestMessageHeader Header => OperationContext.Current == null ? null : RequestMessageHeader.ReadFromMessageHeaders(OperationContext.Current.IncomingMessageHeaders);
+
+		/// <summary>A status fault: its message is the CommunicationStatus name the clients compare with.</summary>
+		protected static FaultException StatusFault(CommunicationStatus status) => new FaultException(new FaultReason(status.ToString()), FaultCode.CreateSenderFaultCode(null));
+
+		/// <summary>The checks a request's header must pass: compatible client version, the server's customer id, a live session.</summary>
+		protected RequestMessageHeader Check()
+		{
+			RequestMessageHeader header = Header;
+			if (header == null)
+				return null;
+			if (header.ClientVersion != null)
+			{
+				int compatibility = ServiceBasics.CheckCommunicationCompatibility(Product.Version, header.ClientVersion);
+				if (compatibility != 0)
+					throw StatusFault(compatibility > 0 ? CommunicationStatus.ClientVersionObsolete : CommunicationStatus.ServerNeedsUpdate);
+			}
+			if (State.Data.CustomerId != null && header.CustomerId != State.Data.CustomerId)
+				throw StatusFault(CommunicationStatus.InvalidCustomerId);
+			if (header.LoginSessionId != null && !State.Sessions.ContainsKey(header.LoginSessionId))
+				throw StatusFault(CommunicationStatus.UserNotLoggedIn);
+			return header;
+		}
+
+		/// <summary>The user of the request's login session (UserNotLoggedIn without one).</summary>
+		protected StandInData.User SessionUser()
+		{
+			RequestMessageHeader header = Check();
+			if (header?.LoginSessionId == null || !State.Sessions.TryGetValue(header.LoginSessionId, out StandInData.User user))
+				throw StatusFault(CommunicationStatus.UserNotLoggedIn);
+			return user;
+		}
+
+		protected StandInData.Agent HeaderAgent()
+		{
+			RequestMessageHeader header = Check();
+			return header == null ? null : State.Data.FindAgent(header.AgentUID);
+		}
+
+		public AgentPermissionState AuthorizeAgent() => HeaderAgent() != null ? AgentPermissionState.Success : AgentPermissionState.UnknownAgent;
+
+		protected UserDisplayDataPrivileges[] DisplayData(int[] ids, bool allowArchived)
+		{
+			Check();
+			return (ids ?? new int[0]).Select(State.Data.FindUser).Where(u => u != null && (allowArchived || !u.Archived)).Select(ToDisplayData).ToArray();
+		}
+
+		protected static UserDisplayDataPrivileges ToDisplayData(StandInData.User user) => new UserDisplayDataPrivileges
+		{
+			Id = user.Id,
+			DisplayName = (user.FirstName + " " + user.LastName).Trim(),
+			Initials = string.Concat(new[] { user.FirstName, user.LastName }.Where(n => !string.IsNullOrEmpty(n)).Select(n => n.Substring(0, 1))),
+			HasLogin = user.Login != null,
+			IsPresent = true,
+			IsArchived = user.Archived,
+			HasPrivileges = true,
+		};
+
+		protected static IAsyncResult Completed<T>(T result, AsyncCallback callback, object asyncState)
+		{
+			var source = new TaskCompletionSource<T>(asyncState);
+			source.SetResult(result);
+			callback?.Invoke(source.Task);
+			return source.Task;
+		}
+	}
+
+	/// <summary>talvavanService/Connectivity</summary>
+	public class ConnectivityService : StandInService
+	{
+		public ConnectivityService(StandInState state) : base(state) { }
+
+		public void ConnectionTest() { }
+		public IAsyncResult BeginConnectionTest(AsyncCallback callback, object asyncState) => Completed(true, callback, asyncState);
+		public void EndConnectionTest(IAsyncResult result) => ((Task<bool>) result).Wait();
+		public Version GetProductVersion() => Product.Version;
+		public bool GetSSL() => false;
+		public int GetNetTcpPort() => State.NetTcpPort;
+		public int GetHttpPort() => State.HttpPort;
+		public string GetInstanceName() => Product.InstanceName;
+		public bool ValidateCustomerId(string customerId) => string.IsNullOrEmpty(State.Data.CustomerId) ? string.IsNullOrEmpty(customerId) : customerId == State.Data.CustomerId;
+		public string GetIdentificationCode() => SecurityTools.CalcSHA256String(System.Text.Encoding.UTF8.GetBytes(System.Environment.MachineName + "/" + Product.InstanceName));
+		public ServerState GetServerState() => State.State;
+		public IAsyncResult BeginGetServerState(AsyncCallback callback, object asyncState) => Completed(State.State, callback, asyncState);
+		public ServerState EndGetServerState(IAsyncResult result) => ((Task<ServerState>) result).Result;
+	}
+
+	/// <summary>talvavanService/Internal/Manage</summary>
+	public class ManageService : StandInService
+	{
+		public ManageService(StandInState state) : base(state) { }
+
+		public string Echo(string message)
+		{
+			Check();
+			return message;
+		}
+
+		public bool IsKerberosAuthenticationEnabled() => false;
+
+		public LoginSessionData LogonUserByKerberosRequest(byte[] request) => throw StatusFault(CommunicationStatus.FailedToLogin);
+
+		public LoginSessionData LogonUser(string username, string password, bool checkOnly)
+		{
+			Check();
+			StandInData.User user = State.Data.Users.FirstOrDefault(u => !u.Archived && string.Equals(u.Login, username, StringComparison.OrdinalIgnoreCase) && u.Password == password);
+			if (user == null)
+				throw StatusFault(CommunicationStatus.FailedToLogin);
+			string sessionId = null;
+			if (!checkOnly)
+				State.Sessions[sessionId = Guid.NewGuid().ToString("N")] = user;
+			return new LoginSessionData { SessionId = sessionId, User = ToDisplayData(user), Rightset = new EntityRightset { IsManager = user.Manager } };
+		}
+
+		public void LogoffUser()
+		{
+			string sessionId = Header?.LoginSessionId;
+			if (sessionId != null)
+				State.Sessions.TryRemove(sessionId, out _);
+		}
+
+		public string GetGarlazoWebUri()
+		{
+			Check();
+			Uri to = OperationContext.Current.IncomingMessageHeaders.To;
+			return new UriBuilder(Uri.UriSchemeHttp, to.Host, State.Data.GarlazoWebPort ?? RegSettings.Server.GarlazoWeb.Port.Get()).Uri.ToString();
+		}
+
+		public string CreateLoginTicket()
+		{
+			string ticket = Guid.NewGuid().ToString("N");
+			State.LoginTickets[ticket] = SessionUser();
+			return ticket;
+		}
+	}
+
+	/// <summary>talvavanService/Internal/Configuration</summary>
+	public class ConfigurationService : StandInService
+	{
+		public ConfigurationService(StandInState state) : base(state) { }
+
+		public UmgProperty GetProperty(string propName)
+		{
+			Check();
+			StandInData.Property property = State.Data.Properties.FirstOrDefault(p => p.Name == propName && p.UserId == null);
+			return property == null ? null : new UmgProperty(property.Name, null, property.Logical, property.Integer, null, property.Text);
+		}
+	}
+
+	/// <summary>talvavanService/Plugins/Core</summary>
+	public class CoreService : StandInService
+	{
+		public CoreService(StandInState state) : base(state) { }
+
+		public int? FindUserBySID(string sid)
+		{
+			Check();
+			return State.Data.Users.FirstOrDefault(u => string.Equals(u.Sid, sid, StringComparison.OrdinalIgnoreCase))?.Id;
+		}
+
+		public UserDisplayDataPrivileges[] GetUserDisplayData(int[] ids, bool allowArchived) => DisplayData(ids, allowArchived);
+
+		public int? FindInventoryByAgentUID(string uid)
+		{
+			Check();
+			return Guid.TryParse(uid, out Guid guid) ? State.Data.FindAgent(guid)?.InventoryId : null;
+		}
+
+		/// <summary>The stand-in holds no automation rules: the set is empty, its hash 0; null tells the agent it has it already.</summary>
+		public Garlazo.Data.Automation.Rules.AgentRulesData Automation_LoadAgentRulesData(long rulesHash)
+		{
+			if (HeaderAgent() == null)
+				throw StatusFault(CommunicationStatus.AgentUIDForbidden);
+			return rulesHash == 0 ? null : new Garlazo.Data.Automation.Rules.AgentRulesData { Rules = new Garlazo.Data.Automation.Rules.BaseRule[0], RulesHash = 0 };
+		}
+
+		public void Automation_SignalFullDisk(int idRule, string diskName, ulong freeSpace, ulong totalSpace)
+		{
+			StandInData.Agent agent = HeaderAgent() ?? throw StatusFault(CommunicationStatus.AgentUIDForbidden);
+			Console.WriteLine($"Agent {agent.Uid}: rule {idRule} reports disk {diskName} with {freeSpace} of {totalSpace} bytes free.");
+		}
+	}
+
+	/// <summary>talvavanService/Plugins/Helpdesk</summary>
+	public class HelpdeskService : StandInService
+	{
+		public HelpdeskService(StandInState state) : base(state) { }
+
+		public bool GetAssistantHelpdeskAccess()
+		{
+			Check();
+			return State.Data.AssistantHelpdeskAccess;
+		}
+
+		public int GetRefreshIssueListPeriod()
+		{
+			Check();
+			return State.Data.RefreshIssueListPeriod;
+		}
+
+		public Tuple<IssueSimpleInfo[], DateTime> GetIssuesByUpdateTime(DateTime updateTimeThreshold)
+		{
+			StandInData.User user = SessionUser();
+			DateTime now = DateTime.Now;
+			return Tuple.Create(State.Data.Issues.Where(i => i.ReporterId == user.Id && i.Updated > updateTimeThreshold)
+				.Select(i => new IssueSimpleInfo { Id = i.Id, Topic = i.Topic, Status = i.Status, Priority = i.Priority, CreationTime = i.Created, UpdateTime = i.Updated, Reporter = ToDisplayData(user).DisplayName }).ToArray(), now);
+		}
+
+		public int GetTopImportanceId()
+		{
+			Check();
+			return State.Data.Issues.Select(i => i.ImportanceId ?? 0).DefaultIfEmpty(0).Max();
+		}
+
+		public IssueInfo[] GetRecentlyModifiedIssues(int limit, DateTime? dtMinLastChangeTime)
+		{
+			StandInData.User user = SessionUser();
+			return State.Data.Issues.Where(i => i.ReporterId == user.Id && (dtMinLastChangeTime == null || i.Updated >= dtMinLastChangeTime))
+				.OrderByDescending(i => i.Updated).Take(limit)
+				.Select(i => new IssueInfo { Id = i.Id, Topic = i.Topic, Status = i.Status, Priority = i.Priority, IdImportance = i.ImportanceId, IdReporter = i.ReporterId, CreationTime = i.Created, UpdateTime = i.Updated }).ToArray();
+		}
+
+		/// <summary>The stand-in keeps no change history: an issue the user reported has none; any other is refused.</summary>
+		public EntireIssueChange[] GetIssueChanges(int idIssue)
+		{
+			StandInData.User user = SessionUser();
+			if (!State.Data.Issues.Any(i => i.Id == idIssue && i.ReporterId == user.Id))
+				throw new FaultException(new FaultReason("Issue " + idIssue + " is not accessible."), FaultCode.CreateSenderFaultCode(null));
+			return new EntireIssueChange[0];
+		}
+
+		public UserDisplayDataPrivileges[] GetUserDisplayData(int[] ids) => DisplayData(ids, false);
+	}
+
+	/// <summary>talvavanService/Plugins/Garlazo</summary>
+	public class GarlazoService : StandInService
+	{
+		public GarlazoService(StandInState state) : base(state) { }
+
+		public bool GetAssistantActivityAccess()
+		{
+			Check();
+			return State.Data.AssistantActivityAccess;
+		}
+
+		/// <summary>The stand-in records no activity, so a day's statistics are empty.</summary>
+		public UserStatsBasicData GetUserStatsBasicData(Guid? agentUID, DateTime date, int maxApplicationActivityCount)
+		{
+			SessionUser();
+			return new UserStatsBasicData { SessionBeginTime = date.Date, LastSessionUpdateTime = date.Date, TimeActivityData = new UserStatsBasicData.TimeActivity[0], ApplicationActivityData = new UserStatsBasicData.ApplicationActivity[0] };
+		}
+	}
+
+	/// <summary>talvavanService/Plugins/Datalook</summary>
+	public class DatalookService : StandInService
+	{
+		public DatalookService(StandInState state) : base(state) { }
+
+		public bool GetEquipmentDatalookForAgent() => HeaderAgent()?.Datalook ?? false;
+
+		public void RegisterNewDisk(DatRegisteredDisk datRegisteredDisk, string userSID)
+		{
+			StandInData.Agent agent = HeaderAgent() ?? throw StatusFault(CommunicationStatus.AgentUIDForbidden);
+			datRegisteredDisk.Id = State.RegisteredDisks.Count + 1;
+			datRegisteredDisk.RegistrationTime = DateTimeOffset.Now;
+			datRegisteredDisk.IdComputer = agent.InventoryId;
+			datRegisteredDisk.IdUser = State.Data.Users.FirstOrDefault(u => string.Equals(u.Sid, userSID, StringComparison.OrdinalIgnoreCase))?.Id;
+			State.RegisteredDisks.Add(datRegisteredDisk);
+		}
+
+		public AccountPrivileges GetAccountPrivileges(string userSID)
+		{
+			Check();
+			StandInData.User user = State.Data.Users.FirstOrDefault(u => string.Equals(u.Sid, userSID, StringComparison.OrdinalIgnoreCase));
+			return user == null ? null : new AccountPrivileges { IdUser = user.Id, DiskPrivileges = user.DiskPrivileges, CdRomPrivileges = user.CdRomPrivileges };
+		}
+	}
+
+	/// <summary>talvavanService/Plugins/Software</summary>
+	public class SoftwareService : StandInService
+	{
+		public SoftwareService(StandInState state) : base(state) { }
+
+		/// <summary>The stand-in was given no scan tasks, so no agent has one.</summary>
+		public Garlazo.Data.Scan.Software.ScanTaskDefinition GetScanTaskForAgent(string uidAgent, bool setStartedFlag)
+		{
+			if (!Guid.TryParse(uidAgent, out Guid uid) || State.Data.FindAgent(uid) == null)
+				throw StatusFault(CommunicationStatus.AgentUIDForbidden);
+			return null;
+		}
+	}
+
+	/// <summary>talvavanService/Plugins/Hardware (nothing calls it but AuthorizeAgent)</summary>
+	public class HardwareService : StandInService
+	{
+		public HardwareService(StandInState state) : base(state) { }
+	}
+
+	/// <summary>talvavanService/Internal/Cache</summary>
+	public class CacheService : StandInService
+	{
+		public CacheService(StandInState state) : base(state) { }
+
+		public string CacheCompressedXmlData(byte[] xmlData, Garlazo.Data.Cache.CacheDataType dataType, string senderId, string packetId)
+		{
+			Check();
+			string directory = Directory.CreateDirectory(Path.Combine(State.Data.CacheDir ?? Path.Combine(Path.GetTempPath(), "garlazo-standin-cache"), dataType.ToString())).FullName;
+			string name = string.Join("_", new[] { senderId, packetId ?? Guid.NewGuid().ToString("N") }.Select(s => string.Concat(s.Split(Path.GetInvalidFileNameChars())))) + ".xml.gz";
+			File.WriteAllBytes(Path.Combine(directory, name), xmlData);
+			return name;
+		}
+	}
+
+	/// <summary>talvavanService/Internal/Update: client packages served from the packages folder the stand-in was given.</summary>
+	public class UpdateService : StandInService
+	{
+		public UpdateService(StandInState state) : base(state) { }
+
+		public string GetProductLanguage() => State.Data.ProductLanguage ?? Product.InstalledUICulture;
+
+		public string[] GetClientPackageMirrorPaths(string packageName) => (State.Data.PackageMirrors ?? new string[0]).Select(m => Path.Combine(m, packageName)).ToArray();
+
+		public long GetClientPackageSize(string packageName) => new FileInfo(PackagePath(packageName)).Length;
+
+		public string GetClientPackageHash(string packageName) => SecurityTools.BufferToHex(SecurityTools.CalcFileSHA512(PackagePath(packageName)));
+
+		public byte[] DownloadClientPackage(string packageName, long offset, int maxLength)
+		{
+			using (var file = File.OpenRead(PackagePath(packageName)))
+			{
+				file.Position = Math.Min(offset, file.Length);
+				var buffer = new byte[Math.Min(maxLength, file.Length - file.Position)];
+				int read = 0;
+				while (read < buffer.Length)
+					read += file.Read(buffer, read, buffer.Length - read);
+				return buffer;
+			}
+		}
+
+		private string PackagePath(string packageName)
+		{
+			string path = State.Data.PackagesDir == null ? null : Path.Combine(State.Data.PackagesDir, Path.GetFileName(packageName));
+			if (path == null || !File.Exists(path))
+				throw new FileNotFoundException("Client package not found: " + packageName);
+			return path;
+		}
+	}
+}
