@@ -3,10 +3,8 @@ using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
-#if ASYNC_CLIENTS
 using AR_CoreClient = Garlazo.Wcf.Client.AsyncResult.CoreClient;
 using AR_SoftwareClient = Garlazo.Wcf.Client.SoftwareAsyncResult.SoftwareClient;
-#endif
 
 namespace Garlazo.Wcf.Client
 {
@@ -56,12 +54,10 @@ namespace Garlazo.Wcf.Client
 			return Create<CoreClient, ICore>("talvavanService/Plugins/Core");
 		}
 
-#if ASYNC_CLIENTS
 		public static AR_CoreClient CreateCoreAsyncResult()
 		{
 			return Create<AR_CoreClient, AsyncResult.ICore>("talvavanService/Plugins/Core");
 		}
-#endif
 
 		public static DatalookClient CreateDatalook()
 		{
@@ -88,12 +84,10 @@ namespace Garlazo.Wcf.Client
 			return Create<SoftwareClient, ISoftware>("talvavanService/Plugins/Software");
 		}
 
-#if ASYNC_CLIENTS
 		public static AR_SoftwareClient CreateSoftwareAsyncResult()
 		{
 			return Create<AR_SoftwareClient, SoftwareAsyncResult.ISoftware>("talvavanService/Plugins/Software");
 		}
-#endif
 
 		public static GarlazoClient CreateGarlazo()
 		{

@@ -22,17 +22,13 @@ namespace Garlazo.Wcf.Client
 			DisposeClient(ref m_CacheClient);
 			DisposeClient(ref m_ConfigurationClient);
 			DisposeClient(ref m_CoreClient);
-#if ASYNC_CLIENTS
 			DisposeClient(ref m_CoreClientAsyncResult);
-#endif
 			DisposeClient(ref m_DatalookClient);
 			DisposeClient(ref m_HardwareClient);
 			DisposeClient(ref m_HelpdeskClient);
 			DisposeClient(ref m_ManageClient);
 			DisposeClient(ref m_SoftwareClient);
-#if ASYNC_CLIENTS
 			DisposeClient(ref m_SoftwareClientAsyncResult);
-#endif
 			DisposeClient(ref m_GarlazoClient);
 			DisposeClient(ref m_UpdateClient);
 		}
@@ -72,17 +68,13 @@ namespace Garlazo.Wcf.Client
 		private CacheClient m_CacheClient;
 		private ConfigurationClient m_ConfigurationClient;
 		private CoreClient m_CoreClient;
-#if ASYNC_CLIENTS
 		private AsyncResult.CoreClient m_CoreClientAsyncResult;
-#endif
 		private DatalookClient m_DatalookClient;
 		private HardwareClient m_HardwareClient;
 		private HelpdeskClient m_HelpdeskClient;
 		private ManageClient m_ManageClient;
 		private SoftwareClient m_SoftwareClient;
-#if ASYNC_CLIENTS
 		private SoftwareAsyncResult.SoftwareClient m_SoftwareClientAsyncResult;
-#endif
 		private GarlazoClient m_GarlazoClient;
 		private UpdateClient m_UpdateClient;
 
@@ -92,17 +84,13 @@ namespace Garlazo.Wcf.Client
 		public CacheClient Cache => GetClient(ref m_CacheClient, WcfClient.CreateCache);
 		public ConfigurationClient Configuration => GetClient(ref m_ConfigurationClient, WcfClient.CreateConfiguration);
 		public CoreClient Core => GetClient(ref m_CoreClient, WcfClient.CreateCore);
-#if ASYNC_CLIENTS
 		public AsyncResult.CoreClient CoreAsyncResult => GetClient(ref m_CoreClientAsyncResult, WcfClient.CreateCoreAsyncResult);
-#endif
 		public DatalookClient Datalook => GetClient(ref m_DatalookClient, WcfClient.CreateDatalook);
 		public HardwareClient Hardware => GetClient(ref m_HardwareClient, WcfClient.CreateHardware);
 		public HelpdeskClient Helpdesk => GetClient(ref m_HelpdeskClient, WcfClient.CreateHelpdesk);
 		public ManageClient Manage => GetClient(ref m_ManageClient, WcfClient.CreateManage);
 		public SoftwareClient Software => GetClient(ref m_SoftwareClient, WcfClient.CreateSoftware);
-#if ASYNC_CLIENTS
 		public SoftwareAsyncResult.SoftwareClient SoftwareAsyncResult => GetClient(ref m_SoftwareClientAsyncResult, WcfClient.CreateSoftwareAsyncResult);
-#endif
 		public GarlazoClient Garlazo => GetClient(ref m_GarlazoClient, WcfClient.CreateGarlazo);
 		public UpdateClient Update => GetClient(ref m_UpdateClient, WcfClient.CreateUpdate);
 

@@ -2,8 +2,6 @@ namespace Garlazo.Wcf.Client.AsyncResult {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CoreClient : System.ServiceModel.ClientBase<ICore>, ICore {
         public void Whistleblower_RejectIssueAsync(int idIssue, string summaryOfActions, object userState) {
             if ((this.onBeginWhistleblower_RejectIssueDelegate == null)) {

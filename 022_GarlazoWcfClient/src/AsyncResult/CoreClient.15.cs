@@ -1,7 +1,5 @@
 namespace Garlazo.Wcf.Client.AsyncResult
 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CoreClient : System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>, Garlazo.Wcf.Client.AsyncResult.ICore
     {
         public void HasAgentDirectPCProxyEnabledAsync(object userState)

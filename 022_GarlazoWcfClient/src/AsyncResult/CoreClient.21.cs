@@ -1,7 +1,5 @@
 namespace Garlazo.Wcf.Client.AsyncResult {
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CoreClient : System.ServiceModel.ClientBase<ICore>, ICore, System.IDisposable {
 
         private void OnGetCalendarsDisplayDataCompleted(object state) {

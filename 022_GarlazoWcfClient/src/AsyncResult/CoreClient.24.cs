@@ -5,8 +5,6 @@ namespace Garlazo.Wcf.Client.AsyncResult
     using Seldeza.Library.Data;
     using Seldeza.Library;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CoreClient : System.ServiceModel.ClientBase<ICore>, ICore
     {
         #region Department_GetDepartmentsDisplayData

@@ -1,7 +1,5 @@
 namespace Garlazo.Wcf.Client.AsyncResult {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class CoreClient : System.ServiceModel.ClientBase<ICore>, ICore {
 
         /// <remarks/>

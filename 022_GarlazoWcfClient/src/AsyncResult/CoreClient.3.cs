@@ -4,8 +4,6 @@ namespace Garlazo.Wcf.Client.AsyncResult {
     using System.ServiceModel;
 
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CoreClient : System.ServiceModel.ClientBase<ICore>, ICore {
         private void OnWhistleblower_PublishPageCompleted(object state) {
             if ((this.Whistleblower_PublishPageCompleted != null)) {

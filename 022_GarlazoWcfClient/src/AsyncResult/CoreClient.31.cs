@@ -5,16 +5,8 @@ namespace Garlazo.Wcf.Client.AsyncResult {
     using System.ServiceModel;
     using System.Xml.Serialization;
     using Garlazo.Data;
-    using Garlazo.Data.ActiveDirectory;
-    using Garlazo.Data.Assets;
     using Garlazo.Data.Attributes;
-    using Garlazo.Data.Contracts.Warranties;
-    using Garlazo.Data.Licences;
-    using Garlazo.Data.Licences.SQL;
-    using Garlazo.Data.Organizations;
-    using Garlazo.Database.Dataset;
     using Garlazo.Database.Tables;
-    using Garlazo.Environment.Models;
     using Garlazo.Tools;
     using Garlazo.Wcf;
     public partial class CoreClient : System.ServiceModel.ClientBase<ICore>, ICore {

@@ -6,7 +6,6 @@ namespace Garlazo.Wcf.Client.AsyncResult {
     using System.ServiceModel;
     using Garlazo.Data.Attributes;
     using Garlazo.Database.Tables;
-    using Garlazo.Wcf.Core;
     
     
     public partial class CoreClient : System.ServiceModel.ClientBase<ICore>, ICore {

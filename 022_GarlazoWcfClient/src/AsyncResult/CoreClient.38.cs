@@ -2,8 +2,6 @@ namespace Garlazo.Wcf.Client.AsyncResult {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CoreClient : System.ServiceModel.ClientBase<ICore>, ICore {
         
         private void OnGetInventoryAttachmentsOfOwnersCompleted(object state) {

@@ -7,8 +7,6 @@ namespace Garlazo.Wcf.Client.AsyncResult {
     /// <summary>
     /// Client for the <see cref="ICore"/> WCF service.
     /// </summary>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CoreClient : System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>, Garlazo.Wcf.Client.AsyncResult.ICore, System.IDisposable {
         
         /// <summary>

@@ -1,8 +1,6 @@
 namespace Garlazo.Wcf.Client.AsyncResult {
     using System;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CoreClient : System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>, Garlazo.Wcf.Client.AsyncResult.ICore, System.IDisposable {
         
         private void OnGlobalSearchCompleted(object state) {

@@ -10,8 +10,6 @@ namespace Garlazo.Wcf.Client.AsyncResult
     using System.ServiceModel;
     using Garlazo.Data.Core;
 
-    [DebuggerStepThroughAttribute()]
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CoreClient : System.ServiceModel.ClientBase<ICore>, ICore
     {
         private void OnWhistleblower_DeleteIssueAttributeDictionaryValuesCompleted(object state)

@@ -3,8 +3,6 @@
 namespace Garlazo.Wcf.Client.AsyncResult {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class CoreClient : System.ServiceModel.ClientBase<ICore>, ICore {
         public void GetAttributeTypesDisplayNamesAsync(object userState) {
             if ((this.onBeginGetAttributeTypesDisplayNamesDelegate == null)) {

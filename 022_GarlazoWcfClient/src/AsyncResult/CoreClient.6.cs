@@ -1,7 +1,7 @@
 namespace Garlazo.Wcf.Client.AsyncResult {
     
     
-    public partial class CoreClient : System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>, Garlazo.Wcf.Client.ICore {
+    public partial class CoreClient : System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>, Garlazo.Wcf.Client.AsyncResult.ICore {
         /// <summary>
         /// InvokeAsync calls this once the reply arrives. A null result boxes to a null element, so
         /// whoever reads the first result must allow null rather than expect a boxed int.
@@ -18,7 +18,7 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         /// </summary>
         private void OnWhistleblower_GetIssueStandardAttributeTemplateCompleted(object state) {
             if ((this.Whistleblower_GetIssueStandardAttributeTemplateCompleted != null)) {
-                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs)(state));
                 this.Whistleblower_GetIssueStandardAttributeTemplateCompleted(this, new Whistleblower_GetIssueStandardAttributeTemplateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -35,10 +35,10 @@ namespace Garlazo.Wcf.Client.AsyncResult {
             // The three delegates are built on the first asynchronous call and reused after that,
             // so later calls allocate none of them.
             if ((this.onBeginWhistleblower_GetIssueStandardAttributeTemplateDelegate == null)) {
-                this.onBeginWhistleblower_GetIssueStandardAttributeTemplateDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_GetIssueStandardAttributeTemplate);
+                this.onBeginWhistleblower_GetIssueStandardAttributeTemplateDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_GetIssueStandardAttributeTemplate);
             }
             if ((this.onEndWhistleblower_GetIssueStandardAttributeTemplateDelegate == null)) {
-                this.onEndWhistleblower_GetIssueStandardAttributeTemplateDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.EndOperationDelegate(this.OnEndWhistleblower_GetIssueStandardAttributeTemplate);
+                this.onEndWhistleblower_GetIssueStandardAttributeTemplateDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.EndOperationDelegate(this.OnEndWhistleblower_GetIssueStandardAttributeTemplate);
             }
             if ((this.onWhistleblower_GetIssueStandardAttributeTemplateCompletedDelegate == null)) {
                 this.onWhistleblower_GetIssueStandardAttributeTemplateCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWhistleblower_GetIssueStandardAttributeTemplateCompleted);
@@ -102,7 +102,7 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         /// </summary>
         private void OnWhistleblower_GetNoteIdentifiersCompleted(object state) {
             if ((this.Whistleblower_GetNoteIdentifiersCompleted != null)) {
-                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs)(state));
                 this.Whistleblower_GetNoteIdentifiersCompleted(this, new Whistleblower_GetNoteIdentifiersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -117,10 +117,10 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         /// </summary>
         public void Whistleblower_GetNoteIdentifiersAsync(int[] owners, System.Nullable<int>[] types, object userState) {
             if ((this.onBeginWhistleblower_GetNoteIdentifiersDelegate == null)) {
-                this.onBeginWhistleblower_GetNoteIdentifiersDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_GetNoteIdentifiers);
+                this.onBeginWhistleblower_GetNoteIdentifiersDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_GetNoteIdentifiers);
             }
             if ((this.onEndWhistleblower_GetNoteIdentifiersDelegate == null)) {
-                this.onEndWhistleblower_GetNoteIdentifiersDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.EndOperationDelegate(this.OnEndWhistleblower_GetNoteIdentifiers);
+                this.onEndWhistleblower_GetNoteIdentifiersDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.EndOperationDelegate(this.OnEndWhistleblower_GetNoteIdentifiers);
             }
             if ((this.onWhistleblower_GetNoteIdentifiersCompletedDelegate == null)) {
                 this.onWhistleblower_GetNoteIdentifiersCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWhistleblower_GetNoteIdentifiersCompleted);
@@ -173,7 +173,7 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         
         private void OnWhistleblower_GetExtendedNotesCompleted(object state) {
             if ((this.Whistleblower_GetExtendedNotesCompleted != null)) {
-                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs)(state));
                 this.Whistleblower_GetExtendedNotesCompleted(this, new Whistleblower_GetExtendedNotesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -187,10 +187,10 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         /// </summary>
         public void Whistleblower_GetExtendedNotesAsync(int[] notes, object userState) {
             if ((this.onBeginWhistleblower_GetExtendedNotesDelegate == null)) {
-                this.onBeginWhistleblower_GetExtendedNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_GetExtendedNotes);
+                this.onBeginWhistleblower_GetExtendedNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_GetExtendedNotes);
             }
             if ((this.onEndWhistleblower_GetExtendedNotesDelegate == null)) {
-                this.onEndWhistleblower_GetExtendedNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.EndOperationDelegate(this.OnEndWhistleblower_GetExtendedNotes);
+                this.onEndWhistleblower_GetExtendedNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.EndOperationDelegate(this.OnEndWhistleblower_GetExtendedNotes);
             }
             if ((this.onWhistleblower_GetExtendedNotesCompletedDelegate == null)) {
                 this.onWhistleblower_GetExtendedNotesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWhistleblower_GetExtendedNotesCompleted);
@@ -236,7 +236,7 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         /// </summary>
         private void OnWhistleblower_GetNotesCompleted(object state) {
             if ((this.Whistleblower_GetNotesCompleted != null)) {
-                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs)(state));
                 this.Whistleblower_GetNotesCompleted(this, new Whistleblower_GetNotesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -247,10 +247,10 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         
         public void Whistleblower_GetNotesAsync(int[] notes, object userState) {
             if ((this.onBeginWhistleblower_GetNotesDelegate == null)) {
-                this.onBeginWhistleblower_GetNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_GetNotes);
+                this.onBeginWhistleblower_GetNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_GetNotes);
             }
             if ((this.onEndWhistleblower_GetNotesDelegate == null)) {
-                this.onEndWhistleblower_GetNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.EndOperationDelegate(this.OnEndWhistleblower_GetNotes);
+                this.onEndWhistleblower_GetNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.EndOperationDelegate(this.OnEndWhistleblower_GetNotes);
             }
             if ((this.onWhistleblower_GetNotesCompletedDelegate == null)) {
                 this.onWhistleblower_GetNotesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWhistleblower_GetNotesCompleted);
@@ -302,7 +302,7 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         
         private void OnWhistleblower_CreateNotesCompleted(object state) {
             if ((this.Whistleblower_CreateNotesCompleted != null)) {
-                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs)(state));
                 this.Whistleblower_CreateNotesCompleted(this, new Whistleblower_CreateNotesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -318,10 +318,10 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         /// </summary>
         public void Whistleblower_CreateNotesAsync(int[] owners, string title, System.Nullable<int> idType, System.Nullable<System.DateTime> noteTime, string note, object userState) {
             if ((this.onBeginWhistleblower_CreateNotesDelegate == null)) {
-                this.onBeginWhistleblower_CreateNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_CreateNotes);
+                this.onBeginWhistleblower_CreateNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_CreateNotes);
             }
             if ((this.onEndWhistleblower_CreateNotesDelegate == null)) {
-                this.onEndWhistleblower_CreateNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.EndOperationDelegate(this.OnEndWhistleblower_CreateNotes);
+                this.onEndWhistleblower_CreateNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.EndOperationDelegate(this.OnEndWhistleblower_CreateNotes);
             }
             if ((this.onWhistleblower_CreateNotesCompletedDelegate == null)) {
                 this.onWhistleblower_CreateNotesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWhistleblower_CreateNotesCompleted);
@@ -380,7 +380,7 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         
         private void OnWhistleblower_SetNotesCompleted(object state) {
             if ((this.Whistleblower_SetNotesCompleted != null)) {
-                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs)(state));
                 this.Whistleblower_SetNotesCompleted(this, new Whistleblower_SetNotesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -395,10 +395,10 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         /// </summary>
         public void Whistleblower_SetNotesAsync(int idOwner, Garlazo.Database.Tables.WblIssueNote[] notes, bool deleteOther, object userState) {
             if ((this.onBeginWhistleblower_SetNotesDelegate == null)) {
-                this.onBeginWhistleblower_SetNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_SetNotes);
+                this.onBeginWhistleblower_SetNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_SetNotes);
             }
             if ((this.onEndWhistleblower_SetNotesDelegate == null)) {
-                this.onEndWhistleblower_SetNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.EndOperationDelegate(this.OnEndWhistleblower_SetNotes);
+                this.onEndWhistleblower_SetNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.EndOperationDelegate(this.OnEndWhistleblower_SetNotes);
             }
             if ((this.onWhistleblower_SetNotesCompletedDelegate == null)) {
                 this.onWhistleblower_SetNotesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWhistleblower_SetNotesCompleted);
@@ -450,7 +450,7 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         /// </summary>
         private void OnWhistleblower_DeleteNotesCompleted(object state) {
             if ((this.Whistleblower_DeleteNotesCompleted != null)) {
-                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs)(state));
                 this.Whistleblower_DeleteNotesCompleted(this, new Whistleblower_DeleteNotesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -464,10 +464,10 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         /// </summary>
         public void Whistleblower_DeleteNotesAsync(int[] idNotes, object userState) {
             if ((this.onBeginWhistleblower_DeleteNotesDelegate == null)) {
-                this.onBeginWhistleblower_DeleteNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_DeleteNotes);
+                this.onBeginWhistleblower_DeleteNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_DeleteNotes);
             }
             if ((this.onEndWhistleblower_DeleteNotesDelegate == null)) {
-                this.onEndWhistleblower_DeleteNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.EndOperationDelegate(this.OnEndWhistleblower_DeleteNotes);
+                this.onEndWhistleblower_DeleteNotesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.EndOperationDelegate(this.OnEndWhistleblower_DeleteNotes);
             }
             if ((this.onWhistleblower_DeleteNotesCompletedDelegate == null)) {
                 this.onWhistleblower_DeleteNotesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWhistleblower_DeleteNotesCompleted);
@@ -513,7 +513,7 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         /// </summary>
         private void OnWhistleblower_GetNoteTypesCompleted(object state) {
             if ((this.Whistleblower_GetNoteTypesCompleted != null)) {
-                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs)(state));
                 this.Whistleblower_GetNoteTypesCompleted(this, new Whistleblower_GetNoteTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -524,10 +524,10 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         
         public void Whistleblower_GetNoteTypesAsync(int[] types, object userState) {
             if ((this.onBeginWhistleblower_GetNoteTypesDelegate == null)) {
-                this.onBeginWhistleblower_GetNoteTypesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_GetNoteTypes);
+                this.onBeginWhistleblower_GetNoteTypesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_GetNoteTypes);
             }
             if ((this.onEndWhistleblower_GetNoteTypesDelegate == null)) {
-                this.onEndWhistleblower_GetNoteTypesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.EndOperationDelegate(this.OnEndWhistleblower_GetNoteTypes);
+                this.onEndWhistleblower_GetNoteTypesDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.EndOperationDelegate(this.OnEndWhistleblower_GetNoteTypes);
             }
             if ((this.onWhistleblower_GetNoteTypesCompletedDelegate == null)) {
                 this.onWhistleblower_GetNoteTypesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWhistleblower_GetNoteTypesCompleted);
@@ -575,7 +575,7 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         
         private void OnWhistleblower_CreateNoteTypeCompleted(object state) {
             if ((this.Whistleblower_CreateNoteTypeCompleted != null)) {
-                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs)(state));
                 this.Whistleblower_CreateNoteTypeCompleted(this, new Whistleblower_CreateNoteTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -590,10 +590,10 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         /// </summary>
         public void Whistleblower_CreateNoteTypeAsync(string name, byte[] icon, object userState) {
             if ((this.onBeginWhistleblower_CreateNoteTypeDelegate == null)) {
-                this.onBeginWhistleblower_CreateNoteTypeDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_CreateNoteType);
+                this.onBeginWhistleblower_CreateNoteTypeDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_CreateNoteType);
             }
             if ((this.onEndWhistleblower_CreateNoteTypeDelegate == null)) {
-                this.onEndWhistleblower_CreateNoteTypeDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.EndOperationDelegate(this.OnEndWhistleblower_CreateNoteType);
+                this.onEndWhistleblower_CreateNoteTypeDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.EndOperationDelegate(this.OnEndWhistleblower_CreateNoteType);
             }
             if ((this.onWhistleblower_CreateNoteTypeCompletedDelegate == null)) {
                 this.onWhistleblower_CreateNoteTypeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWhistleblower_CreateNoteTypeCompleted);
@@ -646,7 +646,7 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         /// </summary>
         private void OnWhistleblower_UpdateNoteTypeCompleted(object state) {
             if ((this.Whistleblower_UpdateNoteTypeCompleted != null)) {
-                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.InvokeAsyncCompletedEventArgs)(state));
                 this.Whistleblower_UpdateNoteTypeCompleted(this, new Whistleblower_UpdateNoteTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -661,10 +661,10 @@ namespace Garlazo.Wcf.Client.AsyncResult {
         /// </summary>
         public void Whistleblower_UpdateNoteTypeAsync(int idType, string name, byte[] icon, object userState) {
             if ((this.onBeginWhistleblower_UpdateNoteTypeDelegate == null)) {
-                this.onBeginWhistleblower_UpdateNoteTypeDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_UpdateNoteType);
+                this.onBeginWhistleblower_UpdateNoteTypeDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.BeginOperationDelegate(this.OnBeginWhistleblower_UpdateNoteType);
             }
             if ((this.onEndWhistleblower_UpdateNoteTypeDelegate == null)) {
-                this.onEndWhistleblower_UpdateNoteTypeDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.ICore>.EndOperationDelegate(this.OnEndWhistleblower_UpdateNoteType);
+                this.onEndWhistleblower_UpdateNoteTypeDelegate = new System.ServiceModel.ClientBase<Garlazo.Wcf.Client.AsyncResult.ICore>.EndOperationDelegate(this.OnEndWhistleblower_UpdateNoteType);
             }
             if ((this.onWhistleblower_UpdateNoteTypeCompletedDelegate == null)) {
                 this.onWhistleblower_UpdateNoteTypeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWhistleblower_UpdateNoteTypeCompleted);

@@ -9,8 +9,6 @@ namespace Garlazo.Wcf.Client.AsyncResult
     //==============================
     // Implementation of class along with the Async versions of the methods
     //==============================
-    [DebuggerStepThrough()]
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CoreClient : System.ServiceModel.ClientBase<ICore>, ICore, System.IDisposable
     {
         #region PER CATEGORY STANDARD ISSUE EXCEPTION

@@ -1,6 +1,4 @@
 namespace Garlazo.Wcf.Client.AsyncResult {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CoreClient : System.ServiceModel.ClientBase<ICore>, ICore, System.IDisposable {
 
         public System.Collections.Generic.Dictionary<int, int[]> Whistleblower_GetIssueIdsPerCategory(int[] categories) {

@@ -2,8 +2,6 @@ using System.ServiceModel;
 
 namespace Garlazo.Wcf.Client.AsyncResult
 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CoreClient : System.ServiceModel.ClientBase<ICore>, ICore
     {
         public void Whistleblower_UpdateIssueCommentAsync(Database.Tables.WblIssueComment wblIssueComment, bool disableEmailNotification)

@@ -1,7 +1,5 @@
 namespace Garlazo.Wcf.Client.AsyncResult
 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class CoreClient : System.ServiceModel.ClientBase<ICore>, ICore
     {
         private System.IAsyncResult OnBeginVerifyWorkTime(object[] inValues, System.AsyncCallback callback, object asyncState)

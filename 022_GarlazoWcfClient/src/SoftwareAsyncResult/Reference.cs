@@ -3,7 +3,7 @@ namespace Garlazo.Wcf.Client.SoftwareAsyncResult {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="SoftwareAsyncResult.ISoftware")]
-    public interface ISoftware {
+    public partial interface ISoftware {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.garlazo.example/WCF/ISoftware/CheckAuditsPrivileges", ReplyAction="http://www.garlazo.example/WCF/ISoftware/CheckAuditsPrivilegesResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="http://www.garlazo.example/WCF/ISoftware/CheckAuditsPrivilegesExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.microsoft.com/2003/10/Serialization/")]
@@ -291,8 +291,6 @@ namespace Garlazo.Wcf.Client.SoftwareAsyncResult {
     public interface ISoftwareChannel : ISoftware, System.ServiceModel.IClientChannel {
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoftwareClient : System.ServiceModel.ClientBase<ISoftware>, ISoftware {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

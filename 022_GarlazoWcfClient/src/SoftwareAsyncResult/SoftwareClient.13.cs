@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
 namespace Garlazo.Wcf.Client.SoftwareAsyncResult {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoftwareClient : System.ServiceModel.ClientBase<Garlazo.Wcf.Client.SoftwareAsyncResult.ISoftware>, Garlazo.Wcf.Client.SoftwareAsyncResult.ISoftware {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

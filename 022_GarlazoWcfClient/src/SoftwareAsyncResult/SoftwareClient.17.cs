@@ -1,8 +1,6 @@
 namespace Garlazo.Wcf.Client.SoftwareAsyncResult {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoftwareClient : System.ServiceModel.ClientBase<ISoftware>, ISoftware {
         public void GetLicenseAttachmentsRelationsAsync(int[] owners) {
             this.GetLicenseAttachmentsRelationsAsync(owners, null);

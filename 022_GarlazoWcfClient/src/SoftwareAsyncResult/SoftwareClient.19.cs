@@ -1,7 +1,5 @@
 namespace Garlazo.Wcf.Client.SoftwareAsyncResult
 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoftwareClient : System.ServiceModel.ClientBase<ISoftware>, System.IDisposable, ISoftware
     {
         private object[] OnEndGetLicenseAttributeViewDefinitions(System.IAsyncResult result) {

@@ -2,8 +2,6 @@ namespace Garlazo.Wcf.Client.SoftwareAsyncResult {
     using System.ServiceModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SoftwareClient : System.ServiceModel.ClientBase<ISoftware>, System.IDisposable, ISoftware {
         void System.IDisposable.Dispose() 
         {

@@ -7,8 +7,6 @@ namespace Garlazo.Wcf.Client.SoftwareAsyncResult
     using System.ComponentModel;
     using System.ServiceModel;
 
-    [DebuggerStepThrough()]
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoftwareClient : System.ServiceModel.ClientBase<Garlazo.Wcf.Client.SoftwareAsyncResult.ISoftware>, Garlazo.Wcf.Client.SoftwareAsyncResult.ISoftware, IDisposable
     {
         #region SoftwareClient members

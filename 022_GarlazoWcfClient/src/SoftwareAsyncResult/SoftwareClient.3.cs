@@ -3,7 +3,6 @@ namespace Garlazo.Wcf.Client.SoftwareAsyncResult
     using Garlazo.Data.Attributes;
     using Garlazo.Database.Tables;
     using Garlazo.Wcf.Client;
-    using Garlazo.Wcf.Client.Software;
     using System;
     using System.ComponentModel;
     using System.ServiceModel;

@@ -3,8 +3,6 @@ namespace Garlazo.Wcf.Client.SoftwareAsyncResult
     using System.Threading;
     using Garlazo.Data;
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SoftwareClient : System.ServiceModel.ClientBase<ISoftware>, System.IDisposable, ISoftware
     {
         private System.ServiceModel.ClientBase<ISoftware>.BeginOperationDelegate onBeginGetAuditAttributesCountDelegate;
