@@ -63,7 +63,7 @@ namespace Garlazo.Agent.Setup
                 // Authenticate given user
                 using (ManageClient client = WcfClient.CreateManage())
                 {
-                    AuthenticationResult result = client.LogonUser(userName, password, true);
+                    Garlazo.Data.Security.LoginSessionData result = client.LogonUser(userName, password, true);
                     // A valid login without manager rights is still rejected, raised as an error
                     // to the long-running operation form.
                     if (!result.Rightset.IsManager)

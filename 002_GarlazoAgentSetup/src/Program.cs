@@ -197,7 +197,7 @@ namespace Garlazo.Agent.Setup
                 else if (ProgramMode == ProgramModes.FirstLaunch)
                 {
                     // Check if we have the installation package open, and use this as parent.
-                    IntPtr msiHandle = FindWindow("MsiDialogCloseClass", null);
+                    IntPtr msiHandle = System.Environment.OSVersion.Platform == PlatformID.Win32NT ? FindWindow("MsiDialogCloseClass", null) : IntPtr.Zero; // Mono on Linux: no user32 there (nor an MSI dialog)
                     if (msiHandle != IntPtr.Zero)
                         parentWindow = new Win32Window(msiHandle);
                 }

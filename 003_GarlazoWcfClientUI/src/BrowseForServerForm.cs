@@ -1,4 +1,3 @@
-using DevExpress.Data.Filtering;
 using DevExpress.XtraTreeList.Columns;
 using Garlazo.Controls;
 using Garlazo.Tools;

@@ -37,7 +37,7 @@ namespace Garlazo.Wcf.Client.UI
             // ready; with the 5000 ms interval a new request goes out 5 s after each reply.
             m_TestTimer.Enabled = false;
 
-            m_Client = new ConnectivityChannel(m_ServerEndpoint);
+            m_Client = new ConnectivityChannel(m_ServerEndpoint, null);
             m_Client.Connectivity.BeginGetServerState(ConnectivityClient_GetServerStateReceived, null);
         }
         private void ConnectivityClient_GetServerStateReceived(IAsyncResult asyncResult)

@@ -27,6 +27,7 @@ namespace DevExpress.XtraEditors
         {
             m_Properties = CreateRepositoryItem();
             m_Properties.OwnerEdit = this;
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Size = new Size(100, 20);
         }
 

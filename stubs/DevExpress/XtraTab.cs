@@ -38,7 +38,7 @@ namespace DevExpress.XtraTab
     /// A TabControl drawn by the painter of its paint style (PaintStyleName): the header view info
     /// measures each page header and the painter draws its image and text.
     /// </summary>
-    public class XtraTabControl : TabControl, IXtraTab
+    public partial class XtraTabControl : TabControl, IXtraTab
     {
         private BaseTabPainter m_Painter;
         private BaseTabHeaderViewInfo m_HeaderViewInfo;
