@@ -29,7 +29,7 @@ namespace Garlazo.Agent.Assistant
                 this.m_cmdEnglish.Checked = true;
             this.m_ctlLanguage.Appearance.Image = (this.m_cmdPolish.Checked ? this.m_cmdPolish.Image : this.m_cmdEnglish.Image);
             this.m_ctlClose.Appearance.Image = Properties.Resources.Close;
-            this.m_ctlLoadingData.Image = Controls.SkinExtender.Images.LoadingGif32;
+            this.m_ctlLoadingData.Image = Garlazo.Controls.SkinExtender.Images.LoadingGif32;
         }
 
         #endregion

@@ -17,7 +17,7 @@ namespace Garlazo.Tools
 		/// <summary>
 		/// Without a console window every write is silently skipped.
 		/// </summary>
-		public static bool HasConsole() => GetConsoleWindow()!=IntPtr.Zero;
+		public static bool HasConsole() => Type.GetType("Mono.Runtime")==null && GetConsoleWindow()!=IntPtr.Zero;	// Mono: kernel32 is missing (DllNotFoundException), no console window
 
 		public static void WriteLine(string text)
 		{

@@ -70,7 +70,7 @@ namespace Garlazo.Tools
 		/// Each of these opens and disposes its own identity, so every read reflects the current
 		/// token.
 		/// </summary>
-		public static SecurityIdentifier SID { get { using(var identity=WindowsIdentity.GetCurrent()) return(identity.User); } }
+		public static SecurityIdentifier SID { get { using(var identity=WindowsIdentity.GetCurrent()) try{ return(identity.User); }catch(NotImplementedException){ return(new SecurityIdentifier("S-1-22-1-"+identity.Token)); } } } // Mono: WindowsIdentity.User is not implemented; the Unix user's SID (S-1-22-1-uid, Token is the uid there)
 
 		public static bool IsAdmin { get { using(var identity=WindowsIdentity.GetCurrent()) return(new WindowsPrincipal(identity).IsInRole(WindowsBuiltInRole.Administrator)); } }
 

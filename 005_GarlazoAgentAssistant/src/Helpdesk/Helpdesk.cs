@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Garlazo.Controls;
 using DevExpress.XtraBars;
-using Garlazo.Environment.RegSettings;
 using Garlazo.Tools;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using Garlazo.Data.Security;
-using Garlazo.Data.Core.File;
 using Garlazo.Data.Core.User;
 using Garlazo.Data.Helpdesk;
 using Garlazo.Database.Tables;
@@ -90,7 +87,7 @@ namespace Garlazo.Agent.Assistant.Helpdesk
 					// Errors from DoWork arrive in e.Error. They are rethrown so the catch below
 					// logs them.
 					if(e.Error != null)
-						throw e.Error.ExceptionPreserveStackTrace();
+						throw GlobalFunctions.ExceptionPreserveStackTrace(e.Error);
 
 					var result = e.Result as Tuple<IssueSimpleInfo[], DateTime>;
 					var list = result.Item1;

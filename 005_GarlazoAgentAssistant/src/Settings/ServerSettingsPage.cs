@@ -37,7 +37,7 @@ namespace Garlazo.Agent.Assistant.Settings
 
       // Non-admin users get the shield image to show that the setup tool will ask for elevation.
       // The icon handle is destroyed after being copied to a bitmap.
-      if (!CurrentUserInfo.IsAdmin)
+      if (!CurrentUserInfo.IsAdmin && System.Environment.OSVersion.Platform == PlatformID.Win32NT) // Mono on Linux: no user32 LoadImage
       {
         var hIcon = LoadImage(IntPtr.Zero, "#106", 1 /* IMAGE_ICON */, SystemInformation.SmallIconSize.Width, SystemInformation.SmallIconSize.Height, 0 /* LR_DEFAULTCOLOR */);
         using (var icon = Icon.FromHandle(hIcon))
