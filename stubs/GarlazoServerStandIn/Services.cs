@@ -40,6 +40,8 @@ namespace Garlazo.ServerStandIn
 		public ConcurrentDictionary<string, StandInData.User> Sessions { get; } = new ConcurrentDictionary<string, StandInData.User>();
 		public ConcurrentDictionary<string, StandInData.User> LoginTickets { get; } = new ConcurrentDictionary<string, StandInData.User>();
 		public ConcurrentBag<DatRegisteredDisk> RegisteredDisks { get; } = new ConcurrentBag<DatRegisteredDisk>();
+		/// <summary>Single scans an agent has started ("agentUID/scanId"): the server hands each out once.</summary>
+		public ConcurrentDictionary<string, DateTime> StartedScans { get; } = new ConcurrentDictionary<string, DateTime>();
 	}
 
 	public abstract class StandInService
@@ -75,13 +77,17 @@ namespace Garlazo.ServerStandIn
 			return header;
 		}
 
-		/// <summary>The user of the request's login session (UserNotLoggedIn without one).</summary>
+		/// <summary>The user of the request's login session, else the user whose SID the header carries (the Assistant
+		/// without Kerberos); UserNotLoggedIn without either.</summary>
 		protected StandInData.User SessionUser()
 		{
 			RequestMessageHeader header = Check();
-			if (header?.LoginSessionId == null || !State.Sessions.TryGetValue(header.LoginSessionId, out StandInData.User user))
-				throw StatusFault(CommunicationStatus.UserNotLoggedIn);
-			return user;
+			StandInData.User user = null;
+			if (header?.LoginSessionId != null)
+				State.Sessions.TryGetValue(header.LoginSessionId, out user);
+			else if (header?.UserSID != null)
+				user = State.Data.Users.FirstOrDefault(u => !u.Archived && string.Equals(u.Sid, header.UserSID, StringComparison.OrdinalIgnoreCase));
+			return user ?? throw StatusFault(CommunicationStatus.UserNotLoggedIn);
 		}
 
 		protected StandInData.Agent HeaderAgent()
@@ -151,6 +157,12 @@ namespace Garlazo.ServerStandIn
 
 		public bool IsKerberosAuthenticationEnabled() => false;
 
+		public int GetDirectPCProxyPort()
+		{
+			Check();
+			return State.Data.DirectPCProxyPort ?? RegSettings.Server.DirectPCProxy.Port.Get();
+		}
+
 		public LoginSessionData LogonUserByKerberosRequest(byte[] request) => throw StatusFault(CommunicationStatus.FailedToLogin);
 
 		public LoginSessionData LogonUser(string username, string password, bool checkOnly)
@@ -219,12 +231,37 @@ namespace Garlazo.ServerStandIn
 			return Guid.TryParse(uid, out Guid guid) ? State.Data.FindAgent(guid)?.InventoryId : null;
 		}
 
-		/// <summary>The stand-in holds no automation rules: the set is empty, its hash 0; null tells the agent it has it already.</summary>
+		/// <summary>The agent's full-disk rules from the data file with a hash of the set (0 for no rules); null when the
+		/// agent's hash equals it (it has the set already).</summary>
 		public Garlazo.Data.Automation.Rules.AgentRulesData Automation_LoadAgentRulesData(long rulesHash)
 		{
-			if (HeaderAgent() == null)
-				throw StatusFault(CommunicationStatus.AgentUIDForbidden);
-			return rulesHash == 0 ? null : new Garlazo.Data.Automation.Rules.AgentRulesData { Rules = new Garlazo.Data.Automation.Rules.BaseRule[0], RulesHash = 0 };
+			StandInData.Agent agent = HeaderAgent() ?? throw StatusFault(CommunicationStatus.AgentUIDForbidden);
+			StandInData.FullDiskRule[] rules = State.Data.ForAgent(State.Data.FullDiskRules, agent.FullDiskRules).ToArray();
+			long hash = 0;
+			if (rules.Length > 0)
+			{
+				string text = string.Join("\n", rules.Select(r => $"{r.Id}|{r.Name}|{r.Enabled ?? true}|{string.Join(";", r.Disks ?? new string[0])}|{r.LowThreshold}|{r.HighThreshold}"));
+				using (var sha = System.Security.Cryptography.SHA256.Create())
+					hash = BitConverter.ToInt64(sha.ComputeHash(System.Text.Encoding.UTF8.GetBytes(text)), 0);
+				hash = hash == 0 ? 1 : hash;
+			}
+			if (rulesHash == hash)
+				return null;
+			return new Garlazo.Data.Automation.Rules.AgentRulesData
+			{
+				Rules = rules.Select(r => (Garlazo.Data.Automation.Rules.BaseRule) new Garlazo.Data.Automation.Rules.Inventory.FullDiskRule
+				{
+					Id = r.Id, Name = r.Name, Enabled = r.Enabled ?? true, Disks = r.Disks ?? new string[0], LowThreshold = r.LowThreshold, HighThreshold = r.HighThreshold,
+				}).ToArray(),
+				RulesHash = hash,
+			};
+		}
+
+		/// <summary>Per agent ("directPCProxy"), else the data file's "directPCProxyEnabled", else Server\DirectPCProxy\Enabled.</summary>
+		public bool HasAgentDirectPCProxyEnabled()
+		{
+			StandInData.Agent agent = HeaderAgent();
+			return agent != null && (agent.DirectPCProxy ?? State.Data.DirectPCProxyEnabled ?? RegSettings.Server.DirectPCProxy.Enabled.Get());
 		}
 
 		public void Automation_SignalFullDisk(int idRule, string diskName, ulong freeSpace, ulong totalSpace)
@@ -270,7 +307,14 @@ namespace Garlazo.ServerStandIn
 			StandInData.User user = SessionUser();
 			return State.Data.Issues.Where(i => i.ReporterId == user.Id && (dtMinLastChangeTime == null || i.Updated >= dtMinLastChangeTime))
 				.OrderByDescending(i => i.Updated).Take(limit)
-				.Select(i => new IssueInfo { Id = i.Id, Topic = i.Topic, Status = i.Status, Priority = i.Priority, IdImportance = i.ImportanceId, IdReporter = i.ReporterId, CreationTime = i.Created, UpdateTime = i.Updated }).ToArray();
+				.Select(i => new IssueInfo { Id = i.Id, Topic = i.Topic, Status = i.Status, Priority = i.Priority, IdImportance = i.ImportanceId, IdReporter = i.ReporterId, CreationTime = i.Created, UpdateTime = i.Updated, IssueDate = i.Created, UID = i.Uid ?? IssueUid(i.Id) }).ToArray();
+		}
+
+		/// <summary>An issue without a uid in the data file gets one derived from its id, the same on every call.</summary>
+		private static Guid IssueUid(int id)
+		{
+			using (var md5 = System.Security.Cryptography.MD5.Create())
+				return new Guid(md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes("garlazo-standin-issue/" + id)));
 		}
 
 		/// <summary>The stand-in keeps no change history: an issue the user reported has none; any other is refused.</summary>
@@ -334,12 +378,42 @@ namespace Garlazo.ServerStandIn
 	{
 		public SoftwareService(StandInState state) : base(state) { }
 
-		/// <summary>The stand-in was given no scan tasks, so no agent has one.</summary>
+		/// <summary>The agent's scheduled scan tasks and its single scans not yet started, from the data file (null when it
+		/// has neither). With setStartedFlag the single scans handed out are marked started and not handed out again.</summary>
 		public Garlazo.Data.Scan.Software.ScanTaskDefinition GetScanTaskForAgent(string uidAgent, bool setStartedFlag)
 		{
-			if (!Guid.TryParse(uidAgent, out Guid uid) || State.Data.FindAgent(uid) == null)
+			Check();
+			StandInData.Agent agent = Guid.TryParse(uidAgent, out Guid uid) ? State.Data.FindAgent(uid) : null;
+			if (agent == null)
 				throw StatusFault(CommunicationStatus.AgentUIDForbidden);
-			return null;
+			int idComputer = agent.InventoryId ?? 0;
+			var definition = new Garlazo.Data.Scan.Software.ScanTaskDefinition
+			{
+				IdComputer = idComputer,
+				ScanTask = State.Data.ForAgent(State.Data.ScanTasks, agent.ScanTasks).Select(t => new Garlazo.Data.Scan.Software.SdaScanTaskInfo
+				{
+					Id = t.Id, Name = t.Name, Description = t.Description, Schedule = t.Schedule, Disabled = t.Disabled, AllEquipment = false,
+					ReadIcons = t.ReadIcons, MinFileSize = t.MinFileSize, FoldersIncluded = t.FoldersIncluded, FoldersExcluded = t.FoldersExcluded,
+					FilesIncluded = t.FilesIncluded, FilesExcluded = t.FilesExcluded, ExecutableFiles = t.ExecutableFiles,
+					VersionInfoFiles = t.VersionInfoFiles, ArchiveFiles = t.ArchiveFiles, Computers = new System.Collections.Generic.List<int> { idComputer },
+				}).ToArray(),
+			};
+			var single = new System.Collections.Generic.List<Garlazo.Data.Scan.Software.SdaScanInfo>();
+			foreach (StandInData.ScanTask t in State.Data.ForAgent(State.Data.SingleScans, agent.SingleScans))
+			{
+				string key = uid.ToString("D") + "/" + t.Id;
+				if (State.StartedScans.ContainsKey(key) || (setStartedFlag && !State.StartedScans.TryAdd(key, DateTime.Now)))
+					continue;
+				single.Add(new Garlazo.Data.Scan.Software.SdaScanInfo
+				{
+					Id = t.Id, IdComputer = idComputer, Started = setStartedFlag, StartTime = State.StartedScans.TryGetValue(key, out DateTime started) ? started : DateTime.Now,
+					Description = t.Description, ReadIcons = t.ReadIcons, MinFileSize = t.MinFileSize, FoldersIncluded = t.FoldersIncluded,
+					FoldersExcluded = t.FoldersExcluded, FilesIncluded = t.FilesIncluded, FilesExcluded = t.FilesExcluded, ExecutableFiles = t.ExecutableFiles,
+					VersionInfoFiles = t.VersionInfoFiles, ArchiveFiles = t.ArchiveFiles, Audits = new System.Collections.Generic.List<int>(),
+				});
+			}
+			definition.SingleScanTask = single.ToArray();
+			return definition.HasValue ? definition : null;
 		}
 	}
 

@@ -1,6 +1,7 @@
 // Garlazo server stand-in (not the product's server): what the stand-in was given at start, read from a small JSON data
 // file (--data) and the command line (--user login:password[:manager], --agent UID, --customer-id ID). Every answer the
-// stand-in gives is computed from this and from what the clients send.
+// stand-in gives is computed from this and from what the clients send. Scan tasks, single scans and full-disk rules given
+// at the top level go to every configured agent; those under an agent go to that agent only.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -26,6 +27,11 @@ namespace Garlazo.ServerStandIn
 		[DataMember(Name = "agents")] public List<Agent> Agents { get; set; } = new List<Agent>();
 		[DataMember(Name = "properties")] public List<Property> Properties { get; set; } = new List<Property>();
 		[DataMember(Name = "issues")] public List<Issue> Issues { get; set; } = new List<Issue>();
+		[DataMember(Name = "scanTasks")] public List<ScanTask> ScanTasks { get; set; } = new List<ScanTask>();
+		[DataMember(Name = "singleScans")] public List<ScanTask> SingleScans { get; set; } = new List<ScanTask>();
+		[DataMember(Name = "fullDiskRules")] public List<FullDiskRule> FullDiskRules { get; set; } = new List<FullDiskRule>();
+		[DataMember(Name = "directPCProxyEnabled")] public bool? DirectPCProxyEnabled { get; set; }
+		[DataMember(Name = "directPCProxyPort")] public int? DirectPCProxyPort { get; set; }
 
 		[DataContract]
 		public class User
@@ -48,6 +54,10 @@ namespace Garlazo.ServerStandIn
 			[DataMember(Name = "uid")] public string Uid { get; set; }
 			[DataMember(Name = "inventoryId")] public int? InventoryId { get; set; }
 			[DataMember(Name = "datalook")] public bool Datalook { get; set; }
+			[DataMember(Name = "directPCProxy")] public bool? DirectPCProxy { get; set; }
+			[DataMember(Name = "scanTasks")] public List<ScanTask> ScanTasks { get; set; }
+			[DataMember(Name = "singleScans")] public List<ScanTask> SingleScans { get; set; }
+			[DataMember(Name = "fullDiskRules")] public List<FullDiskRule> FullDiskRules { get; set; }
 		}
 
 		[DataContract]
@@ -71,6 +81,52 @@ namespace Garlazo.ServerStandIn
 			[DataMember(Name = "reporterId")] public int ReporterId { get; set; }
 			[DataMember(Name = "created")] public DateTime Created { get; set; }
 			[DataMember(Name = "updated")] public DateTime Updated { get; set; }
+			[DataMember(Name = "uid")] public Guid? Uid { get; set; }
+		}
+
+		/// <summary>A scheduled scan task (schedule is a cron text) or, under singleScans, a one-off scan.</summary>
+		[DataContract]
+		public class ScanTask
+		{
+			[DataMember(Name = "id")] public int Id { get; set; }
+			[DataMember(Name = "name")] public string Name { get; set; }
+			[DataMember(Name = "description")] public string Description { get; set; }
+			[DataMember(Name = "schedule")] public string Schedule { get; set; }
+			[DataMember(Name = "disabled")] public bool? Disabled { get; set; }
+			[DataMember(Name = "readIcons")] public bool? ReadIcons { get; set; }
+			[DataMember(Name = "minFileSize")] public int? MinFileSize { get; set; }
+			[DataMember(Name = "foldersIncluded")] public string FoldersIncluded { get; set; }
+			[DataMember(Name = "foldersExcluded")] public string FoldersExcluded { get; set; }
+			[DataMember(Name = "filesIncluded")] public string FilesIncluded { get; set; }
+			[DataMember(Name = "filesExcluded")] public string FilesExcluded { get; set; }
+			[DataMember(Name = "executableFiles")] public string ExecutableFiles { get; set; }
+			[DataMember(Name = "versionInfoFiles")] public string VersionInfoFiles { get; set; }
+			[DataMember(Name = "archiveFiles")] public string ArchiveFiles { get; set; }
+		}
+
+		/// <summary>An automation full-disk rule (thresholds: free megabytes).</summary>
+		[DataContract]
+		public class FullDiskRule
+		{
+			[DataMember(Name = "id")] public int Id { get; set; }
+			[DataMember(Name = "name")] public string Name { get; set; }
+			[DataMember(Name = "enabled")] public bool? Enabled { get; set; }
+			[DataMember(Name = "disks")] public string[] Disks { get; set; }
+			[DataMember(Name = "lowThreshold")] public int LowThreshold { get; set; }
+			[DataMember(Name = "highThreshold")] public int HighThreshold { get; set; }
+		}
+
+		/// <summary>The deserializer runs no constructor: lists the data file leaves out start empty.</summary>
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			Users = new List<User>();
+			Agents = new List<Agent>();
+			Properties = new List<Property>();
+			Issues = new List<Issue>();
+			ScanTasks = new List<ScanTask>();
+			SingleScans = new List<ScanTask>();
+			FullDiskRules = new List<FullDiskRule>();
 		}
 
 		public static StandInData Load(string path)
@@ -82,6 +138,8 @@ namespace Garlazo.ServerStandIn
 		}
 
 		public User FindUser(int id) => Users.FirstOrDefault(u => u.Id == id);
+
+		public IEnumerable<T> ForAgent<T>(List<T> global, List<T> ofAgent) => (global ?? new List<T>()).Concat(ofAgent ?? new List<T>());
 
 		public Agent FindAgent(Guid uid) => Agents.FirstOrDefault(a => Guid.TryParse(a.Uid, out Guid g) && g == uid);
 	}

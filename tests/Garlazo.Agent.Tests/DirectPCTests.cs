@@ -10,6 +10,12 @@ using Xunit;
 
 namespace Garlazo.Agent.Tests
 {
+    [CollectionDefinition(Name)]
+    public class AgentCollection : ICollectionFixture<StandIn>
+    {
+        public const string Name = "Agent against the server stand-in";
+    }
+
     [Collection(AgentCollection.Name)]
     public class DirectPCTests
     {

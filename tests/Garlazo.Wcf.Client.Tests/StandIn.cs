@@ -14,7 +14,7 @@ namespace Garlazo.Wcf.Client.Tests
     /// and the agent of <see cref="Data"/>. The client jobs run in a child domain whose entry assembly carries
     /// [OriginSetupPackage(Agent)], as the agent's executable does (Product reads it; under xunit the entry is the runner).
     /// </summary>
-    public sealed class StandIn : IDisposable
+    public class StandIn : IDisposable
     {
         public const string AgentUid = "0b5d7c2e-3f41-4a8e-9c6d-2e7f1a9b4c30", CustomerId = "C-4711";
         private const string Data = @"{ ""customerId"": ""C-4711"", ""productLanguage"": ""de-DE"", ""assistantActivityAccess"": true, ""refreshIssueListPeriod"": 7,
@@ -26,12 +26,15 @@ namespace Garlazo.Wcf.Client.Tests
         private readonly Process m_Server;
         private readonly string m_Directory = Path.GetDirectoryName(typeof(StandIn).Assembly.Location);
 
-        public StandIn()
+        public StandIn() : this(Data) { }
+
+        /// <summary>Starts the stand-in with the data file text <paramref name="data"/> (a subclass's own users, agents, tasks).</summary>
+        protected StandIn(string data)
         {
             HttpPort = FreePort();
             NetTcpPort = FreePort();
             string dataFile = Path.Combine(Path.GetTempPath(), "garlazo-standin-" + Guid.NewGuid() + ".json");
-            File.WriteAllText(dataFile, Data);
+            File.WriteAllText(dataFile, data);
             m_Server = Process.Start(new ProcessStartInfo("mono", $"\"{Path.Combine(m_Directory, "GarlazoServerStandIn.exe")}\" --data \"{dataFile}\" --host localhost --http-port {HttpPort} --nettcp-port {NetTcpPort}")
                 { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
             string line;
