@@ -96,12 +96,10 @@ namespace Garlazo.Logic.Tests
             Directory.CreateDirectory(Path.Combine(dir, "db"));
             File.WriteAllText(Path.Combine(dir, "slapd.conf"), string.Join("\n", new[] { "core", "cosine", "inetorgperson", "nis", "msuser" }.Select(s => $"include /etc/ldap/schema/{s}.schema"))
                 + $"\nmodulepath /usr/lib/ldap\nmoduleload back_mdb\ndatabase mdb\nsuffix \"dc=garlazo,dc=test\"\ndirectory {dir}/db\naccess to * by * read\n");
-            // Mono's DirectorySearcher hands binary attributes over as UTF-8 text, so GUID and SID
-            // bytes stay below 0x80 here.
             string Entry(string dn, string cls, string guid, string sid, string extra) => $"dn: {dn}\nobjectClass: {cls}\nobjectClass: extensibleObject\ndistinguishedName: {dn}\ninstanceType: 4\nnTSecurityDescriptor: x\nobjectCategory: cn={cls}\nobjectGUID:: {Convert.ToBase64String(new Guid(guid).ToByteArray())}\nobjectSid:: {sid}\n{extra}\n";
             File.WriteAllText(Path.Combine(dir, "data.ldif"), "dn: dc=garlazo,dc=test\nobjectClass: dcObject\nobjectClass: organization\ndc: garlazo\no: Garlazo\n\ndn: ou=Staff,dc=garlazo,dc=test\nobjectClass: organizationalUnit\nou: Staff\n\n"
-                + Entry("cn=Jan Kowalski,ou=Staff,dc=garlazo,dc=test", "user", "22222222-0000-0000-0000-000000000002", "AQUAAAAAAAUVAAAAAQAAAAIAAAADAAAAUAQAAA==", "cn: Jan Kowalski\nsn: Kowalski\nsAMAccountName: jkowalski\nuserAccountControl: 512\n")
-                + Entry("cn=WS01,ou=Staff,dc=garlazo,dc=test", "computer", "33333333-0000-0000-0000-000000000003", "AQUAAAAAAAUVAAAAAQAAAAIAAAADAAAAUQQAAA==", "cn: WS01\nsn: WS01\ndNSHostName: ws01.garlazo.test\noperatingSystem: Windows 10 Pro\nuserAccountControl: 4096\n"));
+                + Entry("cn=Jan Kowalski,ou=Staff,dc=garlazo,dc=test", "user", "d8e9fa0b-1c2d-4e3f-8a9b-c0d1e2f3a4b5", "AQUAAAAAAAUVAAAAAQAAAAIAAAADAAAAUAQAAA==", "cn: Jan Kowalski\nsn: Kowalski\nsAMAccountName: jkowalski\nuserAccountControl: 512\n")
+                + Entry("cn=WS01,ou=Staff,dc=garlazo,dc=test", "computer", "33333333-0000-0000-0000-000000000003", "AQUAAAAAAAUVAAAAx/f+13x3VciUWs4BsQQAAA==", "cn: WS01\nsn: WS01\ndNSHostName: ws01.garlazo.test\noperatingSystem: Windows 10 Pro\nuserAccountControl: 4096\n"));
             Process slapadd = Start("/usr/sbin/slapadd", $"-f {dir}/slapd.conf -l {dir}/data.ldif", dir);
             Assert.True(slapadd.WaitForExit(30000) && slapadd.ExitCode == 0, File.ReadAllText(Path.Combine(dir, "out.log")));
             using (Process slapd = Start("/usr/sbin/slapd", $"-f {dir}/slapd.conf -h ldap://127.0.0.1:{port}/ -d 0", dir))
@@ -125,9 +123,9 @@ namespace Garlazo.Logic.Tests
                         OVResultGroup staff = Assert.Single(domain.Groups);
                         Assert.Equal("Staff", staff.Name);
                         var user = (OVResultUser)Assert.Single(staff.Elements.OfType<OVResultUser>());
-                        Assert.Equal(("jkowalski", new Guid("22222222-0000-0000-0000-000000000002"), "garlazo.test"), (user.SAMAccountName, user.UID, user.DomainName));
+                        Assert.Equal(("jkowalski", new Guid("d8e9fa0b-1c2d-4e3f-8a9b-c0d1e2f3a4b5"), "garlazo.test"), (user.SAMAccountName, user.UID, user.DomainName));
                         var computer = Assert.Single(staff.Elements.OfType<OVResultInventoryItem>());
-                        Assert.Equal(("ws01.garlazo.test", "S-1-5-21-1-2-3-1105"), (computer.DnsName, computer.SID));
+                        Assert.Equal(("ws01.garlazo.test", "S-1-5-21-3623811015-3361044348-30300820-1201"), (computer.DnsName, computer.SID));
                     });
                 }
                 finally

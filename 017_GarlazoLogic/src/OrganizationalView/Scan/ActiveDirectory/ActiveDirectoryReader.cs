@@ -367,8 +367,8 @@ namespace Garlazo.Logic.OrganizationalView.Scan.ActiveDirectory
 					if ( values.Count == 1 )
 					{
 						object value = values[0];
-						// Mono's DirectorySearcher hands binary attributes (objectGuid, objectSid) over as UTF-8 decoded text.
-						if ( value is string text && expectedType == typeof(byte[]) ) { value = System.Text.Encoding.UTF8.GetBytes(text); }
+						// Mono's DirectorySearcher hands every attribute over as UTF-8 decoded text, which loses bytes from 0x80 up; the real bytes are read again through the entry's LDAP connection.
+						if ( value is string && expectedType == typeof(byte[]) ) { DirectoryEntry entry = searchResult.GetDirectoryEntry(); dynamic Internal(string name) => typeof(DirectoryEntry).GetProperty(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(entry); value = ((sbyte[])Internal("conn").Read(Internal("Fdn"), new[] { valueName }).getAttribute(valueName).ByteValue).Select(b => (byte)b).ToArray(); }
 						if ( value != null && value.GetType() == expectedType )
 						{
 							return value;
