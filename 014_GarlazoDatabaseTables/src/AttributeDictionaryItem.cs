@@ -26,7 +26,7 @@ namespace Garlazo.Database.Tables
         /// Stored as a character column; may be null like any string.
         /// </summary>
         [DataMember(IsRequired = true)]
-        [Column("Value", DbDataType.Char)]
+        [Column("Value", DbDataType.String)]
         public virtual string Value { get; set; }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace Garlazo.Database.Tables
         public virtual int? IdValueType { get; set; }
 
         [DataMember(IsRequired = true)]
-        [Column("TypeData", DbDataType.Char)]
+        [Column("TypeData", DbDataType.String)]
         public virtual string TypeData { get; set; }
 
         [DataMember(IsRequired = true)]

@@ -304,18 +304,18 @@ namespace Garlazo.Database.Tables
 		public bool? AutoCreated { get; set; }
 
 		[DataMember(IsRequired=true)]
-		[Column("FirstName",DbDataType.Char,128)]
+		[Column("FirstName",DbDataType.String,128)]
 		[NotNull]
         [D("Imię.")]
 		public string FirstName { get; set; }
 
 		[DataMember(IsRequired=true)]
-		[Column("SecondName",DbDataType.Char,128)]
+		[Column("SecondName",DbDataType.String,128)]
         [D("Drugie imię.")]
 		public string SecondName { get; set; }
 
 		[DataMember(IsRequired=true)]
-		[Column("LastName",DbDataType.Char,128)]
+		[Column("LastName",DbDataType.String,128)]
 		[NotNull]
         [D("Nazwisko.")]
 		public string LastName { get; set; }
@@ -341,27 +341,27 @@ namespace Garlazo.Database.Tables
 		public bool? Man { get; set; }
 
 		[DataMember(IsRequired=true)]
-		[Column("Description",DbDataType.Char)]
+		[Column("Description",DbDataType.String)]
         [D("Opis.")]
 		public string Description { get; set; }
 
 		[DataMember(IsRequired=true)]
-		[Column("eMail",DbDataType.Char,255)]
+		[Column("eMail",DbDataType.String,255)]
         [D("Adres e-mail.")]
 		public string eMail { get; set; }
 
 		[DataMember(IsRequired=true)]
-		[Column("Phone",DbDataType.Char,64)]
+		[Column("Phone",DbDataType.String,64)]
         [D("Numer telefonu.")]
 		public string Phone { get; set; }
 
 		[DataMember(IsRequired=true)]
-		[Column("Mobile",DbDataType.Char,64)]
+		[Column("Mobile",DbDataType.String,64)]
         [D("Numer telefonu komórkowego.")]
 		public string Mobile { get; set; }
 
 		[DataMember(IsRequired=true)]
-		[Column("Fax",DbDataType.Char,64)]
+		[Column("Fax",DbDataType.String,64)]
         [D("Numer faksu.")]
 		public string Fax { get; set; }
 

@@ -48,11 +48,11 @@ namespace Garlazo.Database.Tables
 		/// Marked both localizable and encrypted. Stored values are therefore ciphertext, and the
 		/// column cannot be compared meaningfully in a plain SQL WHERE clause.
 		/// </summary>
-		[Description("Poprzednia wartość tekstowa lub opis poprzedniej wartości liczbowej. [Localizable; Encrypted]"), Column("OldText", DbDataType.Char), LocalizableColumn, Encrypted]
+		[Description("Poprzednia wartość tekstowa lub opis poprzedniej wartości liczbowej. [Localizable; Encrypted]"), Column("OldText", DbDataType.String), LocalizableColumn, Encrypted]
 		[DataMember(IsRequired = true)]
 		public override string OldText { get; set; }
 
-		[Description("Nowa wartość tekstowa lub opis nowej wartości liczbowej. [Localizable; Encrypted]"), Column("NewText", DbDataType.Char), LocalizableColumn, Encrypted]
+		[Description("Nowa wartość tekstowa lub opis nowej wartości liczbowej. [Localizable; Encrypted]"), Column("NewText", DbDataType.String), LocalizableColumn, Encrypted]
 		[DataMember(IsRequired = true)]
 		public override string NewText { get; set; }
 
@@ -68,11 +68,11 @@ namespace Garlazo.Database.Tables
 		/// Limited to 250 characters, matching LengthOf_AttributeName; longer names have to be cut
 		/// or rejected before saving.
 		/// </summary>
-		[Description("Nazwa szablonu atrybutu z tabeli wblIssueAttributeTemplate, jeśli zmiana dotyczy atrybutu. [Localizable]"), Column("AttributeName", DbDataType.Char, 250), LocalizableColumn]
+		[Description("Nazwa szablonu atrybutu z tabeli wblIssueAttributeTemplate, jeśli zmiana dotyczy atrybutu. [Localizable]"), Column("AttributeName", DbDataType.String, 250), LocalizableColumn]
 		[DataMember(IsRequired = true)]
 		public override string AttributeName { get; set; }
 
-		[Description("Tag."), Column("Tag", DbDataType.Char)]
+		[Description("Tag."), Column("Tag", DbDataType.String)]
 		[DataMember(IsRequired = true)]
 		public override string Tag { get; set; }
 

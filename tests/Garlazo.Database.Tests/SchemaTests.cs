@@ -75,6 +75,17 @@ namespace Garlazo.Database.Tests
 		}
 
 		[Fact]
+		public void UserTextsComeBackAsWritten()
+		{
+			DbEngine e = db.Engine;
+			int id = new UcoUser(e) { FirstName = "Anna", LastName = "Nowak", Description = "Works at the service desk" }.Insert();
+
+			UcoUser read = UcoUser.FindBy_Id(e, id);
+			Assert.Equal("Anna", read.FirstName);
+			Assert.Equal("Works at the service desk", read.Description);
+		}
+
+		[Fact]
 		public void SessionWithoutComputerIsFoundByANullComputer()
 		{
 			DbEngine e = db.Engine;

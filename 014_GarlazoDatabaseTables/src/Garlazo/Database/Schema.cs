@@ -68,6 +68,7 @@ namespace Garlazo.Database
 		private Type[] _tableTypes = null;
 
 		/// <summary>
+		/// The table classes are built in this assembly, the schema versions in the schema assembly.
 		/// Only record types tagged with this schema's exact version and a table name, and not
 		/// marked DisableCode, belong to it. Types whose binding fails are skipped, after breaking
 		/// into an attached debugger.
@@ -79,7 +80,7 @@ namespace Garlazo.Database
 				if(_tableTypes == null)
 				{
 					List<Type> res = new List<Type>();
-					foreach(Type t in this.GetType().Assembly.GetTypes())
+					foreach(Type t in typeof(Schema).Assembly.GetTypes())
 						if(t.IsSubclassOf(typeof(DbRecord)))
 						{
 							try

@@ -45,7 +45,7 @@ namespace Garlazo.Database.Compatibility {
    foreach(Type tableType in schema.TableTypes) {
     // Looks up the same class name in the namespace of the newest schema's first table type, so
     // all newest tables must share that namespace.
-    Type newType = newest.GetType().Assembly.GetType(newest.TableTypes[0].Namespace + "." + tableType.Name);
+    Type newType = newest.TableTypes[0].Assembly.GetType(newest.TableTypes[0].Namespace + "." + tableType.Name);
     if(newType == null) {
      this[tableType] = SchemaTypeState.Removed;
     } else {

@@ -46,8 +46,8 @@ namespace Garlazo.Database
 
 		public override bool CreateDefaultValues(DatabaseEngineType engineType, DbEngine engine, string dbName)
 		{
-			// The enums mapped to tables ([DatabaseMapping]) fill their tables first, then the scripts run.
-			bool ok = new DbEnum(engine).UpdateEnumTypes(new[] { GetType().Assembly.Location }).Length == 0;
+			// The enums mapped to tables ([DatabaseMapping], in Garlazo.Database) fill their tables first, then the scripts run.
+			bool ok = new DbEnum(engine).UpdateEnumTypes(new[] { typeof(Schema).Assembly.Location }).Length == 0;
 			ok &= RunScripts(engine, null, true);
 			SetDatabaseDataVersion(engine);
 			return ok;
