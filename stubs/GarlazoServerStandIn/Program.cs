@@ -1,7 +1,7 @@
 // Garlazo server stand-in (not the product's server, which is not in the tree). Serves the WCF services the clients of
 // Garlazo.Wcf.Client call, on the ports and paths WcfEndpoint and ServiceBasics build, over Http and NetTcp:
 //   mono GarlazoServerStandIn.exe [--data standin-data.json] [--host 127.0.0.1] [--http-port 21200] [--nettcp-port 21300]
-//        [--user login:password[:manager]]... [--agent UID]... [--customer-id ID] [/Instance=NAME]
+//        [--user login:password[:manager]]... [--agent UID]... [--customer-id ID] [--product-version V] [/Instance=NAME]
 // Ports default to the server's registry settings (Server\HttpPort, Server\NetTcpPort). It prints "ready" once it
 // listens and stops at end of input (or Ctrl+C).
 using System;
@@ -22,7 +22,7 @@ namespace Garlazo.ServerStandIn
 	{
 		public static int Main(string[] args)
 		{
-			string dataPath = null, host = "127.0.0.1", customerId = null;
+			string dataPath = null, host = "127.0.0.1", customerId = null, productVersion = null;
 			int httpPort = RegSettings.Server.HttpPort.Get(), netTcpPort = RegSettings.Server.NetTcpPort.Get();
 			var users = new List<StandInData.User>();
 			var agents = new List<StandInData.Agent>();
@@ -35,6 +35,7 @@ namespace Garlazo.ServerStandIn
 					case "--http-port": httpPort = int.Parse(args[++i]); break;
 					case "--nettcp-port": netTcpPort = int.Parse(args[++i]); break;
 					case "--customer-id": customerId = args[++i]; break;
+					case "--product-version": productVersion = args[++i]; break;
 					case "--agent": agents.Add(new StandInData.Agent { Uid = args[++i] }); break;
 					case "--user":
 						string[] user = args[++i].Split(':');
@@ -58,6 +59,7 @@ namespace Garlazo.ServerStandIn
 			}
 			data.Agents.AddRange(agents);
 			data.CustomerId = customerId ?? data.CustomerId;
+			data.ProductVersion = productVersion ?? data.ProductVersion;
 
 			var state = new StandInState(data, httpPort, netTcpPort);
 			Start(state, host);

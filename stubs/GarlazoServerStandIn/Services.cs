@@ -36,6 +36,8 @@ namespace Garlazo.ServerStandIn
 		public StandInData Data { get; }
 		public int HttpPort { get; }
 		public int NetTcpPort { get; }
+		/// <summary>The version the stand-in reports (GetProductVersion) and checks clients against: the data file's or its own.</summary>
+		public Version ProductVersion => Data.ProductVersion == null ? Product.Version : Version.Parse(Data.ProductVersion);
 		public ServerState State { get; set; } = ServerState.Initializing;
 		public ConcurrentDictionary<string, StandInData.User> Sessions { get; } = new ConcurrentDictionary<string, StandInData.User>();
 		public ConcurrentDictionary<string, StandInData.User> LoginTickets { get; } = new ConcurrentDictionary<string, StandInData.User>();
@@ -66,7 +68,7 @@ namespace Garlazo.ServerStandIn
 				return null;
 			if (header.ClientVersion != null)
 			{
-				int compatibility = ServiceBasics.CheckCommunicationCompatibility(Product.Version, header.ClientVersion);
+				int compatibility = ServiceBasics.CheckCommunicationCompatibility(State.ProductVersion, header.ClientVersion);
 				if (compatibility != 0)
 					throw StatusFault(compatibility > 0 ? CommunicationStatus.ClientVersionObsolete : CommunicationStatus.ServerNeedsUpdate);
 			}
@@ -101,7 +103,7 @@ namespace Garlazo.ServerStandIn
 		protected UserDisplayDataPrivileges[] DisplayData(int[] ids, bool allowArchived)
 		{
 			Check();
-			return (ids ?? new int[0]).Select(State.Data.FindUser).Where(u => u != null && (allowArchived || !u.Archived)).Select(ToDisplayData).ToArray();
+			return (ids ?? new int[0]).Distinct().Select(State.Data.FindUser).Where(u => u != null && (allowArchived || !u.Archived)).Select(ToDisplayData).ToArray();
 		}
 
 		protected static UserDisplayDataPrivileges ToDisplayData(StandInData.User user) => new UserDisplayDataPrivileges
@@ -132,7 +134,7 @@ namespace Garlazo.ServerStandIn
 		public void ConnectionTest() { }
 		public IAsyncResult BeginConnectionTest(AsyncCallback callback, object asyncState) => Completed(true, callback, asyncState);
 		public void EndConnectionTest(IAsyncResult result) => ((Task<bool>) result).Wait();
-		public Version GetProductVersion() => Product.Version;
+		public Version GetProductVersion() => State.ProductVersion;
 		public bool GetSSL() => false;
 		public int GetNetTcpPort() => State.NetTcpPort;
 		public int GetHttpPort() => State.HttpPort;
@@ -317,13 +319,19 @@ namespace Garlazo.ServerStandIn
 				return new Guid(md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes("garlazo-standin-issue/" + id)));
 		}
 
-		/// <summary>The stand-in keeps no change history: an issue the user reported has none; any other is refused.</summary>
+		/// <summary>The changes of an issue the user reported, from the data file (when, by whom, the details); any other
+		/// issue is refused.</summary>
 		public EntireIssueChange[] GetIssueChanges(int idIssue)
 		{
 			StandInData.User user = SessionUser();
-			if (!State.Data.Issues.Any(i => i.Id == idIssue && i.ReporterId == user.Id))
+			StandInData.Issue issue = State.Data.Issues.FirstOrDefault(i => i.Id == idIssue && i.ReporterId == user.Id);
+			if (issue == null)
 				throw new FaultException(new FaultReason("Issue " + idIssue + " is not accessible."), FaultCode.CreateSenderFaultCode(null));
-			return new EntireIssueChange[0];
+			return (issue.Changes ?? new System.Collections.Generic.List<StandInData.IssueChange>()).Select(c => new EntireIssueChange
+			{
+				ModifiedDate = c.Modified, IdReporter = c.ReporterId,
+				Details = (c.Details ?? new System.Collections.Generic.List<StandInData.ChangeDetail>()).Select(d => (ChangeDetails) new HlpIssueChangeDetails { IdType = d.Type, OldValue = d.OldValue, NewValue = d.NewValue }).ToArray(),
+			}).ToArray();
 		}
 
 		public UserDisplayDataPrivileges[] GetUserDisplayData(int[] ids) => DisplayData(ids, false);
@@ -340,11 +348,21 @@ namespace Garlazo.ServerStandIn
 			return State.Data.AssistantActivityAccess;
 		}
 
-		/// <summary>The stand-in records no activity, so a day's statistics are empty.</summary>
+		/// <summary>The user's statistics of that day from the data file, with the maxApplicationActivityCount applications
+		/// of the most time; null for a day without any.</summary>
 		public UserStatsBasicData GetUserStatsBasicData(Guid? agentUID, DateTime date, int maxApplicationActivityCount)
 		{
-			SessionUser();
-			return new UserStatsBasicData { SessionBeginTime = date.Date, LastSessionUpdateTime = date.Date, TimeActivityData = new UserStatsBasicData.TimeActivity[0], ApplicationActivityData = new UserStatsBasicData.ApplicationActivity[0] };
+			StandInData.User user = SessionUser();
+			StandInData.DayStats day = State.Data.UserStats.FirstOrDefault(s => s.UserId == user.Id && s.SessionBegin.Date == date.Date);
+			return day == null ? null : new UserStatsBasicData
+			{
+				SessionBeginTime = day.SessionBegin, LastSessionUpdateTime = day.LastUpdate, SessionLengthTimeSpan = day.LastUpdate - day.SessionBegin,
+				SessionActivityTimeSpan = TimeSpan.FromMinutes(day.ActivityMinutes), SessionBreaksTimeSpan = TimeSpan.FromMinutes(day.BreakMinutes),
+				TimeActivityData = (day.Hours ?? new System.Collections.Generic.List<StandInData.HourStats>()).Select(h => new UserStatsBasicData.TimeActivity
+					{ PositiveActivityTimeSpan = TimeSpan.FromMinutes(h.Positive), NegativeActivityTimeSpan = TimeSpan.FromMinutes(h.Negative) }).ToArray(),
+				ApplicationActivityData = (day.Applications ?? new System.Collections.Generic.List<StandInData.ApplicationStats>()).OrderByDescending(a => a.Minutes).Take(maxApplicationActivityCount)
+					.Select(a => new UserStatsBasicData.ApplicationActivity { Name = a.Name, Positive = a.Positive, ActivityTimeSpan = TimeSpan.FromMinutes(a.Minutes) }).ToArray(),
+			};
 		}
 	}
 
@@ -460,6 +478,7 @@ namespace Garlazo.ServerStandIn
 				int read = 0;
 				while (read < buffer.Length)
 					read += file.Read(buffer, read, buffer.Length - read);
+				Console.WriteLine($"Client package {packageName}: sent {file.Position} of {file.Length} bytes.");
 				return buffer;
 			}
 		}

@@ -1,7 +1,7 @@
 // Garlazo server stand-in (not the product's server): what the stand-in was given at start, read from a small JSON data
-// file (--data) and the command line (--user login:password[:manager], --agent UID, --customer-id ID). Every answer the
-// stand-in gives is computed from this and from what the clients send. Scan tasks, single scans and full-disk rules given
-// at the top level go to every configured agent; those under an agent go to that agent only.
+// file (--data) and the command line (--user login:password[:manager], --agent UID, --customer-id ID, --product-version V).
+// Every answer the stand-in gives is computed from this and from what the clients send. Scan tasks, single scans and
+// full-disk rules given at the top level go to every configured agent; those under an agent go to that agent only.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -15,6 +15,8 @@ namespace Garlazo.ServerStandIn
 	public class StandInData
 	{
 		[DataMember(Name = "customerId")] public string CustomerId { get; set; }
+		/// <summary>The version the stand-in reports and checks clients against (e.g. "16.2.5"); its own when left out.</summary>
+		[DataMember(Name = "productVersion")] public string ProductVersion { get; set; }
 		[DataMember(Name = "garlazoWebPort")] public int? GarlazoWebPort { get; set; }
 		[DataMember(Name = "productLanguage")] public string ProductLanguage { get; set; }
 		[DataMember(Name = "assistantHelpdeskAccess")] public bool AssistantHelpdeskAccess { get; set; }
@@ -27,6 +29,7 @@ namespace Garlazo.ServerStandIn
 		[DataMember(Name = "agents")] public List<Agent> Agents { get; set; } = new List<Agent>();
 		[DataMember(Name = "properties")] public List<Property> Properties { get; set; } = new List<Property>();
 		[DataMember(Name = "issues")] public List<Issue> Issues { get; set; } = new List<Issue>();
+		[DataMember(Name = "userStats")] public List<DayStats> UserStats { get; set; } = new List<DayStats>();
 		[DataMember(Name = "scanTasks")] public List<ScanTask> ScanTasks { get; set; } = new List<ScanTask>();
 		[DataMember(Name = "singleScans")] public List<ScanTask> SingleScans { get; set; } = new List<ScanTask>();
 		[DataMember(Name = "fullDiskRules")] public List<FullDiskRule> FullDiskRules { get; set; } = new List<FullDiskRule>();
@@ -82,6 +85,54 @@ namespace Garlazo.ServerStandIn
 			[DataMember(Name = "created")] public DateTime Created { get; set; }
 			[DataMember(Name = "updated")] public DateTime Updated { get; set; }
 			[DataMember(Name = "uid")] public Guid? Uid { get; set; }
+			[DataMember(Name = "changes")] public List<IssueChange> Changes { get; set; }
+		}
+
+		/// <summary>A change of an issue: when, by whom, and its details (type, old and new value as the helpdesk numbers them).</summary>
+		[DataContract]
+		public class IssueChange
+		{
+			[DataMember(Name = "modified")] public DateTime Modified { get; set; }
+			[DataMember(Name = "reporterId")] public int? ReporterId { get; set; }
+			[DataMember(Name = "details")] public List<ChangeDetail> Details { get; set; }
+		}
+
+		[DataContract]
+		public class ChangeDetail
+		{
+			[DataMember(Name = "type")] public int Type { get; set; }
+			[DataMember(Name = "oldValue")] public int? OldValue { get; set; }
+			[DataMember(Name = "newValue")] public int? NewValue { get; set; }
+		}
+
+		/// <summary>A user's statistics of one day, the day of sessionBegin: times in minutes, one entry of hours per hour
+		/// from sessionBegin on.</summary>
+		[DataContract]
+		public class DayStats
+		{
+			[DataMember(Name = "userId")] public int UserId { get; set; }
+			[DataMember(Name = "sessionBegin")] public DateTime SessionBegin { get; set; }
+			[DataMember(Name = "lastUpdate")] public DateTime LastUpdate { get; set; }
+			[DataMember(Name = "activityMinutes")] public int ActivityMinutes { get; set; }
+			[DataMember(Name = "breakMinutes")] public int BreakMinutes { get; set; }
+			[DataMember(Name = "hours")] public List<HourStats> Hours { get; set; }
+			[DataMember(Name = "applications")] public List<ApplicationStats> Applications { get; set; }
+		}
+
+		[DataContract]
+		public class HourStats
+		{
+			[DataMember(Name = "positive")] public int Positive { get; set; }
+			[DataMember(Name = "negative")] public int Negative { get; set; }
+		}
+
+		/// <summary>An application's time that day; without a name it counts as "other".</summary>
+		[DataContract]
+		public class ApplicationStats
+		{
+			[DataMember(Name = "name")] public string Name { get; set; }
+			[DataMember(Name = "positive")] public bool Positive { get; set; }
+			[DataMember(Name = "minutes")] public int Minutes { get; set; }
 		}
 
 		/// <summary>A scheduled scan task (schedule is a cron text) or, under singleScans, a one-off scan.</summary>
@@ -124,6 +175,7 @@ namespace Garlazo.ServerStandIn
 			Agents = new List<Agent>();
 			Properties = new List<Property>();
 			Issues = new List<Issue>();
+			UserStats = new List<DayStats>();
 			ScanTasks = new List<ScanTask>();
 			SingleScans = new List<ScanTask>();
 			FullDiskRules = new List<FullDiskRule>();

@@ -29,8 +29,8 @@ namespace Garlazo.Agent.Assistant.Tests
     /// </summary>
     public sealed class AssistantFixture : IDisposable
     {
-        public const string UserName = "Uwe User", IssueTopic = "Printer offline";
-        public static readonly DateTime IssueCreated = DateTime.Now.AddDays(-3), IssueUpdated = DateTime.Now.AddHours(-1);
+        public const string UserName = "Uwe User", IssueTopic = "Printer offline", SolvedBy = "Ada Admin";
+        public static readonly DateTime IssueCreated = DateTime.Now.AddDays(-3), IssueUpdated = DateTime.Now.AddHours(-1), SessionBegin = DateTime.Today.AddHours(8);
         private readonly Process m_Server;
         private readonly Thread m_UiThread;
         private Control m_Ui;
@@ -41,11 +41,18 @@ namespace Garlazo.Agent.Assistant.Tests
             HttpPort = FreePort();
             int netTcpPort = FreePort();
             // The stand-in knows the user under the SID this process runs as (what the Assistant sends); it grants the
-            // Assistant's Activity and Helpdesk access, but no licence.
+            // Assistant's Activity and Helpdesk access, but no licence. Issue 8, older, was commented by the user and then
+            // solved by Ada; the user's statistics of today begin at 8:00.
             string data = $@"{{ ""assistantHelpdeskAccess"": true, ""assistantActivityAccess"": true, ""refreshIssueListPeriod"": 600,
-  ""users"": [ {{ ""id"": 2, ""login"": ""uwe"", ""password"": ""pw"", ""sid"": ""{CurrentUserInfo.SID.Value}"", ""firstName"": ""Uwe"", ""lastName"": ""User"" }} ],
+  ""users"": [ {{ ""id"": 2, ""login"": ""uwe"", ""password"": ""pw"", ""sid"": ""{CurrentUserInfo.SID.Value}"", ""firstName"": ""Uwe"", ""lastName"": ""User"" }},
+              {{ ""id"": 1, ""firstName"": ""Ada"", ""lastName"": ""Admin"" }} ],
   ""agents"": [], ""properties"": [ {{ ""name"": ""Core.User.VirtualSIDs"", ""logical"": false }} ],
-  ""issues"": [ {{ ""id"": 7, ""topic"": ""{IssueTopic}"", ""status"": ""New"", ""priority"": ""Normal"", ""importanceId"": 2, ""reporterId"": 2, ""created"": ""{IssueCreated:yyyy-MM-ddTHH:mm:ss}"", ""updated"": ""{IssueUpdated:yyyy-MM-ddTHH:mm:ss}"" }} ] }}";
+  ""issues"": [ {{ ""id"": 7, ""topic"": ""{IssueTopic}"", ""status"": ""New"", ""priority"": ""Normal"", ""importanceId"": 2, ""reporterId"": 2, ""created"": ""{IssueCreated:yyyy-MM-ddTHH:mm:ss}"", ""updated"": ""{IssueUpdated:yyyy-MM-ddTHH:mm:ss}"" }},
+              {{ ""id"": 8, ""topic"": ""VPN"", ""reporterId"": 2, ""created"": ""{IssueCreated.AddDays(1):yyyy-MM-ddTHH:mm:ss}"", ""updated"": ""{IssueUpdated.AddHours(-1):yyyy-MM-ddTHH:mm:ss}"",
+                ""changes"": [ {{ ""modified"": ""{IssueUpdated.AddHours(-2):yyyy-MM-ddTHH:mm:ss}"", ""reporterId"": 2, ""details"": [ {{ ""type"": 20 }} ] }},
+                               {{ ""modified"": ""{IssueUpdated.AddHours(-1):yyyy-MM-ddTHH:mm:ss}"", ""reporterId"": 1, ""details"": [ {{ ""type"": 3, ""oldValue"": 1, ""newValue"": 5 }} ] }} ] }} ],
+  ""userStats"": [ {{ ""userId"": 2, ""sessionBegin"": ""{SessionBegin:yyyy-MM-ddTHH:mm:ss}"", ""lastUpdate"": ""{SessionBegin.AddHours(3):yyyy-MM-ddTHH:mm:ss}"", ""activityMinutes"": 150, ""breakMinutes"": 20,
+                   ""hours"": [ {{ ""positive"": 50, ""negative"": 5 }} ], ""applications"": [ {{ ""name"": ""Mail"", ""positive"": true, ""minutes"": 60 }} ] }} ] }}";
             string dataFile = Path.Combine(Path.GetTempPath(), "garlazo-assistant-standin-" + Guid.NewGuid() + ".json");
             File.WriteAllText(dataFile, data);
             string directory = Path.GetDirectoryName(typeof(AssistantFixture).Assembly.Location);

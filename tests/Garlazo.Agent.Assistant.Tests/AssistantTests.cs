@@ -69,10 +69,14 @@ namespace Garlazo.Agent.Assistant.Tests
             {
                 var list = Find<ListBox>(form, "m_ctlRecentChanges");
                 m_Assistant.WaitFor(() => list.Items.Count > 0, "the recently changed issues");
-                var issue = Assert.IsType<IssueChangeData>(m_Assistant.Ui(() => list.Items.Cast<object>().Single()));
-                Assert.Equal(AssistantFixture.IssueTopic, issue.IssueInfo.Topic);
-                Assert.Equal(AssistantFixture.UserName, issue.IssueCreator.DisplayName);
-                Assert.Equal(1, HelpdeskSettings.RecentChangesItems.Get());
+                // Newest change first: 8 (solved by Ada, its last change), then 7 (no changes: shown as created).
+                IssueChangeData[] issues = m_Assistant.Ui(() => list.Items.Cast<IssueChangeData>().ToArray());
+                Assert.Equal(new[] { 8, 7 }, issues.Select(i => i.IssueInfo.Id));
+                Assert.All(issues, i => Assert.Equal(AssistantFixture.UserName, i.IssueCreator.DisplayName));
+                Assert.Equal(AssistantFixture.SolvedBy, issues[0].LastChangeReporter.DisplayName);
+                Assert.Equal(5, issues[0].LastChange.Details.Single().NewValue);
+                Assert.Null(issues[1].LastChange);
+                Assert.Equal(2, HelpdeskSettings.RecentChangesItems.Get());
             }
             finally
             {
@@ -107,9 +111,8 @@ namespace Garlazo.Agent.Assistant.Tests
                 var loading = Find<LabelControl>(form, "m_ctlLoading");
                 m_Assistant.WaitFor(() => !loading.Visible, "the user's stats");
                 Assert.True(m_Assistant.Ui(() => Find<Panel>(form, "m_ctlUserStatsPanel").Visible));
-                string begin = m_Assistant.Ui(() => Find<LabelControl>(form, "m_ctlSessionBeginTime").Text);
-                Assert.Contains(DateTime.Today.ToShortTimeString(), begin);
-                Assert.DoesNotContain("{0}", begin);
+                Assert.Contains(AssistantFixture.SessionBegin.ToShortTimeString(), m_Assistant.Ui(() => Find<LabelControl>(form, "m_ctlSessionBeginTime").Text));
+                Assert.Contains("2h 30m", m_Assistant.Ui(() => Find<LabelControl>(form, "m_ctlSessionActivityTime").Text));
             }
             finally
             {

@@ -6,7 +6,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Threading;
-using Garlazo.Agent.Core;
 using Garlazo.Agent.Core.Automation;
 using Garlazo.Environment;
 using Garlazo.SystemMonitor;
@@ -52,8 +51,19 @@ namespace Garlazo.Agent.Service.Tests
         }
     }
 
+    /// <summary>A stand-in reporting a version newer than the agent's, with the client package of <see cref="AgentStandIn"/>.</summary>
+    public sealed class NewerStandIn : StandIn
+    {
+        private static readonly Version AgentVersion = typeof(Product).Assembly.GetName().Version;
+
+        public NewerStandIn() : base($@"{{ ""customerId"": ""{CustomerId}"", ""packagesDir"": ""{AgentStandIn.Root}/packages"", ""productVersion"": ""{AgentVersion.Major}.{AgentVersion.Minor}.{AgentVersion.Build + 1}"",
+  ""agents"": [ {{ ""uid"": ""{AgentUid}"" }} ] }}")
+        {
+        }
+    }
+
     [CollectionDefinition(Name)]
-    public class AgentCollection : ICollectionFixture<AgentStandIn>
+    public class AgentCollection : ICollectionFixture<AgentStandIn>, ICollectionFixture<NewerStandIn>
     {
         public const string Name = "Agent service against the server stand-in";
     }
@@ -62,10 +72,12 @@ namespace Garlazo.Agent.Service.Tests
     public class AgentServiceTests
     {
         private readonly AgentStandIn m_StandIn;
+        private readonly NewerStandIn m_Newer;
 
-        public AgentServiceTests(AgentStandIn standIn)
+        public AgentServiceTests(AgentStandIn standIn, NewerStandIn newer)
         {
             m_StandIn = standIn;
+            m_Newer = newer;
         }
 
         /// <summary>The settings the agent's setup writes: its UID, the server, Http only, a free Direct PC port.</summary>
@@ -124,37 +136,44 @@ namespace Garlazo.Agent.Service.Tests
         });
 
         /// <summary>
-        /// The self-update fetches the server's package in 1 MiB pieces; what it hands to the installer is the package
-        /// whose hash the server gives. (Mono: the launch of agent.bat then fails and the folder is removed.)
+        /// A started agent whose server is newer updates itself: the update fetches the server's package in 1 MiB pieces;
+        /// what it hands to the installer is the package whose hash the server gives. (Mono: the launch of agent.bat then
+        /// fails and the folder is removed.)
         /// </summary>
         [Fact]
-        public void UpdateThreadFetchesTheServersPackage() => m_StandIn.Run(() =>
+        public void StartedAgentFetchesTheNewerServersPackage() => m_Newer.Run(() =>
         {
             Configure();
-            AgentConnectionParameters.TestConnection(out _, out _);
             string temp = Path.GetTempPath();
             var before = Directory.GetDirectories(temp).ToList();
-            Assert.True(UpdateThread.Start());
-            FileStream copy = null;
-            string folder = null;
-            for (DateTime end = DateTime.UtcNow.AddSeconds(30); copy == null; Assert.True(DateTime.UtcNow < end))
+            var agent = new AgentService();
+            agent.StartAgent();
+            try
             {
-                folder = Directory.GetDirectories(temp).Except(before).FirstOrDefault(_folder => File.Exists(Path.Combine(_folder, "agent.exe")));
-                try
+                FileStream copy = null;
+                string folder = null;
+                for (DateTime end = DateTime.UtcNow.AddSeconds(30); copy == null; Assert.True(DateTime.UtcNow < end))
                 {
-                    if (folder != null)
-                        copy = new FileStream(Path.Combine(folder, "agent.exe"), FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete);
+                    folder = Directory.GetDirectories(temp).Except(before).FirstOrDefault(_folder => File.Exists(Path.Combine(_folder, "agent.exe")));
+                    try
+                    {
+                        if (folder != null)
+                            copy = new FileStream(Path.Combine(folder, "agent.exe"), FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete);
+                    }
+                    catch (IOException)
+                    {
+                    }
                 }
-                catch (IOException)
+                using (copy)
                 {
+                    Assert.True(SpinWait.SpinUntil(() => File.Exists(Path.Combine(folder, "agent.bat")) || !Directory.Exists(folder), 30000));
+                    using (var update = WcfClient.CreateUpdate())
+                        Assert.Equal(update.GetClientPackageHash("agent.exe"), SecurityTools.BufferToHex(SHA512.Create().ComputeHash(copy)), StringComparer.OrdinalIgnoreCase);
                 }
             }
-            using (copy)
+            finally
             {
-                Assert.True(SpinWait.SpinUntil(() => File.Exists(Path.Combine(folder, "agent.bat")) || !Directory.Exists(folder), 30000));
-                UpdateThread.Stop();
-                using (var update = WcfClient.CreateUpdate())
-                    Assert.Equal(update.GetClientPackageHash("agent.exe"), SecurityTools.BufferToHex(SHA512.Create().ComputeHash(copy)), StringComparer.OrdinalIgnoreCase);
+                agent.StopAgent(false);
             }
         });
     }
