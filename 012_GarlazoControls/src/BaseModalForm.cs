@@ -18,11 +18,12 @@ namespace Garlazo.Controls
         protected readonly SimpleButton m_ctlOK;
         protected readonly SimpleButton m_ctlCancel;
         private bool m_Shown;
+        private bool m_ResultSet;
 
         public BaseModalForm()
         {
             SuspendLayout();
-            m_ctlOK = new SimpleButton { Name = "m_ctlOK", Text = "OK", DialogResult = DialogResult.OK, Size = new Size(80, 24), TabIndex = 1000 };
+            m_ctlOK = new SimpleButton { Name = "m_ctlOK", Text = "OK", Size = new Size(80, 24), TabIndex = 1000 };
             m_ctlCancel = new SimpleButton { Name = "m_ctlCancel", Text = Properties.Resources.Cancel, DialogResult = DialogResult.Cancel, Size = new Size(80, 24), TabIndex = 1001 };
             m_ctlOK.Anchor = m_ctlCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             m_ctlOK.Click += m_ctlOK_Click;
@@ -49,6 +50,16 @@ namespace Garlazo.Controls
         }
 
         /// <summary>
+        /// The form's DialogResult; a value set by OnOK is noted, as OK is set only after OnOK
+        /// returns (under Mono a modal form closes as soon as its DialogResult is set).
+        /// </summary>
+        public new DialogResult DialogResult
+        {
+            get { return base.DialogResult; }
+            set { m_ResultSet = true; base.DialogResult = value; }
+        }
+
+        /// <summary>
         /// Applies the dialog's input when OK is pressed. Setting DialogResult to None, or throwing
         /// (the error is shown), keeps the dialog open.
         /// </summary>
@@ -67,8 +78,10 @@ namespace Garlazo.Controls
         {
             try
             {
-                DialogResult = DialogResult.OK;
+                m_ResultSet = false;
                 OnOK();
+                if (!m_ResultSet)
+                    DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {

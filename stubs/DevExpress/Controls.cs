@@ -136,21 +136,27 @@ namespace DevExpress.XtraEditors
             }
             else
             {
-                // Runs of plain text and <href=link>text</href> are drawn one after another.
+                // Runs of plain text, <b>bold</b> and <href=link>text</href> are drawn one after another,
+                // each measured with its trailing spaces.
                 var pos = new PointF(x, Math.Max(0, (Height - Font.Height) / 2f));
+                bool bold = false;
+                using (var measure = new StringFormat(StringFormat.GenericDefault) { FormatFlags = StringFormatFlags.MeasureTrailingSpaces })
                 foreach (Match m in Regex.Matches(Text ?? "", @"<href=([^>]*)>(.*?)</href>|<[^>]*>|[^<]+"))
                 {
                     string part, link = null;
                     if (m.Groups[1].Success) { link = m.Groups[1].Value; part = m.Groups[2].Value; }
-                    else if (m.Value.StartsWith("<")) continue;
+                    else if (m.Value.StartsWith("<")) { if (m.Value == "<b>" || m.Value == "</b>") bold = m.Value == "<b>"; continue; }
                     else part = m.Value;
                     part = System.Net.WebUtility.HtmlDecode(part);
-                    var size = e.Graphics.MeasureString(part, Font);
-                    using (var font = link != null ? new Font(Font, FontStyle.Underline) : null)
+                    var style = (bold ? FontStyle.Bold : FontStyle.Regular) | (link != null ? FontStyle.Underline : FontStyle.Regular);
+                    using (var font = style != FontStyle.Regular ? new Font(Font, Font.Style | style) : null)
                     using (var brush = new SolidBrush(link != null ? Color.Blue : ForeColor))
+                    {
+                        var size = e.Graphics.MeasureString(part, font ?? Font, PointF.Empty, measure);
                         e.Graphics.DrawString(part, font ?? Font, brush, pos);
-                    if (link != null) m_LinkAreas.Add(Tuple.Create(new RectangleF(pos, size), link));
-                    pos.X += size.Width;
+                        if (link != null) m_LinkAreas.Add(Tuple.Create(new RectangleF(pos, size), link));
+                        pos.X += size.Width;
+                    }
                 }
             }
             if (LineVisible)

@@ -28,6 +28,8 @@ namespace DevExpress.XtraEditors
             m_Properties = CreateRepositoryItem();
             m_Properties.OwnerEdit = this;
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            // The hosted controls are the tab stops, not the editor around them.
+            TabStop = false;
             Size = new Size(100, 20);
         }
 
@@ -405,8 +407,11 @@ namespace DevExpress.XtraEditors
             m_DropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
             m_DropDown.Items.Add(host);
             m_DropDown.Closed += DropDown_Closed;
+            // Keys other than Escape go to the focused content (under Mono the open drop-down takes them otherwise).
+            m_DropDown.PreviewKeyDown += (s, e) => e.IsInputKey = e.KeyCode != Keys.Escape;
             m_PendingCloseMode = null;
             m_DropDown.Show(this, new Point(0, Height));
+            content.Focus();
             Popup?.Invoke(this, EventArgs.Empty);
         }
 
@@ -429,8 +434,14 @@ namespace DevExpress.XtraEditors
             // The content is taken back out of the host so it survives the drop-down.
             if (dropDown != null)
             {
+                // Focus goes back from the content to the editor.
+                if (dropDown.ContainsFocus) MaskBox.Focus();
                 foreach (ToolStripItem item in dropDown.Items)
                     if (item is ToolStripControlHost h && h.Control != null) { h.Control.Visible = false; h.Control.Parent = null; }
+                // Under Mono a closed drop-down keeps the keyboard until a click elsewhere, which then reads its
+                // handle; it is released before the drop-down is disposed.
+                if (Type.GetType("Mono.Runtime") != null)
+                    typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.SetValue(dropDown, false);
                 BeginInvokeSafe(dropDown.Dispose);
             }
             OnPopupClosed(mode);

@@ -1,5 +1,6 @@
 using System;
-using System.ComponentModel;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -85,20 +86,29 @@ namespace Garlazo.Agent.Setup.Tests
             }
         }
 
-        /// <summary>Runs the job on its own STA thread, as a program's UI thread, and rethrows its failure.</summary>
+        private static readonly BlockingCollection<Action> s_UiJobs = StartUiThread();
+
+        /// <summary>Runs the job on the one STA thread of these tests, as a program's UI thread, and rethrows its failure.
+        /// One thread for all: Mono posts every BackgroundWorker completion to the first UI thread.</summary>
         private static void Ui(Action job)
         {
             Exception failure = null;
-            var thread = new Thread(() =>
+            using (var done = new ManualResetEventSlim())
             {
-                try { UITools.InitializeProgramUI(true); job(); }
-                catch (Exception ex) { failure = ex; }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+                s_UiJobs.Add(() => { try { UITools.InitializeProgramUI(true); job(); } catch (Exception ex) { failure = ex; } done.Set(); });
+                done.Wait();
+            }
             if (failure != null)
                 throw new Exception(failure.ToString());
+        }
+
+        private static BlockingCollection<Action> StartUiThread()
+        {
+            var jobs = new BlockingCollection<Action>();
+            var thread = new Thread(() => { foreach (Action job in jobs.GetConsumingEnumerable()) job(); }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            return jobs;
         }
 
         [Fact]
@@ -134,21 +144,40 @@ namespace Garlazo.Agent.Setup.Tests
             Ui(() =>
             {
                 using (var form = new AuthorizationForm(new AgentConnectionParameters("127.0.0.1", m_Server.HttpPort, null)))
+                using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
                 {
-                    MethodInfo signIn = typeof(AuthorizationForm).GetMethod("m_AuthenticationThread_DoWork", BindingFlags.NonPublic | BindingFlags.Instance);
-                    Action<string, string> run = (user, password) =>
+                    // Each sign-in goes through OK; a refused one shows a message, which is closed, and the form stays open for the next.
+                    var attempts = new Queue<string[]>(new[] { new[] { "clerk", "pw2" }, new[] { "boss", "wrong" }, new[] { "boss", "pw1" } });
+                    var refusals = new List<string>();
+                    bool signingIn = false;
+                    timer.Tick += (s, e) =>
                     {
-                        try { signIn.Invoke(form, new object[] { null, new DoWorkEventArgs(new object[] { new AgentConnectionParameters("127.0.0.1", m_Server.HttpPort, null), user, password }) }); }
-                        catch (TargetInvocationException ex) { throw ex.InnerException; }
+                        Form message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && f.Modal && !(f is LongTermOperationForm));
+                        if (message != null)
+                        {
+                            refusals.Add(Texts(message));
+                            message.Close();
+                        }
+                        else if (!signingIn && form.Visible && attempts.Count > 0)
+                        {
+                            string[] attempt = attempts.Dequeue();
+                            form.Controls.Find("m_ctlUserName", true)[0].Text = attempt[0];
+                            form.Controls.Find("m_ctlPassword", true)[0].Text = attempt[1];
+                            signingIn = true;
+                            form.BeginInvoke(new Action(() => { ((Button)form.Controls.Find("m_ctlOK", true)[0]).PerformClick(); signingIn = false; }));
+                        }
                     };
-                    run("boss", "pw1");
+                    timer.Start();
+                    Assert.Equal(DialogResult.OK, form.ShowDialog());
+                    Assert.Empty(attempts);
+                    Assert.Equal(2, refusals.Count);
+                    Assert.Contains("not a manager", refusals[0]);
                     Assert.Equal(m_Server.HttpPort, WcfClient.ServerEndpoint.Port);
-                    ErrorException refused = Assert.Throws<ErrorException>(() => run("clerk", "pw2"));
-                    Assert.Contains("not a manager", refused.Message);
-                    Assert.ThrowsAny<Exception>(() => run("boss", "wrong"));
                 }
             });
         }
+
+        private static string Texts(Control control) => string.Join(" ", new[] { control.Text }.Concat(control.Controls.Cast<Control>().Select(Texts)));
 
         [Fact]
         public void ConnectionTestFormReportsSuccessAndFailure()
