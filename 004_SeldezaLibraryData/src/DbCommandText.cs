@@ -236,7 +236,7 @@ namespace Seldeza.Library.Data
 		{
 			// Text is taken unlocalized so translation still happens once, when the final command
 			// text is built.
-			return new DbCommandText(Format(format.GetCommandText(false), objects),
+			return new DbCommandText(Format(format.InitialCommandText, objects),
 				format.UseOptional, format.LocalizedTables);
 		}
 
