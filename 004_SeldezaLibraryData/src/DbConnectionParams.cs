@@ -236,8 +236,11 @@ namespace Seldeza.Library.Data
 			this.Database = string.IsNullOrEmpty(database) ? sourceParams.Database : database;
 			this.User = sourceParams.User;
 			this.Password = sourceParams.Password;
-			// Pool sizes and packet size are not copied; the copy starts from the defaults.
+			// Pool sizes and packet size are copied from the source.
 			this.PoolMode = sourceParams.PoolMode;
+			this.MaxPoolSize = sourceParams.MaxPoolSize;
+			this.MinPoolSize = sourceParams.MinPoolSize;
+			this.PacketSize = sourceParams.PacketSize;
 			foreach (KeyValuePair<string, object> a in sourceParams.Attributes)
 				this.Attributes.Add(a.Key, a.Value);
 		}
