@@ -79,7 +79,7 @@ namespace Seldeza.Library.Data
             var val = this[i];
             if (val == null)
                 return defaultValue;
-            return (T)Convert.ChangeType(val, typeof(T));
+            return (T)Convert.ChangeType(val, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T));
         }
 
         public T Get<T>(string name, T defaultValue = default(T))
@@ -87,7 +87,7 @@ namespace Seldeza.Library.Data
             var val = this[name];
             if (val == null)
                 return defaultValue;
-            return (T)Convert.ChangeType(val, typeof(T));
+            return (T)Convert.ChangeType(val, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T));
         }
 
         IEnumerator IEnumerable.GetEnumerator()
