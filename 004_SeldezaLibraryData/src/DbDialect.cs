@@ -1528,8 +1528,10 @@ namespace Seldeza.Library.Data {
 		/// <param name="obj"></param>
 		/// <returns></returns>
 		public override bool Equals(object obj) {
-			// Compares the name string with obj, so it is true only when obj is a string equal to
-			// Name; GetHashCode is based on the same Name.
+			// A dialect obj is compared by its Name, any other obj is compared with the name
+			// string; GetHashCode is based on the same Name.
+			if (obj is DbDialect dialect)
+				return Name.Equals(dialect.Name);
 			return Name.Equals(obj);
 		}
 
