@@ -2,6 +2,7 @@ using Seldeza.Library.Data.Properties;
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
+using System.Text.RegularExpressions;
 
 namespace Seldeza.Library.Data
 {
@@ -82,17 +83,16 @@ namespace Seldeza.Library.Data
 							// The inline text is also stored in Names, so a {i} placeholder for
 							// this slot gets the same list as the named reference.
 							listNames.Add(text);
-							// The name is replaced with plain text across the whole command, so a
-							// name that is a prefix of another (@p1 inside @p10) is replaced
-							// inside that one too.
-							command = command.Replace((parameters[i] as DbParameter).ParameterName, text);
+							// The name is replaced with plain text across the whole command, but
+							// only where it is not part of a longer name (@p1 inside @p10).
+							command = ReplaceName(command, (parameters[i] as DbParameter).ParameterName, text);
 						}
 						else if ((parameters[i] as DbParameter).Value is DBNull)
 						{
 							// A DBNull value is written into the SQL as NULL and never sent as a
 							// parameter, so a comparison such as "= @x" becomes "= NULL".
 							listNames.Add("NULL");
-							command = command.Replace((parameters[i] as DbParameter).ParameterName, "NULL");
+							command = ReplaceName(command, (parameters[i] as DbParameter).ParameterName, "NULL");
 						}
 
 						// Параметр является объекном класса DbParameter - такой параметр включается
@@ -188,6 +188,13 @@ namespace Seldeza.Library.Data
 		private string GetParamName(int index)
 		{
 			return String.Format("@p{0}", index);
+		}
+
+		// Заменяет имя параметра в команде только там, где оно не является частью более длинного имени
+
+		private string ReplaceName(string command, string name, string text)
+		{
+			return Regex.Replace(command, Regex.Escape(name) + @"(?![\w@$#])", m => text);
 		}
 
 		// Формирует текст списка значений для выражения IN из значения value
