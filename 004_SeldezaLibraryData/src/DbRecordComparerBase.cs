@@ -98,10 +98,10 @@ namespace Seldeza.Library.Data
             foreach (DbColumnInfo column in columns)
             {
                 object value = column.GetValue(obj, false);
-                // Two text values that differ only by case are equal under the default comparer
-                // but may hash differently here, since hashing does not use the string comparer.
+                // Text values are hashed with the string comparer, so values it treats as equal
+                // hash alike.
                 if (value != null)
-                    hash ^= value.GetHashCode();
+                    hash ^= column.IsText ? _stringComparer.GetHashCode(value) : value.GetHashCode();
             }
             return hash;
         }
