@@ -34,10 +34,10 @@ namespace Seldeza.Library.Data
 		}
 
 		/// <summary>
-		/// Cache from primary key value to record, rebuilt only when its size differs from Count,
-		/// so replacing a record with one of equal count leaves stale entries.
+		/// Cache from primary key value to the index of its record, rebuilt when its size differs
+		/// from Count, and by GetById when an id is missing or its index holds another record.
 		/// </summary>
-		private Dictionary<int, T> _identity = null;
+		private Dictionary<int, int> _identity = null;
 		
 		/// <summary>
 		/// Determines if this class has enabled the identity column.
@@ -179,13 +179,23 @@ namespace Seldeza.Library.Data
 			// If the number of cashed identities dosn't match the number of items in the set update the cache
 			if (this._identity == null || this._identity.Count != this.Count) this.UpdateIdentity();
 
-			T item = null;
-			if (this._identity != null && this._identity.TryGetValue(id, out item))
+			// Records may have been replaced, removed or added without changing the count
+			T item = this.GetCachedById(id);
+			if (item == null && this._identity != null)
 			{
-				return item;
+				this.UpdateIdentity();
+				item = this.GetCachedById(id);
 			}
+			return item;
+		}
 
-			return null;
+		private T GetCachedById(int id)
+		{
+			int index;
+			if (this._identity == null || !this._identity.TryGetValue(id, out index) || index >= this.Count)
+				return null;
+			object key = this[index].GetColumnValue(DbTableBinding.Get(typeof(T)).PrimaryKey[0].Name);
+			return key != null && (int)key == id ? this[index] : null;
 		}
 
 		/// <summary>
@@ -286,14 +296,16 @@ namespace Seldeza.Library.Data
 			if (!HasIdentity) return;
 
 			DbTableInfo tableInfo = DbTableBinding.Get(typeof(T));
-			this._identity = new Dictionary<int, T>();
+			this._identity = new Dictionary<int, int>();
 			// Add new items
-			foreach (T record in this)
+			for (int i = 0; i < this.Count; i++)
 			{
+				T record = this[i];
 				// The direct cast requires the key value to be a boxed int; rows sharing a key
 				// overwrite each other, leaving the cache smaller than Count so it is rebuilt on
 				// every lookup.
-				this._identity[(int)record.GetColumnValue(tableInfo.PrimaryKey[0].Name)] = record;
+				object key = record.GetColumnValue(tableInfo.PrimaryKey[0].Name);
+				if (key != null) this._identity[(int)key] = i;
 			}
 		}
 
