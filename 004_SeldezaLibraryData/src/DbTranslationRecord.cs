@@ -44,7 +44,7 @@ namespace Seldeza.Library.Data
             {
                 // Matches a qualified reference such as [Orders]. or "Orders". so that column
                 // prefixes can be pointed at the subquery alias.
-                string rxmatch1 = string.Format(@"([\[\""\`]?)({0})([\]\""\`]?)\s*\.", tableinfo.TableName);
+                string rxmatch1 = string.Format(@"(?<!\w)([\[\""\`]?)({0})([\]\""\`]?)\s*\.", tableinfo.TableName);
                 // Matches the bare table name after whitespace or "(" and before whitespace, ")"
                 // or the end. $1 and $5 put those surrounding characters back.
                 string rxmatch2 = string.Format(@"([\s\(]+)([\[\""\`]?)({0})([\]\""\`]?)($|[\s\)]+)", tableinfo.TableName);
