@@ -48,10 +48,9 @@ namespace Seldeza.Library.Data
 		{
 			if (obj == null)
 				return false;
-			// Comparing with a non-DbValue throws instead of returning false, so mixed-type
-			// collections or lookups can fail on lookup.
+			// Comparing with a non-DbValue returns false.
 			if (!(obj is DbValue))
-				throw new ArgumentException();
+				return false;
 
 			var b = obj as DbValue;
 
