@@ -375,8 +375,9 @@ namespace Seldeza.Library.Data.PostgreSql {
 				// The flag is set only when a marker does not start exactly where the previous one
 				// ended. Each part is emitted with the flag of the marker before it.
 				if (match.Index != start) {
-					if (start > 0) {
-						string part = script.Substring(start, match.Index - start).Trim();
+					if (start > 0 || match.Index > 0) {
+						int from = Math.Max(start, 0);
+						string part = script.Substring(from, match.Index - from).Trim();
 						if (exact) {
 							sb.Append(part);
 						}
