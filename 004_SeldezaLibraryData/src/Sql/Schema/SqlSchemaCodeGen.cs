@@ -245,9 +245,9 @@ namespace Seldeza.Library.Data.Sql.Schema
 			switch (column.SqlTypeId )
 			{
 				case SqlDataType.Bit:
-					// Only "0" maps to false; any other bit default, such as "1" or "(1)", becomes
-					// true.
-					result = column.DefaultValue == "0" ? "false" : "true";
+					// Only "0", optionally wrapped in parentheses such as "(0)", maps to false; any
+					// other bit default, such as "1" or "(1)", becomes true.
+					result = column.DefaultValue.Trim().Trim('(', ')').Trim() == "0" ? "false" : "true";
 					break;
 
 				case SqlDataType.SmallDateTime:
@@ -270,6 +270,11 @@ namespace Seldeza.Library.Data.Sql.Schema
 					break;
 
 				case SqlDataType.UniqueIdentifier:
+					// Unique-identifier defaults cannot be written as a constant of the property
+					// type, so they give no default.
+					result = null;
+					break;
+
 				case SqlDataType.Xml:
 				case SqlDataType.Text:
 				case SqlDataType.NText:
@@ -446,9 +451,9 @@ namespace Seldeza.Library.Data.Sql.Schema
 				sw.WriteLine("\t\t\tpublic const string " + GetPropertyName(column) + " = \"[" + column.Name + "]\";");
 				sw.WriteLine();
 
-				// Foreign key names are collected in column order and may repeat if several
-				// columns share a key, which would produce duplicate constants in FK.
-				if(column.ForeignKey != null)
+				// Foreign key names are collected in column order; a key shared by several
+				// columns is added only once.
+				if(column.ForeignKey != null && !foreignKeyNames.Contains(column.ForeignKey.Name))
 					foreignKeyNames.Add(column.ForeignKey.Name);
 			}
 			foreach(SqlColumn column in dataObject.Columns)
