@@ -62,11 +62,11 @@ namespace Garlazo.Controls.AutocompleteRichEditControl
                     return string.Empty;
                 }
 
-                // With no selection the cast yields null and the Value check passes, so
-                // item.DisplayText then throws; with a selection, an empty or whitespace Value
+                // With no selection the cast yields null and an empty string is returned; with a
+                // selection, an empty or whitespace Value
                 // falls back to the display text.
                 var item = (PopupListItem)((ListBoxItem)SelectedItem)?.Value;
-                if (string.IsNullOrWhiteSpace(item?.Value)) return item.DisplayText;
+                if (string.IsNullOrWhiteSpace(item?.Value)) return item?.DisplayText ?? string.Empty;
                 return item.Value;
             }
         }
@@ -195,9 +195,9 @@ namespace Garlazo.Controls.AutocompleteRichEditControl
             //zmiana zaznaczenia w dół
             if (step > 0)
             {
-                // Down movement clamps to ItemCount, one past the last index; for 10 items at
-                // index 8 a step of 5 sets 10.
-                SelectedIndex = SelectedIndex + step < ItemCount ? SelectedIndex + step : ItemCount;
+                // Down movement clamps to the last index; for 10 items at
+                // index 8 a step of 5 sets 9.
+                SelectedIndex = SelectedIndex + step < ItemCount ? SelectedIndex + step : ItemCount - 1;
             }
 
             //zmiana zaznaczenia w górę
@@ -271,7 +271,13 @@ namespace Garlazo.Controls.AutocompleteRichEditControl
 
             // Reads the selected item before the await so a later selection change cannot alter
             // which item is fetched.
-            var itemId = ((PopupListItem)((ListBoxItem)SelectedItem)?.Value).IdObject;
+            var selectedItem = (PopupListItem)((ListBoxItem)SelectedItem)?.Value;
+            if (selectedItem == null)
+            {
+                return null;
+            }
+
+            var itemId = selectedItem.IdObject;
 
             // The controller returns the full item for insertion; the list entry only carries its
             // id and display data.
