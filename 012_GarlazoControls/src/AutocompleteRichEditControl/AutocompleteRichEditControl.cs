@@ -116,17 +116,15 @@ namespace Garlazo.Controls.AutocompleteRichEditControl
                     _currentTrigger = null;
 
 
-                    // Insertion uses m_startPosition even when deletion started at the saved
-                    // trigger position; the two are equal unless m_startPosition changed since the
-                    // trigger was found.
-                    Document.CaretPosition = Document.InsertHtmlText(Document.CreatePosition(m_startPosition), value).End;
+                    // Insertion starts at the same position where the deletion started.
+                    var insertedRange = Document.InsertHtmlText(Document.CreatePosition(insertPosition), value);
+                    Document.CaretPosition = insertedRange.End;
 
                     if (!string.IsNullOrWhiteSpace(item.Path))
                     {
-                        // The link covers value.Length characters of the HTML source; inserted
-                        // text shorter than its markup makes the link range longer than the
-                        // visible text.
-                        range = Document.CreateRange(Document.CreatePosition(m_startPosition > 0 ? m_startPosition : 0), value.Length);
+                        // The link covers the range of the inserted text as it appears in the
+                        // document.
+                        range = Document.CreateRange(insertedRange.Start, insertedRange.Length);
                         var hyperlink = Document.Hyperlinks.Create(range);
                         if (hyperlink != null)
                         {
@@ -216,8 +214,8 @@ namespace Garlazo.Controls.AutocompleteRichEditControl
                             var bounds = Units.DocumentsToPixels(GetBoundsFromPosition(Document.CaretPosition), DpiX, DpiY);
 
                             // Starts one character after the trigger, which assumes a
-                            // single-character trigger; the length reaches one past the caret.
-                            range = Document.CreateRange(_lastPopupTriggerPosition.Value + 1, Document.CaretPosition.ToInt() - _lastPopupTriggerPosition.Value);
+                            // single-character trigger; the length ends at the caret.
+                            range = Document.CreateRange(_lastPopupTriggerPosition.Value + 1, Document.CaretPosition.ToInt() - _lastPopupTriggerPosition.Value - 1);
 
                             //czy wykonywana akcja przed oczekiwaniem na odpowiedz
                             if (_searchPopupItemsTask != null && !_searchPopupItemsTask.IsCompleted)
@@ -247,7 +245,7 @@ namespace Garlazo.Controls.AutocompleteRichEditControl
                 {
                     // Same one-character trigger assumption as above when deriving the filter
                     // text.
-                    var range = Document.CreateRange(m_startPosition + 1, Document.CaretPosition.ToInt() - m_startPosition);
+                    var range = Document.CreateRange(m_startPosition + 1, Document.CaretPosition.ToInt() - m_startPosition - 1);
                     m_ctlAutocompletePopup.FilterText = Document.GetText(range);
 
                     //czy wykonywana akcja przed oczekiwaniem na odpowiedz
@@ -297,12 +295,12 @@ namespace Garlazo.Controls.AutocompleteRichEditControl
                         m_ctlAutocompletePopup.ChangeSelection(5);
                         e.Handled = true;
                         break;
-                    // The key is marked handled only after the awaited insert, after the editor
-                    // may already have acted on the event.
+                    // The key is marked handled before the awaited insert, so the editor does not
+                    // act on the event.
                     case Keys.Enter:
                     case Keys.Tab:
-                        await InsertPopupSelectedItem();
                         e.Handled = true;
+                        await InsertPopupSelectedItem();
                         break;
                     default:
                         break;
