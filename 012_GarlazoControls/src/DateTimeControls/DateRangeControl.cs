@@ -401,9 +401,9 @@ namespace Garlazo.Controls.DateTimeControls
                     {
                         // The full calendar month before the month containing TotalRange.To. For
                         // example, To = 15 June gives 1 May to 31 May, because the first of June
-                        // minus one day is 31 May.
+                        // is the exclusive end.
                         newRange = new DateRange((new DateTime(TotalRange.To.Year, TotalRange.To.Month, 1)).AddMonths(-1),
-                                                 (new DateTime(TotalRange.To.Year, TotalRange.To.Month, 1)).AddDays(-1), false);
+                                                 (new DateTime(TotalRange.To.Year, TotalRange.To.Month, 1)), false);
                         m_ctlCalendar.SelectionRange = newRange;
                         this.SelectionRange = newRange;
                     }
