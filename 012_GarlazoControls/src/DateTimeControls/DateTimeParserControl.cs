@@ -58,7 +58,7 @@ namespace Garlazo.Controls.DateTimeControls {
 		public void SetTimeFormats () {
 			_cbTime.Properties.BeginUpdate();
 			try {
-				_cbTime.Properties.BeginUpdate();
+				_cbTime.Properties.Items.Clear();
 				_cbTime.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ComboBoxItem("hh mm ss"));
 				_cbTime.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ComboBoxItem("hh mm"));
 
@@ -85,7 +85,7 @@ namespace Garlazo.Controls.DateTimeControls {
 
 			if (_cbDateWithTime.Checked) {
 				string timePattern;
-				if (string.Equals(_cbTime.SelectedText, "hh mm ss")) {
+				if (string.Equals(Convert.ToString(_cbTime.SelectedItem), "hh mm ss")) {
 					timePattern = @"\d{1,2}\W\d{1,2}\W\d{1,2}";
 				} else {
 					timePattern = @"\d{1,2}\W\d{1,2}";
@@ -192,6 +192,8 @@ namespace Garlazo.Controls.DateTimeControls {
 						// time. The first non-word character found becomes the time separator.
 						// Example: "12:30:15 05.06.2023" gives 12, 30 and 15.
 						var timeString = System.Text.RegularExpressions.Regex.Match (value, _rgTimePositionInDate.SelectedIndex == 1 ? @"^" + sPattern : sPattern + @"$").Value;
+						if (timeString.Length == 0)
+							return null;
 						var separator = System.Text.RegularExpressions.Regex.Match (timeString, @"\W").Value[0];
 						var t = timeString.Split (separator);
 						hour = Convert.ToInt32 (t [0]);
@@ -200,6 +202,8 @@ namespace Garlazo.Controls.DateTimeControls {
 					} else {
 						sPattern = @"\d{1,2}\W\d{1,2}";
 						var timeString = System.Text.RegularExpressions.Regex.Match (value, _rgTimePositionInDate.SelectedIndex == 1 ? @"^" + sPattern : sPattern + @"$").Value;
+						if (timeString.Length == 0)
+							return null;
 						var separator = System.Text.RegularExpressions.Regex.Match (timeString, @"\W").Value[0];
 						var t = timeString.Split (separator);
 						hour = Convert.ToInt32 (t [0]);
@@ -222,8 +226,11 @@ namespace Garlazo.Controls.DateTimeControls {
 				// The date separator is the first character after the leading run of one to four
 				// digits in the trimmed date text. Example: "05.06.2023" gives '.', and splitting
 				// yields "05", "06" and "2023".
-				var separatorDate = System.Text.RegularExpressions.Regex.Split(dateValue.Trim(), @"^\d{1,4}")[1][0];
-				var dateStrings = dateValue.Split(separatorDate);
+				var dateParts = System.Text.RegularExpressions.Regex.Split(dateValue.Trim(), @"^\d{1,4}");
+				if (dateParts.Length < 2 || dateParts[1].Length == 0)
+					return null;
+				var separatorDate = dateParts[1][0];
+				var dateStrings = dateValue.Trim().Split(separatorDate);
 
 				// The split parts are mapped to day, month and year by position for the selected
 				// order. The strings compared here must be the same resource strings that
