@@ -823,6 +823,13 @@ namespace Garlazo.Controls
                 throw new ArgumentException("recursive");
             }
 
+            if ((NoHierarchicalChecking)
+            &&  (recursive))
+            {
+                DoCheckUpdate(() => RecursiveCheckNode(node, checkState));
+                return;
+            }
+
             SetNodeCheckState(node, checkState);
         }
         /// <summary>
@@ -1234,11 +1241,11 @@ namespace Garlazo.Controls
                     if ((_node.Expanded) || (_node.IsSelected))
                     {
                         var key = GetNodeKeyFunc(_node);
-                        if (_node.Expanded)
+                        if ((_node.Expanded) && (viewState.ExpandedNodes != null))
                         {
                             viewState.ExpandedNodes.Add(key);
                         }
-                        if (_node.IsSelected)
+                        if ((_node.IsSelected) && (viewState.SelectedNodes != null))
                         {
                             viewState.SelectedNodes.Add(key);
                         }
@@ -1703,6 +1710,7 @@ namespace Garlazo.Controls
             }
             void IFindPanel.UpdateButtons()
             {
+                m_FindButton.Enabled =
                 m_FindButton.Visible = m_TreeControl.OptionsFind.ShowFindButton && (!((IFindPanel)this).AllowAutoApply);
                 m_ClearButton.Visible = m_TreeControl.OptionsFind.ShowClearButton;
                 m_NextButton.Visible =
