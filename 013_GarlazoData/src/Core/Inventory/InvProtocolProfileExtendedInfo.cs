@@ -86,8 +86,7 @@ namespace Garlazo.Data.Core.Inventory
         }
 
         /// <summary>
-        /// Returns 1 for a null other. When both are default it returns -1 both ways, so the order
-        /// between two defaults is not stable.
+        /// Returns 1 for a null other. When both are default it returns 0.
         /// </summary>
         public int CompareTo(InvProtocolProfileExtendedInfo other)
         {
@@ -97,7 +96,7 @@ namespace Garlazo.Data.Core.Inventory
             }
             if (IsDefault)
             {
-                return -1;
+                return other.IsDefault ? 0 : -1;
             }
             if (other.IsDefault)
             {
