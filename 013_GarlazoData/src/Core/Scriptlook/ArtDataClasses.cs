@@ -94,7 +94,7 @@ namespace Garlazo.Data.Core.Scriptlook
 			// One row per entry: type letter, round-trip ("o") timestamp, and content quoted with
 			// inner quotes doubled. Example: Output at noon with text say "hi" gives o,<time>,"say
 			// ""hi""".
-			buffer.AppendFormat("{0},{1},\"{2}\"\r\n", EntryType == EntryTypes.Output ? 'o' : EntryType == EntryTypes.Error ? 'e' : EntryType == EntryTypes.Agent ? 'a' : '?', Time.ToString("o"), Content.IndexOf('"') != -1 ? Content.Replace("\"", "\"\"") : Content);
+			buffer.AppendFormat("{0},{1},\"{2}\"\r\n", EntryType == EntryTypes.Output ? 'o' : EntryType == EntryTypes.Error ? 'e' : EntryType == EntryTypes.Agent ? 'a' : '?', Time.ToString("o"), Content == null ? string.Empty : Content.IndexOf('"') != -1 ? Content.Replace("\"", "\"\"") : Content);
 		}
 
 		/// <summary>
