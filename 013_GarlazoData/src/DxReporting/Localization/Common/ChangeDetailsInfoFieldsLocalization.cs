@@ -17,7 +17,7 @@ namespace Garlazo.Data.DxReporting.Localization.Common
             new ReportField("ServiceAccountName", "{2AF93759-13DD-41A2-BC1C-FBFAA28A6F74}", false),
             new ReportField("ChangeTypeName", "{0FF7172A-7A39-4001-832A-CE5581E526EC}", false),
             new ReportField("Description", "{66FBF0BF-1D22-4869-8BBB-B0F4113B177F}", false),
-            new ReportField("CategoryImage", "C2B08AD7-B1A6-4EEC-8B85-A59D04C33067}", false)
+            new ReportField("CategoryImage", "{C2B08AD7-B1A6-4EEC-8B85-A59D04C33067}", false)
         };
 
         public static string GetFieldDisplayName(string fieldName)
