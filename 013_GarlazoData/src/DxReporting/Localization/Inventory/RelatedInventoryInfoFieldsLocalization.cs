@@ -71,6 +71,8 @@ namespace Garlazo.Data.DxReporting.Localization.Inventory
                     return Properties.Resources.Name;
                 case "Provider":
                     return Properties.Resources.Provider;
+                case "ResponsiblePerson":
+                    return Properties.Resources.ResponsibleUser;
                 case "Service":
                     return Properties.Resources.Service;
                 // This set uses plain Status and Type, while the asset set uses StatusName and
