@@ -117,6 +117,9 @@ namespace Garlazo.Data.DxReporting.Localization.License
                 case "ExpirationDate":
                     return Resources.ExpirationDate;
 
+                case "GrossCurrencyValue":
+                    return Resources.GrossPrice;
+
                 case "GrossPrice":
                     return Resources.GrossPrice;
 
@@ -159,6 +162,9 @@ namespace Garlazo.Data.DxReporting.Localization.License
 
                 case "Name":
                     return Resources.Name;
+
+                case "NetCurrencyValue":
+                    return Resources.NetPrice;
 
                 case "NetPrice":
                     return Resources.NetPrice;
