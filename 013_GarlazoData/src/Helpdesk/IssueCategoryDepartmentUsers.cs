@@ -128,14 +128,20 @@ namespace Garlazo.Data.Helpdesk
         private static Dictionary<int, Dictionary<int, HashSet<UserId>>> MakeDictionary(IssueCategoryDepartmentUserRelation[] relations, Dictionary<int, List<int>> hierarchyMap)
         {
             // Returns the user plus everyone reachable through cover relations, transitively: if 1
-            // covers 2 and 2 covers 3, user 1 yields {1, 2, 3}. A cycle in the cover relations
-            // recurses without end.
+            // covers 2 and 2 covers 3, user 1 yields {1, 2, 3}. Each user in a cycle of cover
+            // relations is visited once.
             HashSet<int> GetCoverByUsers(int idUser) {
                 var result = new HashSet<int>{idUser};
+                var pending = new Stack<int>(result);
 
-                if (hierarchyMap.ContainsKey(idUser)) {
-                    foreach (var subordinate in new HashSet<int>(hierarchyMap[idUser])) {
-                        result.UnionWith(GetCoverByUsers(subordinate));
+                while (pending.Count > 0) {
+                    var current = pending.Pop();
+                    if (hierarchyMap.ContainsKey(current)) {
+                        foreach (var subordinate in hierarchyMap[current]) {
+                            if (result.Add(subordinate)) {
+                                pending.Push(subordinate);
+                            }
+                        }
                     }
                 }
 
