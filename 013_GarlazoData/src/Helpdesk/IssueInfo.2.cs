@@ -204,11 +204,14 @@ namespace Garlazo.Data.Helpdesk
 			SolutionTime = info.SolutionTime;
             SolvedTimeMinutes = info.SolvedTimeMinutes;
             ReactionTimeMinutes = info.ReactionTimeMinutes;
+            ResolutionDeadline = info.ResolutionDeadline;
+            ReactionDeadline = info.ReactionDeadline;
             LastOpenTime = info.LastOpenTime;
             AttachmentCount = info.AttachmentCount;
             CommentCount = info.CommentCount;
             CommentAttachmentCount = info.CommentAttachmentCount;
             Category = info.Category;
+            CategoryPath = info.CategoryPath;
             Mode = info.Mode;
             Status = info.Status;
             StatusStdId = info.StatusStdId;
