@@ -138,9 +138,10 @@ namespace Garlazo.Data.Helpdesk
                 var resolutionTime = ResolutionTime;
 
                 // Comparisons on nullable values are false when either side is null. So a missing
-                // time makes this test fail, and the code falls into the violation branch. When
-                // both checks are disabled, the status is None whatever the times are.
-                if ((slaReactionTime >= reactionTime) && (slaResolutionTime >= resolutionTime) || !(ResponseTimeEnabled || ResolutionTimeEnabled))
+                // time for an enabled check makes this test fail, and the code falls into the
+                // violation branch. A disabled check is not compared. When both checks are
+                // disabled, the status is None whatever the times are.
+                if ((!ResponseTimeEnabled || slaReactionTime >= reactionTime) && (!ResolutionTimeEnabled || slaResolutionTime >= resolutionTime) || !(ResponseTimeEnabled || ResolutionTimeEnabled))
                 {
                     SlaViolationStatusId = (int)IssueSlaViolationStatusFlags.None;
                 }
@@ -149,12 +150,12 @@ namespace Garlazo.Data.Helpdesk
                     // If this branch was reached only because of null values, none of these
                     // conditions may hold. SlaViolationStatusId then stays null, and no
                     // description is set.
-                    if (slaReactionTime < reactionTime && slaResolutionTime < resolutionTime)
+                    if (ResponseTimeEnabled && slaReactionTime < reactionTime && ResolutionTimeEnabled && slaResolutionTime < resolutionTime)
 
                         SlaViolationStatusId = (int)IssueSlaViolationStatusFlags.ResponseAndResolutionViolation;
-                    else if (slaReactionTime < reactionTime)
+                    else if (ResponseTimeEnabled && slaReactionTime < reactionTime)
                         SlaViolationStatusId = (int)IssueSlaViolationStatusFlags.ResponseTimeViolation;
-                    else if (slaResolutionTime < resolutionTime)
+                    else if (ResolutionTimeEnabled && slaResolutionTime < resolutionTime)
                         SlaViolationStatusId = (int)IssueSlaViolationStatusFlags.ResolutionTimeViolation;
                 }
 
