@@ -491,17 +491,17 @@ namespace Garlazo.Data.Scan.Hardware.Storage.Compare
                     case "UInt16":
                         return value1.ToString().Equals(value2.ToString());
                     case "UInt32":
-                        return ((int)value1 == (int)value2);
+                        return (Convert.ToInt32(value1) == Convert.ToInt32(value2));
                     case "Boolean":
                         // A Boolean is accepted either as a bool or as text, where "1" (any case)
                         // means true. For example, true and "1" compare as equal.
                         return (((value1 as bool?) ?? value1.ToString().Equals("1", StringComparison.OrdinalIgnoreCase)) == ((value2 as bool?) ?? value2.ToString().Equals("1", StringComparison.OrdinalIgnoreCase)));
                     case "SInt16":
-                        return ((short)value1 == (short)value2);
+                        return (Convert.ToInt16(value1) == Convert.ToInt16(value2));
                     case "UInt8":
                         return ((byte)value1 == (byte)value2);
                     case "Real64":
-                        return ((double)value1 == (double)value2);
+                        return (Convert.ToDouble(value1) == Convert.ToDouble(value2));
                     default:
                         return false;
                 }
