@@ -40,7 +40,7 @@ namespace Garlazo.Data.Scan.Hardware
 		}
 
 		private Dictionary<string, WmiItem> Map {
-			get { return m_map; }
+			get { if( m_map == null ) m_map = new Dictionary<string, WmiItem>(); return m_map; }
 		}
 
 		public WmiRecord()
