@@ -40,6 +40,12 @@ namespace Garlazo.Data.Scan.Hardware
 
 		private Dictionary<string, WmiClass> Map { get; set; }
 
+		[OnDeserialized]
+		private void OnDeserialized( StreamingContext context )
+		{
+			Map = new Dictionary<string, WmiClass>();
+		}
+
 		public WmiResult()
 		{
 			// Defaults to the current local time via ZeroMilliseconds. The ScanInfo constructor
