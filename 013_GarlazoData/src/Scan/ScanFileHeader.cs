@@ -183,7 +183,7 @@ namespace Garlazo.Data.Scan
                 Marshal.PtrToStructure(buffer, header._fixed);
                 Marshal.FreeCoTaskMem(buffer);
 
-                if (header.FileVersion >= new Version(6, 2, 0, 1))
+                if (header.StreamVersion >= new Version(6, 2, 0, 1))
                 {
                     int platform = ReadUint16(file);
                     header.Platform = Enum.IsDefined(typeof(Platform), platform) ? (Platform)platform : default(Platform);
