@@ -111,13 +111,13 @@ namespace Garlazo.Data.Scan.Software
 
             if (!string.IsNullOrWhiteSpace(NormalizedVersion))
             {
-                // With useNormalizedVersion false this calls ToString on the parsed Version, which
-                // throws when parsing returned null.
-                fv = useNormalizedVersion ? NormalizedVersion : NormalizedVersionToVersion(NormalizedVersion).ToString();
+                // With useNormalizedVersion false this uses the parsed Version, falling back to the
+                // stored text when parsing returned null.
+                fv = useNormalizedVersion ? NormalizedVersion : NormalizedVersionToVersion(NormalizedVersion)?.ToString() ?? NormalizedVersion;
 
                 if (ChangeType == AppMonitorChangeType.Update && !string.IsNullOrWhiteSpace(NormalizedVersionPV))
                 {
-                    pv = useNormalizedVersion ? NormalizedVersionPV : NormalizedVersionToVersion(NormalizedVersionPV).ToString();
+                    pv = useNormalizedVersion ? NormalizedVersionPV : NormalizedVersionToVersion(NormalizedVersionPV)?.ToString() ?? NormalizedVersionPV;
                 }
             }
 
