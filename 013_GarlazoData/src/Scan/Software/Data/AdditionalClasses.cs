@@ -186,8 +186,8 @@ namespace Garlazo.Data.Scan.Software.Data
         public bool IsPatch { get; set; }
 
         /// <summary>
-        /// Keys are UninstallStringData, which overrides neither object.Equals nor GetHashCode, so
-        /// lookups match by reference and two equal command pairs can land under separate keys.
+        /// Keys are UninstallStringData, which compares and hashes by both command strings, so
+        /// equal command pairs share one key.
         /// </summary>
         [DataMember(IsRequired = true)]
         public Dictionary<UninstallStringData, List<int>> UninstallStringComputers { get; set; } =
@@ -253,6 +253,20 @@ namespace Garlazo.Data.Scan.Software.Data
         public bool Equals(UninstallStringData other)
         {
             return CompareTo(other) == 0;
+        }
+
+        public override bool Equals(object obj)
+        {
+            var other = obj as UninstallStringData;
+            return other != null && Equals(other);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                return ((UninstallString?.GetHashCode() ?? 0) * 397) ^ (QuietUninstallString?.GetHashCode() ?? 0);
+            }
         }
     }
 }
