@@ -63,7 +63,7 @@ namespace Garlazo.Data.Scan.Software
 
 		public ApplicationUsageInfo GetUsageInfo(ApplicationUsageType type)
 		{
-			if (Scan.IdentifiedApplicationUsage != null && Scan.IdentifiedApplicationUsage.Count > 0)
+			if (Pattern != null && Scan.IdentifiedApplicationUsage != null && Scan.IdentifiedApplicationUsage.Count > 0)
 			{
 				var key = new ApplicationUsageInfo(
 					type, Item.IdComputer, Pattern.Id);
