@@ -155,9 +155,9 @@ namespace Garlazo.Data.Scan.Software.Storage
                 return true;
 
             var fTypeInfo = FindType(fileExtName);
-            // A different name differing only in case counts as taken; the exact same name is
+            // Any other type whose name matches ignoring case counts as taken; the type itself is
             // allowed through.
-            if (fTypeInfo != null && fTypeInfo.Name != fileExtName)
+            if (fTypeInfo != null && !ReferenceEquals(fTypeInfo, fti))
                 return false; /* Typ pliku o podanej nazwie już istnieje. */
 
             // An unknown id still returns true without any change.
@@ -313,7 +313,8 @@ namespace Garlazo.Data.Scan.Software.Storage
                 fileExtension.Icon == foundExt.Icon))
                 return true;
 
-            if (FindExtension(fileExtensionName) != null && foundExt.Extension != fileExtensionName)
+            var fExtInfo = FindExtension(fileExtensionName);
+            if (fExtInfo != null && !ReferenceEquals(fExtInfo, foundExt))
                 return false; /* Typ pliku o podanej nazwie już istnieje. */
 
             if (foundExt != null)
