@@ -84,12 +84,12 @@ namespace Garlazo.Data.Security
         #region Конструктор и методы
 
         /// <summary>
-        /// Administrators pass for any module whatever the set holds; for others a null set means
+        /// Administrators and Managers pass for any module whatever the set holds; for others a null set means
         /// no module access.
         /// </summary>
         public bool HasPluginPrivilege(PluginType pluginType)
         {
-            if (HasAdministratorRights)
+            if (HasManagerRights)
                 return true;
 
             // Null-checked because a deserialized message may leave the set null.
@@ -97,12 +97,12 @@ namespace Garlazo.Data.Security
         }
 
         /// <summary>
-        /// Administrators pass for any role; others need both a map entry for the module and the
+        /// Administrators and Managers pass for any role; others need both a map entry for the module and the
         /// role id inside it.
         /// </summary>
         public bool HasRolePrivilege(PluginType pluginType, Guid roleUid)
         {
-            if (HasAdministratorRights)
+            if (HasManagerRights)
                 return true;
 
             // Each check short-circuits, so a null map or a missing module key yields false
