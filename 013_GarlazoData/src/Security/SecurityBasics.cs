@@ -39,7 +39,7 @@ namespace Garlazo.Data.Security
 		/// <returns>The name that should be displayed.</returns>
 		public static string CreateInventoryNameWithoutPrivileges(string name)
 		{
-			return name;
+			return "[" + Properties.Resources.NoPrivileges + "]";
 		}
 
 		/// <summary>
