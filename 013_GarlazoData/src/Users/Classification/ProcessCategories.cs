@@ -133,7 +133,7 @@ namespace Garlazo.Data.Users.Classification
             {
                 foreach (ProcessGroup group in groups)
                 {
-                    if (_groups.ContainsKey(group.Id))
+                    if (_groups.ContainsKey(group.Id) && _groups[group.Id] == category)
                     {
                         _groups.Remove(group.Id);
                     }
