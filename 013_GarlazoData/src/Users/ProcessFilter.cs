@@ -61,15 +61,15 @@ namespace Garlazo.Data.Users
 		/// <returns>A 32-bit signed integer that is the hash code for this instance.</returns>
 		public override int GetHashCode()
 		{
-			// XOR of the six fields matches the fields Equals compares. Note that
-			// string.GetHashCode is case-sensitive while CompareTo ignores case, so two filters
-			// that differ only in letter case are equal but can give different hash codes.
-			return (SID?.GetHashCode() ?? 0)
-				^ (CompanyName?.GetHashCode() ?? 0)
-				^ (ProductName?.GetHashCode() ?? 0)
-				^ (InternalName?.GetHashCode() ?? 0)
-				^ (OriginalFilename?.GetHashCode() ?? 0)
-				^ (Name?.GetHashCode() ?? 0)
+			// XOR of the six fields matches the fields Equals compares. Each field is hashed
+			// with the current culture ignoring case, the same way CompareTo compares them, so
+			// filters that differ only in letter case give the same hash code.
+			return (SID == null ? 0 : StringComparer.CurrentCultureIgnoreCase.GetHashCode(SID))
+				^ (CompanyName == null ? 0 : StringComparer.CurrentCultureIgnoreCase.GetHashCode(CompanyName))
+				^ (ProductName == null ? 0 : StringComparer.CurrentCultureIgnoreCase.GetHashCode(ProductName))
+				^ (InternalName == null ? 0 : StringComparer.CurrentCultureIgnoreCase.GetHashCode(InternalName))
+				^ (OriginalFilename == null ? 0 : StringComparer.CurrentCultureIgnoreCase.GetHashCode(OriginalFilename))
+				^ (Name == null ? 0 : StringComparer.CurrentCultureIgnoreCase.GetHashCode(Name))
 				;
 		}
 
