@@ -24,8 +24,7 @@ namespace Garlazo.Data.Users.Reporting
 		[DataMember(IsRequired = true)]
 		public int[] Categories { get; set; }
 		/// <summary>
-		/// Defaults to true only for the parameterless constructor; the other constructors leave it
-		/// false.
+		/// Defaults to true; the copy constructor takes the value from the source configuration.
 		/// </summary>
 		[DataMember(IsRequired = true)]
 		public bool HideAppWithoutActivity { get; set; } = true;
@@ -34,12 +33,13 @@ namespace Garlazo.Data.Users.Reporting
 		}
 
 		/// <summary>
-		/// Copy constructor. HideAppWithoutActivity is not passed along, so the copy gets false,
+		/// Copy constructor. HideAppWithoutActivity is copied from the source,
 		/// and Categories shares the same array instance.
 		/// </summary>
 		public ApplicationUsageConfiguration(ApplicationUsageConfiguration configuration)
 			: this(configuration.Aggregate, configuration.UnitOfTime, configuration.TimeValue, configuration.Summary, configuration.StartHour, configuration.EndHour, configuration.Categories)
 		{
+			this.HideAppWithoutActivity = configuration.HideAppWithoutActivity;
 		}
 
 		public ApplicationUsageConfiguration(AggregateType aggregateType, ReportUnitOfTime unitOfTime, int timeValue, bool summary, int? startHour, int? endHour, int[] categories)
