@@ -25,8 +25,7 @@ namespace Garlazo.Data.Whistleblower {
 		/// Drops Attributes and Assigned by copying only into a plain WblIssueInfo.
 		/// </summary>
 		public WblIssueInfo ToIssueInfo() {
-			var issue = new WblIssueInfo();
-			issue.CopyFrom(this, false);
+			var issue = new WblIssueInfo(this);
 			return issue;
 		}
 	}
