@@ -238,10 +238,9 @@ namespace Garlazo.Database.Tables
                     return this.Value;
                 case AttributeType.Image:
                     {
-                        // The stream is disposed as soon as the image is created, although GDI+
-                        // expects the stream behind an Image to stay open for the image's whole
-                        // lifetime.
-                        using (var stream = new MemoryStream(System.Convert.FromBase64String(this.Value)))
+                        // The stream is left open, because GDI+ expects the stream behind an
+                        // Image to stay open for the image's whole lifetime.
+                        var stream = new MemoryStream(System.Convert.FromBase64String(this.Value));
                         {
                             return Image.FromStream(stream);
                         }
@@ -545,10 +544,8 @@ namespace Garlazo.Database.Tables
                 using (var stream = new MemoryStream())
                 {
                     image.Save(stream, format);
-                    // GetBuffer returns the whole internal buffer, which can be longer than
-                    // stream.Length. The unused zero bytes after the data are then encoded as
-                    // well, and BinarySize includes them.
-                    this.Value = System.Convert.ToBase64String(stream.GetBuffer());
+                    // ToArray returns only the written bytes, up to stream.Length.
+                    this.Value = System.Convert.ToBase64String(stream.ToArray());
                     stream.Close();
                 }
             }
