@@ -114,12 +114,13 @@ namespace Garlazo.Database.Tables
             temp.Id = Id;
             temp.StdId = StdId;
             temp.Name = Name;
+            temp.Format = Format;
             temp.Description = Description;
             temp.IdType = IdType;
             temp.Icon = Icon;
             temp.FieldName = FieldName;
             // Copied through EnumType, not IdEnumType, so an undefined stored code becomes null in
-            // the copy. Format is not copied.
+            // the copy.
             temp.EnumType = EnumType;
             temp.Engine = this.Engine;
             return temp;
@@ -145,8 +146,8 @@ namespace Garlazo.Database.Tables
             // Name.
             string _Where = String.Format("UPPER({0}) = UPPER({{0}})", Engine.Dialect.QuoteIdentifier(nameof(Name)));
 
-            string _Sql = Engine.Dialect.SelectCommand(DbDialect.Default.QuoteIdentifier(TableInfo.TableName),
-                                                       DbDialect.Default.QuoteIdentifier(TableInfo.PrimaryKey[0].Name), _Where,
+            string _Sql = Engine.Dialect.SelectCommand(Engine.Dialect.QuoteIdentifier(TableInfo.TableName),
+                                                       Engine.Dialect.QuoteIdentifier(TableInfo.PrimaryKey[0].Name), _Where,
                                                         null);
             
             DbValue _Id = Engine.ExecuteScalar(_Sql, Name);
