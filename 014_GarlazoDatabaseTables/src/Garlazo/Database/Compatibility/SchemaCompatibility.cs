@@ -452,8 +452,8 @@ namespace Garlazo.Database.Compatibility
             // Captures the word after FROM, JOIN, INTO or UPDATE, with an optional opening quote
             // or bracket. Example: "SELECT * FROM [Items] JOIN Users" yields Items and Users.
             // FROM, JOIN and INTO need whitespace before them, so text starting with "FROM" is
-            // missed; UPDATE needs none.
-            Regex r = new Regex(@"\sFROM\s+[""\[]?(\w*)[""\[]?|\sJOIN\s+[""\[]?(\w*)[""\[]?|\sINTO\s+[""\[]?(\w*)[""\[]?|UPDATE\s+[""\[]?(\w*)[""\[]?", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            // missed; UPDATE needs only a word boundary before it.
+            Regex r = new Regex(@"\sFROM\s+[""\[]?(\w*)[""\[]?|\sJOIN\s+[""\[]?(\w*)[""\[]?|\sINTO\s+[""\[]?(\w*)[""\[]?|\bUPDATE\s+[""\[]?(\w*)[""\[]?", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
             //  put the found names to the set
             HashSet<string> found = new HashSet<string>(StringComparer.InvariantCultureIgnoreCase);
