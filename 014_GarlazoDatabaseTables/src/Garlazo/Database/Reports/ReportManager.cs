@@ -14,7 +14,7 @@ namespace Garlazo.Database.Reports
 
         private object _lock = new object();
         private Dictionary<String, DbReport> _reports = new Dictionary<string, DbReport>();
-        private static EventWaitHandle _abortEvent = new ManualResetEvent(false);
+        private EventWaitHandle _abortEvent = new ManualResetEvent(false);
         private int _expireTime = DefaultExpireTime;
 
         public DbEngine Engine { get; private set; }
