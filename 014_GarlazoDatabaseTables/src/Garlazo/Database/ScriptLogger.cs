@@ -191,8 +191,21 @@ namespace Garlazo.Database
 		{
 			_engine = engine;
 			_tables = new System.Collections.Generic.HashSet<string>(tables, StringComparer.InvariantCultureIgnoreCase);
-			foreach(string table in _tables)
-				_engine.Schema.EnableTriggers(table, false);
+			System.Collections.Generic.List<string> disabled = new System.Collections.Generic.List<string>();
+			try
+			{
+				foreach(string table in _tables)
+				{
+					_engine.Schema.EnableTriggers(table, false);
+					disabled.Add(table);
+				}
+			}
+			catch
+			{
+				foreach(string table in disabled)
+					_engine.Schema.EnableTriggers(table, true);
+				throw;
+			}
 		}
 
 		public TriggerLock(DbEngine engine, string table)
