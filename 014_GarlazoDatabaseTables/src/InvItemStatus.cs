@@ -18,7 +18,7 @@ namespace Garlazo.Database.Tables
         Description("Przechowuje statusy elementów wyposażenia."),
         Index("PK_invItemStatus", DbIndexFlags.Unique | DbIndexFlags.PrimaryKey, "Id", DbSortOrder.Asc),
         Index("IX_invItemStatus", DbIndexFlags.Clustered, "Status", DbSortOrder.Asc),
-        FilteredIndex("FIX_invItemStatus_StdId", DbIndexFlags.Clustered, "([StdId] IS NOT NULL)", "StdId", DbSortOrder.Asc),
+        FilteredIndex("FIX_invItemStatus_StdId", DbIndexFlags.None, "([StdId] IS NOT NULL)", "StdId", DbSortOrder.Asc),
         Index("IX_invItemStatus_Sequence", DbIndexFlags.None, "Sequence", DbSortOrder.Asc)]
     public class InvItemStatus : StandardizedRecord
     {
