@@ -101,7 +101,7 @@ namespace Garlazo.Database.Tables
 
         /// <summary>The SoftwareIdentificator pakietu.</summary>
         [DataMember(IsRequired = true)]
-        [Column("IdPattern", DbDataType.AutoInc)]
+        [Column("IdPattern", DbDataType.Integer)]
         [Description("Identyfikator wzorca pakietu z tabeli spaDefinition lub NULL, jeśli pakiet nie został zidentyfikowany.")]
         public override Nullable<int> IdPattern { get; set; }
 
