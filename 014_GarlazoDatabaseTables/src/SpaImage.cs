@@ -79,7 +79,7 @@ namespace Garlazo.Database.Tables
           }
 
           int id = img.CalculateId();
-          if (id == 0 || img.Id == id)
+          if (id == 0)
           {
             continue;
           }
