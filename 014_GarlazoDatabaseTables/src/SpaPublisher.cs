@@ -171,7 +171,7 @@ namespace Garlazo.Database.Tables
       }
 
       SpaPublisher publisher = new SpaPublisher(engine);
-      publisher.Name = name;
+      publisher.Name = name != null ? name.Trim() : null;
 
       return publisher.Insert();
     }
