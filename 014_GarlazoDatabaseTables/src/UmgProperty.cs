@@ -126,11 +126,13 @@ namespace Garlazo.Database.Tables {
         }
 
         public void SetNull() {
-            // Name and user survive Clear, so the update targets the same setting and writes null
-            // to its value columns.
+            // Id, name and user survive Clear, so the update targets the same setting and writes
+            // null to its value columns.
             string name = this.Property;
             int? idUser = this.IdUser;
+            var id = this.Id;
             this.Clear();
+            this.Id = id;
             this.Property = name;
             this.IdUser = idUser;
             base.Update(null, false, false);
