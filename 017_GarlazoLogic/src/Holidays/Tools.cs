@@ -37,7 +37,7 @@ namespace Garlazo.Logic.Holidays
 
             foreach (CultureInfo culture in CultureInfo.GetCultures(CultureTypes.SpecificCultures))
             {
-                var regionInfo = new RegionInfo(culture.LCID);
+                var regionInfo = new RegionInfo(new RegionInfo(culture.Name).TwoLetterISORegionName);
 
                 if (countryCodes.Keys.Contains(regionInfo.TwoLetterISORegionName))
                 {
