@@ -679,7 +679,7 @@ namespace Garlazo.Logic.OrganizationalView.Scan
                             ovResultInventoryItem.SNMP.DeviceTypeStdId = InvType.Default.Switch;
                         else if ((name = ReadSNMPValue(udpTarget, "1.3.6.1.2.1.4.1.0")) != null && Int32.TryParse(name, out n) && (n == 1))
                             ovResultInventoryItem.SNMP.DeviceTypeStdId = InvType.Default.Router;
-                        else if ((name = ReadSNMPValue(udpTarget, "1.3.6.1.2.1.33.1.1.1")) != null)
+                        else if ((name = ReadSNMPValue(udpTarget, "1.3.6.1.2.1.33.1.1.1.0")) != null)
                             ovResultInventoryItem.SNMP.DeviceTypeStdId = InvType.Default.Ups;
                         else
                             ovResultInventoryItem.SNMP.DeviceTypeStdId = InvType.Default.NetworkDevice;
@@ -841,7 +841,10 @@ namespace Garlazo.Logic.OrganizationalView.Scan
                         ovResultInventoryItemList.RemoveAt(m);
                     }
                     else
-                        if ((ovResultInventoryItem2.DnsName == null) && (ovResultInventoryItem2.SNMP == null))
+                        if ((ovResultInventoryItem2.DnsName == null) && (ovResultInventoryItem2.SNMP == null) &&
+                            !ovResultInventoryItemList.Any(_item => (_item != ovResultInventoryItem2) &&
+                                                                    ((ovResultInventoryItem2.SID != null) && (String.Compare(ovResultInventoryItem2.SID, _item.SID) == 0) ||
+                                                                     CheckEqualHostAddresses(ovResultInventoryItem2.HostAddresses, _item.HostAddresses))))
                         {
                             removedOVResultInventoryItemList.Add(ovResultInventoryItem2);
                             ovResultInventoryItemList.RemoveAt(m);
