@@ -93,9 +93,8 @@ namespace Garlazo.Tools.Cache
             lock(_lock)
             {
                 _lastUpdate = DateTime.MinValue;
-                // Empties the map but keeps it, so a provider that checks only for a null map will
-                // not reload.
-                _currMap?.Clear();
+                // Drops the map, so a provider that checks only for a null map will reload.
+                _currMap = null;
             }
         }
 
