@@ -214,16 +214,15 @@ namespace Garlazo.Tools
             while (beginDate < endDate)
             {
                 var time = beginDate.AddDays(6);
-                // The week number is taken from 12 days after the week start, a day of the
-                // following week.
+                // The week number is taken from the last day of the week.
                 int weekOfYear = CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(
-                    time.AddDays(6),
+                    time,
                     weekRule,
                     dayOfWeek);
                 // A week spanning New Year belongs to the new year when numbered 1, otherwise to
                 // the old year.
                 int year = beginDate.Year != time.Year ? (weekOfYear == 1 ? time.Year : beginDate.Year) : time.Year;
-                weeks.Add(new Week(beginDate, time, weekOfYear, year));
+                weeks.Add(new Week(beginDate, time, year, weekOfYear));
                 beginDate = beginDate.AddDays(7);
             }
 
