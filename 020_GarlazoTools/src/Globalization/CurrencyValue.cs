@@ -17,7 +17,7 @@ namespace Garlazo.Tools.Globalization
             if(currency != null)
             {
                 // Codes are stored upper case, so "eur" and "EUR" give the same value.
-                currency = currency.ToUpper();
+                currency = currency.ToUpperInvariant();
                 if(CurrencyInfo.GetByISOSymbol(currency) == null)
                 {
                     throw new ArgumentException("Invalid currency (" + currency + ").");
@@ -82,7 +82,7 @@ namespace Garlazo.Tools.Globalization
         }
         public override int GetHashCode()
         {
-            return this.Value.GetHashCode() ^ (this.Currency != null ? this.Currency.GetHashCode() : 0);
+            return this.Value == decimal.Zero ? 0 : this.Value.GetHashCode() ^ (this.Currency != null ? this.Currency.GetHashCode() : 0);
         }
         #endregion
         #region Parsing
