@@ -38,10 +38,8 @@ namespace Garlazo.Tools
                 return null;
             }
 
-            using (MemoryStream memoryStream = new MemoryStream(imageData))
-            {
-                return Image.FromStream(memoryStream);
-            }
+            MemoryStream memoryStream = new MemoryStream(imageData);
+            return Image.FromStream(memoryStream);
         }
 
         /// <summary>
@@ -85,10 +83,8 @@ namespace Garlazo.Tools
                 return null;
             }
 
-            using (MemoryStream memoryStream = new MemoryStream(imageData))
-            {
-                return new Bitmap(memoryStream);
-            }
+            MemoryStream memoryStream = new MemoryStream(imageData);
+            return new Bitmap(memoryStream);
         }
 
         /// <summary>
@@ -97,7 +93,20 @@ namespace Garlazo.Tools
         /// </summary>
         public static Bitmap TryDeserializeIcon(byte[] iconData, Size iconSize, bool getSizeFromIco = false)
         {
-            return DeserializeIconToBitmap(iconData, iconSize, getSizeFromIco) ?? ResizeImage(DeserializeBitmap(iconData), iconSize, false, true) as Bitmap;
+            Bitmap iconBitmap = DeserializeIconToBitmap(iconData, iconSize, getSizeFromIco);
+            if (iconBitmap != null)
+            {
+                return iconBitmap;
+            }
+
+            Bitmap decoded = DeserializeBitmap(iconData);
+            Bitmap resized = ResizeImage(decoded, iconSize, false, true) as Bitmap;
+            if (decoded != null && !ReferenceEquals(resized, decoded))
+            {
+                decoded.Dispose();
+            }
+
+            return resized;
         }
 
         public static byte[] Serialize(Image image, ImageFormat imageFormat)
@@ -345,13 +354,13 @@ namespace Garlazo.Tools
         }
 
         /// <summary>
-        /// The decoded thumbnail is not disposed here; the output defaults to PNG.
+        /// The decoded thumbnail is disposed after saving; the output defaults to PNG.
         /// </summary>
         public static byte[] CreateThumbnail(byte[] imageData, Size size, ImageFormat format = null)
         {
             using (MemoryStream memoryStream = new MemoryStream(imageData))
             {
-                Image image = CreateThumbnail(memoryStream, size);
+                using (Image image = CreateThumbnail(memoryStream, size))
                 using (MemoryStream outputStream = new MemoryStream())
                 {
                     image.Save(outputStream, format ?? ImageFormat.Png);
@@ -362,11 +371,17 @@ namespace Garlazo.Tools
         public static Image CreateThumbnail(Stream stream, Size size)
         {
             Image image = Image.FromStream(stream);
+            Image original = image;
             // Aspect ratio is kept and images are never enlarged, so small images keep their
             // original size.
             if ((image = ResizeImage(image, size, true, false)) == null)
             {
                 return null;
+            }
+
+            if (!ReferenceEquals(image, original))
+            {
+                original.Dispose();
             }
 
             return image;
