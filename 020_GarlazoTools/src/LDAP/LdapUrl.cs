@@ -14,22 +14,25 @@ namespace Garlazo.Tools.LDAP {
       }
 
       this.url = this.url.Substring("LDAP://".Length);
-      if(this.url.IndexOf('/') != -1) {
-        // A '/' inside the query part does not mark the end of the host.
-        if(this.url.IndexOf('?') == -1 || this.url.IndexOf('/') < this.url.IndexOf('?')) {
-          HostName = this.url.Substring(0, this.url.IndexOf('/'));
-          this.url = this.url.Substring(this.url.IndexOf('/') + 1);
-          if(HostName.LastIndexOf(':') != -1) {
-            // Scans back over digits only; the port is taken only when a ':' comes before a
-            // non-empty run of digits, e.g. "dc1:389" gives port 389.
-            for(int i = HostName.Length - 1; i >= 0; i--) {
-              if(HostName[i] == ':' && i < HostName.Length - 1) {
-                Port = int.Parse(HostName.Substring(i + 1));
-                HostName = HostName.Substring(0, i);
-                break;
-              } else if(!char.IsDigit(HostName, i)) {
-                break;
-              }
+      // A '=' before any '/' or '?' starts the distinguished name of a serverless path such as "LDAP://DC=corp,DC=com".
+      int hostEnd = this.url.IndexOfAny(new[] { '/', '?', '=' });
+      if(this.url.Length != 0 && (hostEnd == -1 || this.url[hostEnd] != '=')) {
+        // The host ends at the first '/' or '?', or at the end; a '/' inside the query part does not end it.
+        if(hostEnd == -1) {
+          hostEnd = this.url.Length;
+        }
+        HostName = this.url.Substring(0, hostEnd);
+        this.url = hostEnd < this.url.Length && this.url[hostEnd] == '/' ? this.url.Substring(hostEnd + 1) : this.url.Substring(hostEnd);
+        if(HostName.LastIndexOf(':') != -1) {
+          // Scans back over digits only; the port is taken only when a ':' comes before a
+          // non-empty run of digits, e.g. "dc1:389" gives port 389.
+          for(int i = HostName.Length - 1; i >= 0; i--) {
+            if(HostName[i] == ':' && i < HostName.Length - 1) {
+              Port = int.Parse(HostName.Substring(i + 1));
+              HostName = HostName.Substring(0, i);
+              break;
+            } else if(!char.IsDigit(HostName, i)) {
+              break;
             }
           }
         }
