@@ -183,6 +183,8 @@ namespace Garlazo.Tools.Network.Dns
             _result[count++] = 0;
             _result[count++] = (byte)qclass;
 
+            Array.Resize(ref _result, count);
+
             return _result;
         }
 
