@@ -58,7 +58,7 @@ namespace Garlazo.Tools
             {
                 // The value kind is copied too, so strings, expandable strings and binary data
                 // keep their types.
-                targetKey.SetValue(valueName, sourceKey.GetValue(valueName), sourceKey.GetValueKind(valueName));
+                targetKey.SetValue(valueName, sourceKey.GetValue(valueName, null, RegistryValueOptions.DoNotExpandEnvironmentNames), sourceKey.GetValueKind(valueName));
             }
 
             foreach (string subkeyName in sourceKey.GetSubKeyNames())
