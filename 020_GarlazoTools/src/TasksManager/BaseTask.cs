@@ -82,7 +82,7 @@ public abstract class BaseTask : IDisposable
             CTS?.Dispose();
             CTS = null;
 
-            JobTask?.Dispose();
+            if (JobTask?.IsCompleted == true) JobTask.Dispose();
         }
     }
 
