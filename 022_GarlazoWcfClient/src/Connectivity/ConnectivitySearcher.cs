@@ -37,6 +37,8 @@ namespace Garlazo.Wcf.Client.Connectivity
 		{
 			if (m_AsyncDiscoveryClient != null)
 			{
+				DiscoveryClient completedClient = m_AsyncDiscoveryClient;
+				m_AsyncDiscoveryClient = null;
 				try
 				{
 					FindCompleted?.Invoke(this, e);
@@ -47,16 +49,9 @@ namespace Garlazo.Wcf.Client.Connectivity
 				}
 				finally
 				{
-					// The client is disposed and the field cleared after handlers run, even if a
-					// handler throws, so FindAsync can be called again from within FindCompleted.
-					try
-					{
-						((IDisposable)m_AsyncDiscoveryClient).Dispose();
-					}
-					finally
-					{
-						m_AsyncDiscoveryClient = null;
-					}
+					// The field is cleared before handlers run and the client is disposed after them,
+					// even if a handler throws, so FindAsync can be called again from within FindCompleted.
+					((IDisposable)completedClient).Dispose();
 				}
 			}
 		}
