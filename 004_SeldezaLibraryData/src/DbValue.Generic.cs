@@ -922,9 +922,7 @@ namespace Seldeza.Library.Data
 			// types given null.
 			if (IsNull)
 				return defaultValue;
-			// Convert.ChangeType cannot convert to Nullable<T> targets such as int?, and throws
-			// InvalidCastException for them when the value is not NULL.
-			return (T)Convert.ChangeType(Value, typeof(T));
+			return (T)Convert.ChangeType(Value, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T));
 		}
 		#region Collections
 
