@@ -54,6 +54,16 @@ namespace Seldeza.Library.Data.Tests
 		}
 
 		[Fact]
+		public void RecordsetFindsReplacedRecordsById()
+		{
+			var set = new DbRecordset<TstCategory> { new TstCategory { Id = 1 }, new TstCategory { Id = 2 } };
+			Assert.Same(set[0], set.GetById(1));
+			set[0] = new TstCategory { Id = 3 };
+			Assert.Null(set.GetById(1));
+			Assert.Same(set[0], set.GetById(3));
+		}
+
+		[Fact]
 		public void BulkCommandWritesLiteralsWithQuotesAndBrackets()
 		{
 			var bulk = new DbBulkCommand(_engine);
