@@ -139,6 +139,14 @@ namespace Seldeza.Library.Data.Tests
 		}
 
 		[Fact]
+		public void ScriptRunsStatementsBeforeTheFirstExactMarker()
+		{
+			var status = Engine.ExecuteScript("CREATE TABLE [tstExact] ( [Id] INTEGER NOT NULL )\r\nGO\r\n#EXACT\r\nINSERT INTO \"tstExact\" VALUES ( 1 )");
+			Assert.True(status.AllSucceeded);
+			Assert.Equal(1, Engine.ExecuteScalar("SELECT COUNT(*) FROM [tstExact]").ToInt32(0));
+		}
+
+		[Fact]
 		public void DialectTranslatesBracketsAndMacros()
 		{
 			Assert.Equal("true,[x],1", Engine.ExecuteScalar(
