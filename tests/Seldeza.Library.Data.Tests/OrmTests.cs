@@ -147,6 +147,16 @@ namespace Seldeza.Library.Data.Tests
 		}
 
 		[Fact]
+		public void CommandTextKeepsAppliedSectionsAndLongerParameterNames()
+		{
+			var delete = DbCommandText.Format(new DbCommandText("DELETE FROM [tstCategory] <one> WHERE [Name] = {0} </one>"), "'cmd-1'").ApplyOptional("one");
+			Assert.Contains("WHERE [Name] = 'cmd-1'", delete.CommandText);
+			NewCategory("cmd-10");
+			Assert.Equal("cmd-10", Engine.ExecuteScalar("SELECT [Name] FROM [tstCategory] WHERE [Name] = @p10 OR [Name] = @p1",
+				Engine.CreateParameter("@p1", DBNull.Value), Engine.CreateParameter("@p10", "cmd-10")).ToString(null));
+		}
+
+		[Fact]
 		public void DialectTranslatesBracketsAndMacros()
 		{
 			Assert.Equal("true,[x],1", Engine.ExecuteScalar(
