@@ -157,6 +157,19 @@ namespace Seldeza.Library.Data.Tests
 		}
 
 		[Fact]
+		public void NullableTargetsTakeNonNullValues()
+		{
+			using (var reader = Engine.ExecuteQuery("SELECT 5 AS [n]"))
+			{
+				Assert.True(reader.Read());
+				var row = new DbDataRow(reader);
+				Assert.Equal(5, row.Get<int?>("n"));
+				Assert.Equal(5, row.Get<int?>(0));
+			}
+			Assert.Equal(5, new DbValue(5).GetAs<int?>());
+		}
+
+		[Fact]
 		public void DialectTranslatesBracketsAndMacros()
 		{
 			Assert.Equal("true,[x],1", Engine.ExecuteScalar(
