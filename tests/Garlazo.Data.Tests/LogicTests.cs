@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Garlazo.Data.Core;
+using Garlazo.Data.Core.Scriptlook;
+using Garlazo.Data.Core.User;
 using Garlazo.Data.Helpdesk;
 using Garlazo.Data.Localizable;
 using Garlazo.Data.Users.Classification;
@@ -69,6 +71,32 @@ namespace Garlazo.Data.Tests
             // Rows of one user that disagree on the flags are refused.
             rows.Add(Row(1, true, null, null));
             Assert.Throws<ArgumentException>(() => UserSolverHelpdeskSettings.CreateSettings(rows));
+        }
+
+        [Fact]
+        public void HelpdeskCoverRelations_UsersCoveringEachOtherBothSolve()
+        {
+            var relations = new[] { new IssueCategoryDepartmentUserRelation { IssueCategory = 5, IdDepartment = 100, IdUser = 1 } };
+            var cover = new List<UserCoverByHierarchyRelation> { new UserCoverByHierarchyRelation { IdUser = 1, IdUserCovered = 2 }, new UserCoverByHierarchyRelation { IdUser = 2, IdUserCovered = 1 } };
+            Assert.Equal(new[] { 1, 2 }, new IssueCategoryDepartmentUsers(relations, cover).GetSolvers(5, 100).OrderBy(u => u));
+        }
+
+        [Fact]
+        public void SlaStats_DisabledResolutionCheckIsNoViolation()
+        {
+            var stats = new IssueSlaStatsInfo { ResponseTimeEnabled = true, SlaReactionTime = 60, ReactionTime = 45, SlaResolutionTime = 60, ResolutionTime = 90 };
+            stats.PostRead(new System.Data.DataTable().CreateDataReader());
+            Assert.Equal((int)IssueSlaViolationStatusFlags.None, stats.SlaViolationStatusId);
+        }
+
+        [Fact]
+        public void TaskLog_RowWithoutContentExportsEmptyField()
+        {
+            int pos = 0;
+            TaskLogEntry entry = TaskLogEntry.ParseCSVRow("e\r\n", ref pos);
+            var buffer = new System.Text.StringBuilder();
+            entry.AppendCSVRow(buffer);
+            Assert.Equal("e,0001-01-01T00:00:00.0000000,\"\"\r\n", buffer.ToString());
         }
 
         [Fact]
