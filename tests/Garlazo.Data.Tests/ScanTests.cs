@@ -1,9 +1,12 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Text;
 using Garlazo.Data;
 using Garlazo.Data.Scan;
+using Garlazo.Data.Scan.Hardware;
+using Garlazo.Data.Scan.Hardware.Storage.Views;
 using Garlazo.Data.Scan.Software;
 using Seldeza.Library.Data;
 using Xunit;
@@ -70,6 +73,19 @@ namespace Garlazo.Data.Tests
                 Assert.Throws<EndOfStreamException>(() => ScanFileHeader.Read(file));
             }
             finally { File.Delete(file); }
+        }
+
+        [Fact]
+        public void WmiResult_FindsClassesAndValuesAfterDataContractRoundTrip()
+        {
+            var result = new WmiResult(7);
+            result.AddItem(new ItemInfo { ClassName = "Win32_BIOS", Idx = 1, ValueName = "Version", TypeName = "String", Value = "1.0" });
+            var serializer = new DataContractSerializer(typeof(WmiResult));
+            var stream = new MemoryStream();
+            serializer.WriteObject(stream, result);
+            stream.Position = 0;
+            var copy = (WmiResult)serializer.ReadObject(stream);
+            Assert.Equal("1.0", copy["win32_bios"][0]["version"].Values.Single());
         }
 
         static ScanItemInfo Item(int? stamp, int? pattern, int count) =>
