@@ -351,8 +351,7 @@ namespace Garlazo.Data.Helpdesk
         /// </summary>
         public IssueInfo ToIssueInfo()
         {
-            var issueInfo = new IssueInfo();
-            issueInfo.CopyFrom(this, false);
+            var issueInfo = new IssueInfo(this);
 
             return issueInfo;
         }
