@@ -88,6 +88,13 @@ namespace Garlazo.Data.Tests
             Assert.Equal("1.0", copy["win32_bios"][0]["version"].Values.Single());
         }
 
+        [Fact]
+        public void AppMonitorVersionText_KeepsSinglePartVersion()
+        {
+            var change = new AppMonitorInfo { IdChangeType = (int)AppMonitorChangeType.Update, NormalizedVersion = "7", NormalizedVersionPV = "6.1" };
+            Assert.Equal("6.1 => 7", change.GetVersionChangeDescription(false));
+        }
+
         static ScanItemInfo Item(int? stamp, int? pattern, int count) =>
             new ScanItemInfo { IdStamp = stamp, IdPattern = pattern, Count = count, TotalCount = count };
 
