@@ -6,7 +6,9 @@ using Garlazo.Data.Core.Scriptlook;
 using Garlazo.Data.Core.User;
 using Garlazo.Data.Helpdesk;
 using Garlazo.Data.Localizable;
+using Garlazo.Data.Scan.Software.Data;
 using Garlazo.Data.Users.Classification;
+using Garlazo.Data.Whistleblower;
 using Garlazo.Database.Tables;
 using Seldeza.Library.Data;
 using Xunit;
@@ -44,6 +46,19 @@ namespace Garlazo.Data.Tests
             var plain = new ProcessAliasesClassification(input, false);
             Assert.Equal(3, plain.Processes.GetProcessIds().Count);
             Assert.Single(plain.CreateClassificationData().ProcessAliasRelations);
+        }
+
+        [Fact]
+        public void ProcessCategories_GroupMovedToAnotherCategoryStaysThere()
+        {
+            var all = new ProcessInfoCollection(new[] { Proc(1, "edit.exe", "1.0") }, false);
+            var categories = new ProcessCategories(all);
+            ProcessCategory office = categories.Add("Office"), tools = categories.Add("Tools");
+            var group = new ProcessGroup(all, "Editors");
+            office.Groups.Add(group);
+            tools.Groups.Add(group);
+            office.Groups.Remove(group.Id);
+            Assert.Same(tools, categories.GetCategoryOfGroup(group.Id));
         }
 
         static UserSolverHelpdeskSettingItem Row(int user, bool all, int? cat, int? dep, bool allDeps = false) =>
@@ -116,6 +131,20 @@ namespace Garlazo.Data.Tests
             Assert.Contains(from.ToShortDateString(), text);
             Assert.Contains("Payroll access", text);
             Assert.Throws<NotImplementedException>(() => AccessPrintMacros.GetMacroDisplayName((AccessPrintMacros.AccessPrintMacrosCommon)99));
+        }
+
+        [Fact]
+        public void IssueCopies_KeepDisplayValuesAndMaskHiddenNames()
+        {
+            IssueInfo issue = new IssueExtendedInfo { Reporter = "Anna Nowak", Assigned = "Jan Novak" }.ToIssueInfo();
+            Assert.Equal("Anna Nowak", issue.Reporter);
+            Assert.Equal("Jan Novak", issue.Assigned);
+            Assert.Equal("Anna Nowak", new WblIssueExtendedInfo { UserCreated = "Anna Nowak" }.ToIssueInfo().UserCreated);
+
+            var inventory = new LicItemInventoryInfo();
+            inventory.SetInventoryName("PC-01");
+            inventory.MaskInventoryDisplayName();
+            Assert.DoesNotContain("PC-01", inventory.InventoryDisplayName);
         }
 
         [Fact]
