@@ -75,6 +75,13 @@ namespace Garlazo.Database.Tests
 		}
 
 		[Fact]
+		public void AttributeTemplateConvertedToAnotherTableKeepsItsFormat()
+		{
+			var template = new InvItemAttributeTemplate(db.Engine) { Name = "Price", Format = "0.00" };
+			Assert.Equal("0.00", template.Convert<HlpIssueAttributeTemplate>().Format);
+		}
+
+		[Fact]
 		public void UserTextsComeBackAsWritten()
 		{
 			DbEngine e = db.Engine;
