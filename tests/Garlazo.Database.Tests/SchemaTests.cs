@@ -112,6 +112,19 @@ namespace Garlazo.Database.Tests
 		}
 
 		[Fact]
+		public void PublisherWithTrailingSpaceAndPreKeyedImageAreStored()
+		{
+			DbEngine e = db.Engine;
+			int publisher = SpaPublisher.EnsureExists(e, "Acme Soft ");
+			Assert.Equal(publisher, SpaPublisher.EnsureExists(e, "Acme Soft "));
+
+			var image = new SpaImage { Data = new byte[] { 1, 2, 3 } };
+			image.Id = image.CalculateId();
+			Assert.Single(SpaImage.Write(e, new[] { image }));
+			Assert.NotNull(SpaImage.Find(e, image.Id));
+		}
+
+		[Fact]
 		public void EngineBaseScriptsCreateRenameDropAndShrink()
 		{
 			string a = db.Name + "_a", b = db.Name + "_b";
