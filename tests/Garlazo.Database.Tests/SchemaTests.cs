@@ -125,6 +125,18 @@ namespace Garlazo.Database.Tests
 		}
 
 		[Fact]
+		public void SetNullClearsTheStoredProperty()
+		{
+			DbEngine e = db.Engine;
+			var property = new UmgProperty(e);
+			property.GetProperty("Tests.SetNull", true);
+			property.vInteger = 5;
+			property.SetProperty();
+			property.SetNull();
+			Assert.Null(UmgProperty.FindBy_Property_IdUser(e, "Tests.SetNull", null).vInteger);
+		}
+
+		[Fact]
 		public void EngineBaseScriptsCreateRenameDropAndShrink()
 		{
 			string a = db.Name + "_a", b = db.Name + "_b";
