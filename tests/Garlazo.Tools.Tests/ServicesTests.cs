@@ -87,6 +87,16 @@ namespace Garlazo.Tools.Tests
         }
 
         [Fact]
+        public void Ldap_ParsesUrlWithHostOnlyAndServerlessPath()
+        {
+            var host = new LDAPUrl("LDAP://dc1.corp:636");
+            Assert.Equal(("dc1.corp", (int?)636, ""), (host.HostName, host.Port, host.DistinguishedName));
+            var serverless = new LDAPUrl("LDAP://OU=Users,DC=corp");
+            Assert.Null(serverless.HostName);
+            Assert.Equal("OU=Users,DC=corp", serverless.DistinguishedName);
+        }
+
+        [Fact]
         public void Registry_CopiesMovesAndDeletes()
         {
             var root = @"SOFTWARE\Garlazo.Tests." + Guid.NewGuid().ToString("N");
@@ -108,6 +118,27 @@ namespace Garlazo.Tools.Tests
                     RegistryTools.DeleteValue(@"HKEY_CURRENT_USER\" + root + @"\Copy\Child", "Count");
                     using (var copy = parent.OpenSubKey(@"Copy\Child"))
                         Assert.Null(copy.GetValue("Count"));
+                }
+                finally
+                {
+                    Registry.CurrentUser.DeleteSubKeyTree(root);
+                }
+            }
+        }
+
+        [Fact]
+        public void Registry_CopyKeepsVariablesOfExpandableStrings()
+        {
+            var root = @"SOFTWARE\Garlazo.Tests." + Guid.NewGuid().ToString("N");
+            using (var parent = Registry.CurrentUser.CreateSubKey(root))
+            {
+                try
+                {
+                    using (var source = parent.CreateSubKey("Source"))
+                        source.SetValue("Search", @"%PATH%;C:\Tools", RegistryValueKind.ExpandString);
+                    RegistryTools.CopyKey(parent, "Source", parent, "Copy");
+                    using (var copy = parent.OpenSubKey("Copy"))
+                        Assert.Equal(@"%PATH%;C:\Tools", copy.GetValue("Search", null, RegistryValueOptions.DoNotExpandEnvironmentNames));
                 }
                 finally
                 {
@@ -151,6 +182,15 @@ namespace Garlazo.Tools.Tests
             Assert.Equal(3, await value.Value);
             Assert.Equal(3, await value.Value);
             Assert.Same(cache, holder[uid]);
+        }
+
+        [Fact]
+        public void Caches_ReloadAfterClear()
+        {
+            var cache = new ObjectsCache<string, int>(new LazyObjectsCacheProvider<string, int>(_ids => new Dictionary<int, string> { [1] = "one" }), "numbers");
+            Assert.Equal(new[] { "one" }, cache.Get(null));
+            cache.Clear();
+            Assert.Equal(new[] { "one" }, cache.Get(null));
         }
 
         [Fact]
@@ -202,6 +242,22 @@ namespace Garlazo.Tools.Tests
             GlobalizationTools.DoWithUICultures(new[] { "pl-PL", "en-US" }, () => seen.Add(Thread.CurrentThread.CurrentUICulture.Name));
             Assert.Equal(new[] { "pl-PL", "en-US" }, seen);
             Assert.Equal(before, Thread.CurrentThread.CurrentUICulture);
+        }
+
+        [Fact]
+        public void CurrencyValue_ParsesUnderTurkishCultureAndHashesZeroAmountsAlike()
+        {
+            var before = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
+                Assert.Equal("INR", CurrencyValue.Parse("5 inr").Currency);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = before;
+            }
+            Assert.Single(new HashSet<CurrencyValue> { new CurrencyValue(0, "USD"), new CurrencyValue(0, "EUR") });
         }
 
         [Fact]

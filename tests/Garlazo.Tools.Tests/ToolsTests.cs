@@ -85,6 +85,13 @@ namespace Garlazo.Tools.Tests
         }
 
         [Fact]
+        public void Weeks_TakeNumberAndYearFromTheirOwnDays()
+        {
+            var weeks = DateTimeUtils.GetWeeksFromDateRange(new DateTime(2024, 12, 30), new DateTime(2025, 1, 12), DayOfWeek.Monday, CalendarWeekRule.FirstFourDayWeek);
+            Assert.Equal(new[] { (2025, 1), (2025, 2) }, weeks.Select(_week => (_week.Year, _week.WeekOfYear)));
+        }
+
+        [Fact]
         public void Csv_WritesQualifiedCellsAndReadsMultilineRecords()
         {
             Assert.Equal("\"a;b\";3;\"x;\"y;z\"\"", CsvTools.SerializeToScv(new { Name = "a;b", Count = 3, Tags = new[] { "x", "y;z" } }, ';', '"'));
