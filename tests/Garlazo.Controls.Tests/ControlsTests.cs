@@ -92,6 +92,22 @@ namespace Garlazo.Controls.Tests
         });
 
         [Fact]
+        public void DateRangeControl_MonthSelectsTheWholePreviousMonth() => UIDomain.Run(() =>
+        {
+            var control = new DateRangeControl();
+            using (Host(control))
+            {
+                var total = new DateRange(new DateTime(2024, 1, 1), new DateTime(2024, 3, 1), false);
+                control.TotalRange = total;
+                control.HighlightRange = total;
+
+                control.TimeAggregationType = TimeAggregationType.Month;
+                Assert.Equal(new DateRange(new DateTime(2024, 2, 1), new DateTime(2024, 3, 1), false), control.SelectionRange);
+                Assert.Equal(1, control.TimeSpanCount);
+            }
+        });
+
+        [Fact]
         public void DateTimeParserControl_ParsesByTheChosenOrder() => UIDomain.Run(() =>
         {
             var control = new DateTimeParserControl();
