@@ -138,6 +138,26 @@ namespace Garlazo.Controls.Tests
         });
 
         [Fact]
+        public void DateTimeParserControl_KeepsTwoTimeFormatsAndReadsSpaceSeparatedDates() => UIDomain.Run(() =>
+        {
+            var control = new DateTimeParserControl();
+            using (Host(control))
+            {
+                control.SetDateFormats();
+                control.SetTimeFormats();
+                control.SetTimeFormats();
+                Assert.Equal(2, Field<ComboBoxEdit>(control, "_cbTime").Properties.Items.Count);
+
+                // Time first (hh mm), then a day, month and year separated by spaces.
+                control.AutomaticallyParseDate = false;
+                Field<CheckEdit>(control, "_cbDateWithTime").Checked = true;
+                Field<ComboBoxEdit>(control, "_cbTime").SelectedIndex = 1;
+                Field<RadioGroup>(control, "_rgTimePositionInDate").SelectedIndex = 1;
+                Assert.Equal(new DateTime(2023, 6, 5, 12, 30, 0), control.ConvertToDateTime("12:30 05 06 2023"));
+            }
+        });
+
+        [Fact]
         public void EditWeeklyRuleForm_OkWritesDaysAndTimesIntoTheRule() => UIDomain.Run(() =>
         {
             var rule = new TimeRangeSchedule.WeeklyRule { BeginTime = 8 * 3600, EndTime = 16 * 3600, DaysOfWeek = 0x3E };
