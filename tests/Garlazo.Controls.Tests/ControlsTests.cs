@@ -428,6 +428,30 @@ namespace Garlazo.Controls.Tests
         });
 
         [Fact]
+        public void TreeControl_RecursiveCheckWithoutHierarchyAndPartialViewState() => UIDomain.Run(() =>
+        {
+            var tree = new TreeControl { ShowCheckboxes = true, NoHierarchicalChecking = true };
+            tree.Columns.Add().Visible = true;
+            using (Host(tree))
+            {
+                var root = tree.AppendNode(new object[] { "root" }, null);
+                var a = tree.AppendNode(new object[] { "a" }, root);
+                tree.AppendNode(new object[] { "a1" }, a);
+
+                // Asking for a recursive change checks the descendants too.
+                tree.SetNodeCheckState(root, CheckState.Checked, true);
+                Assert.Equal(3, tree.GetNumberOfNodesByCheckState(CheckState.Checked));
+
+                // Only the selected nodes are asked for while a node is expanded.
+                root.Expanded = true;
+                tree.Selection.Set(a);
+                var viewState = tree.GetViewState(node => node.GetDisplayText(0), getExpandedNodes: false);
+                Assert.Null(viewState.ExpandedNodes);
+                Assert.Equal(new[] { "a" }, viewState.SelectedNodes);
+            }
+        });
+
+        [Fact]
         public void WeeklyRuleDescriptions_NameDayRunsAndTimes() => UIDomain.Run(() =>
         {
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
