@@ -511,5 +511,32 @@ namespace Garlazo.Controls.Tests
                 Assert.False(popup.Visible);
             }
         });
+
+        [Fact]
+        public void AutocompleteRichEditControl_FiltersByTheTextBeforeTheCaret() => UIDomain.Run(() =>
+        {
+            var editor = new AutocompleteRichEditControl.AutocompleteRichEditControl { Dock = DockStyle.Fill };
+            using (Host(editor))
+            {
+                editor.LoadPopupData(new Dictionary<PopupListItemType, IPopupDataController> { { PopupListItemType.UserEmail, new UsersController() } });
+                editor.Focus();
+                editor.AppendText("Mail @, thanks");
+                editor.SelectionStart = 6;
+                var popup = Field<AutocompletePopup>(editor, "m_ctlAutocompletePopup");
+                Assert.True(PumpUntil(() => popup.Visible && popup.ItemCount == 2));
+
+                // Paging down past the end stops at the last item.
+                popup.SelectedIndex = 0;
+                popup.ChangeSelection(5);
+                Assert.Equal(1, popup.SelectedIndex);
+
+                // Typing in the middle of the text filters by the typed name only.
+                editor.SelectedText = "Jan";
+                Assert.True(PumpUntil(() => popup.Visible && popup.ItemCount == 1));
+                popup.SelectedIndex = 0;
+                popup.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(popup, new object[] { EventArgs.Empty });
+                Assert.True(PumpUntil(() => editor.Text == "Mail jan@example.org, thanks"));
+            }
+        });
     }
 }
