@@ -2,10 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using System.Reflection;
+using System.Threading;
+using Garlazo.Data.OrganizationalView.Results;
 using Garlazo.Data.OrganizationalView.Settings.Network;
 using Garlazo.Data.Scan.Software.Data;
 using Garlazo.Data.Users;
 using Garlazo.Logic.Holidays;
+using Garlazo.Logic.OrganizationalView.Scan;
 using Garlazo.Logic.OrganizationalView.Scan.Network;
 using Garlazo.Logic.Software;
 using Garlazo.Tools;
@@ -81,6 +85,19 @@ namespace Garlazo.Logic.Tests
             Assert.Equal("\"C:\\Program Files\\Foo App\\uninst.exe\" /S /s /silent /verysilent /quiet\r\nexit /b %ERRORLEVEL%\r\n", scripts[1].CreateTasksOrders().Script);
             Assert.Equal(scripts[0].ScriptName + " (2)", scripts[1].ScriptName);
             Assert.Contains("Foo 1.0", scripts[0].ScriptName);
+        }
+
+        [Fact]
+        public void MergeKeepsAHostThatMatchesALaterOne()
+        {
+            OVResultInventoryItem Host(string ip) => new OVResultInventoryItem { NetworkUID = Guid.NewGuid(), HostAddresses = new[] { new OVResultInventoryItem.HostAddress { IPAddress = IPAddress.Parse(ip) } } };
+            OVResultInventoryItem a = Host("10.0.0.1"), b = Host("10.0.0.2"), c = Host("10.0.0.2");
+            var group = new OVResultGroup { Elements = { a, b, c } };
+
+            // b and c match each other only: c is merged into b instead of both being dropped.
+            typeof(OVScanner).GetMethod("MergeScanResults", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new OVScanner(new ManualResetEvent(false), null, null), new object[] { group });
+
+            Assert.Equal(new[] { a, b }, group.Elements);
         }
     }
 }
