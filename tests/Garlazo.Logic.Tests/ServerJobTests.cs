@@ -12,6 +12,7 @@ using Garlazo.Data.OrganizationalView.Results;
 using Garlazo.Data.OrganizationalView.Settings;
 using Garlazo.Data.OrganizationalView.Settings.ActiveDirectory;
 using Garlazo.Data.OrganizationalView.Settings.Network;
+using Garlazo.Database.Tables;
 using Garlazo.Logic.OrganizationalView.Scan;
 using Xunit;
 
@@ -74,6 +75,32 @@ namespace Garlazo.Logic.Tests
                         var host = (OVResultInventoryItem)Assert.Single(result.AllElements);
                         Assert.Equal(Dns.GetHostName(), host.SNMP.Name);
                         Assert.Equal("net-snmp", host.SNMP.VendorName);
+                    });
+                }
+                finally
+                {
+                    if (!snmpd.HasExited)
+                        snmpd.Kill();
+                    snmpd.WaitForExit();
+                    Directory.Delete(dir, true);
+                }
+        }
+
+        [Fact]
+        public void NetworkScanClassifiesAnSnmpUps()
+        {
+            // An agent that answers the UPS MIB's manufacturer and does not forward IP.
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "garlazo-snmp-" + Guid.NewGuid())).FullName;
+            File.WriteAllText(Path.Combine(dir, "snmpd.conf"), "rocommunity public 127.0.0.1\noverride 1.3.6.1.2.1.33.1.1.1.0 octet_str \"APC\"\noverride 1.3.6.1.2.1.4.1.0 integer 2\n");
+            using (Process snmpd = Start("/usr/sbin/snmpd", $"-f -C -c {dir}/snmpd.conf -Lf {dir}/snmpd.log udp:127.0.0.1:161", dir))
+                try
+                {
+                    Thread.Sleep(1500);
+                    ProductDomain.Run(() =>
+                    {
+                        OVResultGroup result = Scan(new ADScanSettings(), new NetworkScanSettings { UID = Guid.NewGuid(), Enabled = true, NetworkCIDR = "127.0.0.1/32", SNMPSettings = new NetworkScanSettings.SNMPScanSettings { Enabled = true } });
+
+                        Assert.Equal(InvType.Default.Ups, ((OVResultInventoryItem)Assert.Single(result.AllElements)).SNMP.DeviceTypeStdId);
                     });
                 }
                 finally
