@@ -411,7 +411,7 @@ namespace Garlazo.Data.Scan.Software
             {
                 ScanCompareItemInfo item = new ScanCompareItemInfo(scan1[i]);
 
-                // If scan2 holds duplicate keys, BinarySearch returns any one of them; each later
+                // If scan2 holds duplicate keys, BinarySearch returns the first of them; each later
                 // duplicate from scan1 is then matched against a remaining copy, and leftover
                 // copies are reported as added.
                 Int32 idx = scan2.BinarySearch(identified ? item.IdPattern.Value : item.IdStamp.Value, delegate(ScanItemInfo value, int id)

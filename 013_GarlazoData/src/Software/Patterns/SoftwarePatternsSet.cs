@@ -775,8 +775,8 @@ namespace Garlazo.Data.Software.Patterns
 					var id = p.Id;
 					try
 					{
-						// Unlike an existing match, an inserted category keeps its file id in
-						// p.Id. Only the map holds the new id.
+						// Insert writes the new database id into p.Id as well; the map keeps the
+						// file id's link to it.
 						map[id] = p.Insert( engine );
 					}
 					catch (Exception e)
