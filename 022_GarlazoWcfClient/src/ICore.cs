@@ -1,4 +1,4 @@
-// Service contract ICore, rebuilt from the operations its proxy (CoreClient.cs, CoreClient.2.cs, Core.Client.cs, CoreClient.3.cs, CoreClient.4.cs, CoreClient.5.cs, CoreClient.6.cs, CoreClient.7.cs, CoreClient.8.cs, CoreClient.9.cs) calls on its channel,
+// Service contract ICore, rebuilt from the operations its proxy (CoreClient.cs, CoreClient.WhistleblowerIssues.cs, CoreClient.ReportsAndAutomation.cs, CoreClient.AbsencesDepartmentsAndCompanies.cs, CoreClient.MailSettingsAndUsers.cs, CoreClient.UserLoginsAndInventoryAttributes.cs, CoreClient.UsersAndInventorySearch.cs, CoreClient.InventoryTypesAndItems.cs, CoreClient.OrganizationalViewAndAttachments.cs, CoreClient.InventoryInfo.cs) calls on its channel,
 // with the action names the proxy uses (http://tempuri.org/ICore/<Op>). Each block carries the usings of the proxy piece it mirrors.
 
 namespace Garlazo.Wcf.Client {
@@ -543,7 +543,7 @@ namespace Garlazo.Wcf.Client {
     using Garlazo.Database.Tables;
 
     public partial interface ICore {
-        // from CoreClient.2.cs
+        // from CoreClient.WhistleblowerIssues.cs
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICore/Whistleblower_GetIssueStandardMode", ReplyAction="http://tempuri.org/ICore/Whistleblower_GetIssueStandardModeResponse")]
         System.Threading.Tasks.Task<System.Nullable<int>> Whistleblower_GetIssueStandardModeAsync(string stdId);
@@ -959,7 +959,7 @@ namespace Garlazo.Wcf.Client {
 namespace Garlazo.Wcf.Client {
 
     public partial interface ICore {
-        // from Core.Client.cs
+        // from CoreClient.ReportsAndAutomation.cs
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICore/UpdateComputerTaskStatus", ReplyAction="http://tempuri.org/ICore/UpdateComputerTaskStatusResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Garlazo.Wcf.ServiceOperationFault), Action="http://tempuri.org/ICore/UpdateComputerTaskStatusServiceOperationFaultFault", Name="ServiceOperationFault", Namespace="http://schemas.datacontract.org/2004/07/Garlazo.Wcf")]
@@ -1428,7 +1428,7 @@ namespace Garlazo.Wcf.Client {
 namespace Garlazo.Wcf.Client {
 
     public partial interface ICore {
-        // from CoreClient.3.cs
+        // from CoreClient.AbsencesDepartmentsAndCompanies.cs
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICore/Automation_SetUserNotificationsFlag", ReplyAction="http://tempuri.org/ICore/Automation_SetUserNotificationsFlagResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Garlazo.Wcf.ServiceOperationFault), Action="http://tempuri.org/ICore/Automation_SetUserNotificationsFlagServiceOperationFaultFault", Name="ServiceOperationFault", Namespace="http://schemas.datacontract.org/2004/07/Garlazo.Wcf")]
@@ -1971,7 +1971,7 @@ namespace Garlazo.Wcf.Client {
 namespace Garlazo.Wcf.Client {
 
     public partial interface ICore {
-        // from CoreClient.4.cs
+        // from CoreClient.MailSettingsAndUsers.cs
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICore/TestOutgoingMailClientSettings", ReplyAction="http://tempuri.org/ICore/TestOutgoingMailClientSettingsResponse")]
         System.Threading.Tasks.Task TestOutgoingMailClientSettingsAsync(Garlazo.Data.Mail.BaseMailConfigHolder mailConfig, string email);
@@ -2517,7 +2517,7 @@ namespace Garlazo.Wcf.Client {
     using Garlazo.Database.Tables;
 
     public partial interface ICore {
-        // from CoreClient.5.cs
+        // from CoreClient.UserLoginsAndInventoryAttributes.cs
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICore/UpdateUserAttributeDictionaryValues", ReplyAction="http://tempuri.org/ICore/UpdateUserAttributeDictionaryValuesResponse")]
         Task UpdateUserAttributeDictionaryValuesAsync(int idTemplate, CorUserAttributeDictionary[] values);
@@ -3040,7 +3040,7 @@ namespace Garlazo.Wcf.Client {
     using System.Collections.Generic;
 
     public partial interface ICore {
-        // from CoreClient.6.cs
+        // from CoreClient.UsersAndInventorySearch.cs
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICore/CreateInventoryAllAttachmentsPackDownloadStream", ReplyAction="http://tempuri.org/ICore/CreateInventoryAllAttachmentsPackDownloadStreamResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Garlazo.Wcf.ServiceOperationFault), Action="http://tempuri.org/ICore/CreateInventoryAllAttachmentsPackDownloadStreamServiceOperationFaultFault", Name="ServiceOperationFault", Namespace="http://schemas.datacontract.org/2004/07/Garlazo.Wcf")]
@@ -3489,7 +3489,7 @@ namespace Garlazo.Wcf.Client {
     using System.ServiceModel;
 
     public partial interface ICore {
-        // from CoreClient.7.cs
+        // from CoreClient.InventoryTypesAndItems.cs
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICore/StoreWindowsUpdateInfo", ReplyAction="http://tempuri.org/ICore/StoreWindowsUpdateInfoResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Garlazo.Wcf.ServiceOperationFault), Action="http://tempuri.org/ICore/StoreWindowsUpdateInfoServiceOperationFaultFault", Name="ServiceOperationFault", Namespace="http://schemas.datacontract.org/2004/07/Garlazo.Wcf")]
@@ -4005,7 +4005,7 @@ namespace Garlazo.Wcf.Client {
     using System.Threading.Tasks;
 
     public partial interface ICore {
-        // from CoreClient.8.cs
+        // from CoreClient.OrganizationalViewAndAttachments.cs
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICore/OrganizationalView_LoadItemViewData", ReplyAction="http://tempuri.org/ICore/OrganizationalView_LoadItemViewDataResponse")]
         System.Threading.Tasks.Task<Garlazo.Data.OrganizationalView.OVItemViewData> OrganizationalView_LoadItemViewDataAsync(System.Nullable<int> idParentGroup, int[] groups, int[] users, int[] inventory, int[] licenses);
@@ -4533,7 +4533,7 @@ namespace Garlazo.Wcf.Client {
 namespace Garlazo.Wcf.Client {
 
     public partial interface ICore {
-        // from CoreClient.9.cs
+        // from CoreClient.InventoryInfo.cs
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICore/GetComputersId", ReplyAction="http://tempuri.org/ICore/GetComputersIdResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(Garlazo.Wcf.ServiceOperationFault), Action="http://tempuri.org/ICore/GetComputersIdServiceOperationFaultFault", Name="ServiceOperationFault", Namespace="http://schemas.datacontract.org/2004/07/Garlazo.Wcf")]
