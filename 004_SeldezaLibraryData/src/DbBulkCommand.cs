@@ -293,7 +293,8 @@ namespace Seldeza.Library.Data
 
             foreach (var column in record.TableInfo)
             {
-                if (column.AutoUid)
+                // A key already set is kept, so the existence check below looks for that row.
+                if (column.AutoUid && (column.GetValue(record, true) == null || (Guid)column.GetValue(record, true) == Guid.Empty))
                     column.SetValue(record, Guid.NewGuid(), false);
                 if (!column.ReadOnly)
                 {

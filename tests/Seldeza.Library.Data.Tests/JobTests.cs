@@ -74,6 +74,20 @@ namespace Seldeza.Library.Data.Tests
 		}
 
 		[Fact]
+		public void BulkInsertIfNotExistsKeepsAStoredAutoUidKey()
+		{
+			var record = new TstUidKey { Name = "once" };
+			for (int i = 0; i < 2; i++)
+			{
+				var bulk = new DbBulkCommand(_engine);
+				bulk.InsertIfNotExists(record);
+				bulk.Execute();
+			}
+			Assert.NotEqual(System.Guid.Empty, record.Uid);
+			Assert.Single(_engine.Select<TstUidKey>());
+		}
+
+		[Fact]
 		public void ReportPagesRowsInSortOrder()
 		{
 			foreach (var name in new[] { "rep-c", "rep-a", "rep-b" })

@@ -113,6 +113,13 @@ namespace Seldeza.Library.Data.Tests
 		[Column("Changed", DbDataType.DateTime), Timestamp(DbTimestampType.Update)] public DateTime? Changed { get; set; }
 	}
 
+	[DataContract, Table("tstUidKey")]
+	public class TstUidKey : DbRecord
+	{
+		[Column("Uid", DbDataType.Uid), PrimaryKey, NotNull, AutoUid] public Guid Uid { get; set; }
+		[Column("Name", DbDataType.NVarChar, 20)] public string Name { get; set; }
+	}
+
 	/// <summary>
 	/// A database of its own on the PostgreSQL server named by GARLAZO_TEST_PG, with the test
 	/// tables created from their attributes; dropped at the end of the run.
@@ -137,7 +144,7 @@ namespace Seldeza.Library.Data.Tests
 
 		public static string SchemaScript(DbDialect dialect)
 		{
-			return string.Concat(new[] { typeof(TstCategory), typeof(TstItem), typeof(TstColour), typeof(TstDict), typeof(TstLoc), typeof(TstLocML), typeof(TstAuto) }
+			return string.Concat(new[] { typeof(TstCategory), typeof(TstItem), typeof(TstColour), typeof(TstDict), typeof(TstLoc), typeof(TstLocML), typeof(TstAuto), typeof(TstUidKey) }
 				.Select(t => dialect.GetCode(DbTableBinding.Get(t), DbCodeType.CreateTable)));
 		}
 
