@@ -112,7 +112,7 @@ namespace Garlazo.Controls
 
                         System.Threading.Thread.CurrentThread.Name = $"{formType.Name} modeless form thread";
 
-                        using (var form = createFormFunc())
+                        using (var form = createFormFunc != null ? createFormFunc() : (Form)Activator.CreateInstance(formType))
                         {
                             // Map the form.
                             m_FormMap.TryAdd(formKey, form);

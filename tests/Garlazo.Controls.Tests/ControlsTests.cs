@@ -393,6 +393,16 @@ namespace Garlazo.Controls.Tests
         });
 
         [Fact]
+        public void ModelessFormManager_OpensTheFormTypeWithoutACreateDelegate() => UIDomain.Run(() =>
+        {
+            ModelessFormManager.OpenForm(null, typeof(Form), "plain", null);
+            Assert.True(PumpUntil(() => ModelessFormManager.GetAllForms().Any(f => f.IsHandleCreated), 10000));
+            Form form = ModelessFormManager.GetAllForms().Single();
+            form.Invoke((MethodInvoker)form.Close);
+            Assert.True(PumpUntil(() => ModelessFormManager.GetAllForms().Length == 0));
+        });
+
+        [Fact]
         public void TreeControl_CheckStatesFollowTheHierarchy() => UIDomain.Run(() =>
         {
             var tree = new TreeControl { ShowCheckboxes = true };
