@@ -91,6 +91,7 @@ namespace Garlazo.Data.Tests
             Names<InventoryUpcomingDateType>(t => t.GetDisplayName());
             Names<ReportDataSourceType>(ReportDataSourceTypeTools.GetDisplayName);
             Names<LicenseRuleType>(t => t.GetDisplayName(), LicenseRuleType.NotDefined);
+            Names<Manage.ServiceAccount>(Manage.ServiceAccountTools.GetDisplayName);
             Names<SoftwarePatternType>(Garlazo.Data.Software.Patterns.SoftwarePatternTypeNames.GetDisplayName, SoftwarePatternType.Unknown);
             Assert.Equal(FileChangeType.Rename.GetDisplayName(), FileChangeType.Rename2.GetDisplayName());
             Assert.Throws<NotImplementedException>(() => ((IssueStatus)999).GetDisplayName());
@@ -108,10 +109,20 @@ namespace Garlazo.Data.Tests
                 var fields = (List<ReportField>)t.GetProperty("ReportableFields").GetValue(catalogue);
                 Assert.NotSame(fields, t.GetProperty("ReportableFields").GetValue(catalogue));
                 Assert.Equal(fields.Count, fields.Select(f => f.Field).Distinct().Count());
+                Assert.Equal(fields.Count, fields.Select(f => f.Id).Distinct().Count());
                 MethodInfo caption = t.GetMethod("GetFieldDisplayName", new[] { typeof(string) });
                 Assert.Contains(fields, f => !string.IsNullOrEmpty((string)caption.Invoke(null, new object[] { f.Field })));
+                Assert.All(fields, f => Assert.False(string.IsNullOrEmpty((string)caption.Invoke(null, new object[] { f.Field })), t.Name + "." + f.Field));
                 Assert.Null(caption.Invoke(null, new object[] { "NoSuchField" }));
             }
+            // Fields that the lists offer have captions of their own.
+            Assert.NotEqual(DxReporting.Localization.Helpdesk.IssueInfoFieldsLocalization.GetFieldDisplayName("CommentAttachmentCount"),
+                DxReporting.Localization.Helpdesk.IssueInfoFieldsLocalization.GetFieldDisplayName("CommentCount"));
+            Assert.Contains(new DxReporting.Localization.Helpdesk.IssueInfoPrivilegesFieldsLocalization().ReportableFields, f => f.Field == "Accessibility");
+            Assert.Equal(DxReporting.Localization.Helpdesk.IssueInfoPrivilegesFieldsLocalization.GetFieldDisplayName("Status"),
+                InventoryReportImagesFieldsLocalization.GetFieldDisplayName("StatusImage"));
+            Assert.NotEqual(ReportResultFileTypeExtension.GetExtension(ReportResultFileType.Csv),
+                ReportResultFileTypeExtension.GetExtension(ReportResultFileType.Plaintext));
         }
 
         [Fact]

@@ -67,7 +67,7 @@ namespace Garlazo.Data.DxReporting
                 case ReportResultFileType.Csv:
                     return Resources.FileExtensionCsv;
                 case ReportResultFileType.Plaintext:
-                    return Resources.FileExtensionCsv;
+                    return Resources.FileExtensionTxt;
                 default:
                     throw new NotImplementedException();
             }

@@ -37,6 +37,13 @@ namespace Garlazo.Data.Manage
                 case ServiceAccount.WhistleblowerNotification: return Properties.Resources.WhistleblowerNotificationProvider;
                 case ServiceAccount.WhistleblowerTerms: return Properties.Resources.WhistleblowerTermsProvider;
                 case ServiceAccount.WhistleblowerIssuesAutomaticClosure: return Properties.Resources.WhistleblowerIssuesAutomaticClosure;
+                case ServiceAccount.DellTechDirectApiClient: return Properties.Resources.ServiceName_DellTechDirectApiClient;
+                case ServiceAccount.OVScanWriter: return Properties.Resources.ServiceName_OVScanWriter;
+                case ServiceAccount.HardwareScanWriter: return Properties.Resources.ServiceName_HardwareScanWriter;
+                case ServiceAccount.SoftwareScanWriter: return Properties.Resources.ServiceName_SoftwareScanWriter;
+                case ServiceAccount.UserActivityDataWriter: return Properties.Resources.ServiceName_UserActivityDataWriter;
+                case ServiceAccount.DatalookDiskManagement: return Properties.Resources.ServiceName_DatalookDiskManagement;
+                case ServiceAccount.GeoApiClient: return Properties.Resources.ServiceName_GeocodingApiClient;
             }
             // Any enum value without a case lands here, so adding a ServiceAccount member requires
             // a case here too or callers get an exception.

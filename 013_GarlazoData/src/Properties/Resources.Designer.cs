@@ -543,6 +543,12 @@ namespace Garlazo.Data.Properties {
             }
         }
         
+        internal static string CommentCount {
+            get {
+                return ResourceManager.GetString("CommentCount", resourceCulture);
+            }
+        }
+        
         internal static string CommentDelete {
             get {
                 return ResourceManager.GetString("CommentDelete", resourceCulture);
@@ -951,6 +957,12 @@ namespace Garlazo.Data.Properties {
             }
         }
         
+        internal static string FileExtensionTxt {
+            get {
+                return ResourceManager.GetString("FileExtensionTxt", resourceCulture);
+            }
+        }
+        
         internal static string FileExtensionXls {
             get {
                 return ResourceManager.GetString("FileExtensionXls", resourceCulture);
@@ -1074,6 +1086,12 @@ namespace Garlazo.Data.Properties {
         internal static string From {
             get {
                 return ResourceManager.GetString("From", resourceCulture);
+            }
+        }
+        
+        internal static string FullName {
+            get {
+                return ResourceManager.GetString("FullName", resourceCulture);
             }
         }
         
@@ -1557,6 +1575,12 @@ namespace Garlazo.Data.Properties {
             }
         }
         
+        internal static string LogonName {
+            get {
+                return ResourceManager.GetString("LogonName", resourceCulture);
+            }
+        }
+        
         internal static string Logo {
             get {
                 return ResourceManager.GetString("Logo", resourceCulture);
@@ -1566,6 +1590,12 @@ namespace Garlazo.Data.Properties {
         internal static string MacAddresses {
             get {
                 return ResourceManager.GetString("MacAddresses", resourceCulture);
+            }
+        }
+        
+        internal static string MachineUID {
+            get {
+                return ResourceManager.GetString("MachineUID", resourceCulture);
             }
         }
         
@@ -2091,6 +2121,12 @@ namespace Garlazo.Data.Properties {
             }
         }
         
+        internal static string Plugins {
+            get {
+                return ResourceManager.GetString("Plugins", resourceCulture);
+            }
+        }
+        
         internal static string Position {
             get {
                 return ResourceManager.GetString("Position", resourceCulture);
@@ -2196,6 +2232,12 @@ namespace Garlazo.Data.Properties {
         internal static string ProductId {
             get {
                 return ResourceManager.GetString("ProductId", resourceCulture);
+            }
+        }
+        
+        internal static string ProductKey {
+            get {
+                return ResourceManager.GetString("ProductKey", resourceCulture);
             }
         }
         
@@ -3120,6 +3162,12 @@ namespace Garlazo.Data.Properties {
         internal static string TypeImage64 {
             get {
                 return ResourceManager.GetString("TypeImage64", resourceCulture);
+            }
+        }
+        
+        internal static string UID {
+            get {
+                return ResourceManager.GetString("UID", resourceCulture);
             }
         }
         

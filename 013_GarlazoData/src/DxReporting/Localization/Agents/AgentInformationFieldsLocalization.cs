@@ -30,7 +30,7 @@ namespace Garlazo.Data.DxReporting.Localization.Agents
             new ReportField("IdStatus", "{1B4AC843-CC46-4125-884D-48487BF83131}", false),
             new ReportField("Id", "{D3649583-B7E6-4D2A-9387-4780AC716D9B}", false),
             new ReportField("Status", "{E73E278F-1D87-43FB-B807-F91EC905136C}", false),
-            new ReportField("Version", "{E73E278F-1D87-43FB-B807-F91EC905136C}", false)
+            new ReportField("Version", "{DB41FD2D-F11F-4EC2-BFAE-E00B403767EC}", false)
         };
 
         /// <summary>
@@ -79,6 +79,8 @@ namespace Garlazo.Data.DxReporting.Localization.Agents
                     return Garlazo.Data.Properties.Resources.OperatingSystemServicePack;
                 case ("OperatingSystemVersion"):
                     return Garlazo.Data.Properties.Resources.OperatingSystemVersion;
+                case ("Plugins"):
+                    return Garlazo.Data.Properties.Resources.Plugins;
                 case ("IdStatus"):
                     return Garlazo.Data.Properties.Resources.IdStatus;
                 // Id uses the IdAgent caption, unlike other sections where Id maps to the generic

@@ -19,7 +19,7 @@ namespace Garlazo.Data.DxReporting.Localization.Gdpr
             new ReportField("ProcesOrDataSetName", "{BC02A403-2B8A-41B4-B46D-52C7F76D448B}", false),
             new ReportField("IdItem", "{E389529F-0607-4F4D-B233-EDB8ADC89C86}", false),
             new ReportField("IdUser", "{B4DBA0CA-E5D8-4D7A-B01A-B226B316A676}", false),
-            new ReportField("UserName", "{B4DBA0CA-E5D8-4D7A-B01A-B226B316A676}", false),
+            new ReportField("UserName", "{7F4F5DB2-017C-4E40-9C46-46BF9C257E95}", false),
             new ReportField("IdInventoryType", "{F5D919A6-7346-4FE1-8353-7ECBA2C3F3C4}", false),
             new ReportField("TypeName", "{3015951B-CDAF-4837-9865-630A24BA9D35}", false),
             new ReportField("Permissions", "{E71DB0A4-4BE5-4391-897F-800F446DCA18}", false),

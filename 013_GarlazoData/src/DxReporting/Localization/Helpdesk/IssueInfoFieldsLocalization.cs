@@ -100,9 +100,8 @@ namespace Garlazo.Data.DxReporting.Localization.Helpdesk
                     return Properties.Resources.IssueCategoryPath;
                 case "CommentAttachmentCount":
                     return Properties.Resources.CommentAttachmentCount;
-                // CommentCount takes the same resource as CommentAttachmentCount.
                 case "CommentCount":
-                    return Properties.Resources.CommentAttachmentCount;
+                    return Properties.Resources.CommentCount;
                 case "Company":
                     return Properties.Resources.Company;
                 case "CreationTime":

@@ -18,6 +18,7 @@ namespace Garlazo.Data.DxReporting.Localization.Helpdesk
             new ReportField("Assigned", "{065A000B-11CE-46D3-9FAC-B7120C3E8782}", false),
             new ReportField("Reporter", "{C9474BD1-41C0-4D60-9C29-7E2771562D46}", false),
             new ReportField("UpdateTime", "{B27078C9-C663-492B-84EF-CD2C84D1CF27}", false),
+            new ReportField("Accessibility", "{23838B3A-8208-42FB-BAA9-53CF3F24A8DA}", false),
             new ReportField("SolutionTime", "{45B36BD0-6114-4D86-A8A7-CA8872926D9B}", false)
          
         };

@@ -48,7 +48,7 @@ namespace Garlazo.Data.DxReporting.Localization.Inventory
                     new ReportField("Department", "{4BABCEFA-95C7-4A9D-A8E4-1DF71629D721}", false),
                     new ReportField("Impact", "{A52BCB11-B7D9-4AF7-8E30-73C3E33C7925}", false),
                     new ReportField("Manufacturer", "{0AF62BA4-BD5C-48F9-A547-213177B093E6}", false),
-                    new ReportField("Provider", "{0AF62BA4-BD5C-48F9-A547-213177B093E6}", false),
+                    new ReportField("Provider", "{3EB26A36-AE4F-4641-A4B1-B06FE0849153}", false),
                     new ReportField("Service", "{797D5DFA-01D3-4AC4-A494-BAC9E9D77B10}", false),
                     new ReportField("StatusName", "{F79B20E6-4DBC-474B-BA10-5A507402EDCB}", false),
                     new ReportField("TypeName", "{B5C61631-B4FB-4E94-8DD1-6A9C6E98232F}", false),
@@ -101,8 +101,7 @@ namespace Garlazo.Data.DxReporting.Localization.Inventory
         public static string GetFieldDisplayName(string fieldName)
         {
             // Some field names here, such as UserArchived, DisplayName, MainUser, MainLocation and
-            // ResponsiblePerson, are not in ReportableFields. Some listed names, such as
-            // LastOnlineUtcTime, MachineUID, SID and UID, have no case here and get null.
+            // ResponsiblePerson, are not in ReportableFields.
             switch (fieldName)
             {
                 case "AccountCode":
@@ -204,6 +203,14 @@ namespace Garlazo.Data.DxReporting.Localization.Inventory
                     return Properties.Resources.MemberOfDomain;
                 case "Model":
                     return Properties.Resources.Model;
+                case "LastOnlineUtcTime":
+                    return Properties.Resources.LastOnlineTime;
+                case "MachineUID":
+                    return Properties.Resources.MachineUID;
+                case "SID":
+                    return Properties.Resources.SID;
+                case "UID":
+                    return Properties.Resources.UID;
                 case "MainLocation":
                     return Properties.Resources.MainLocation;
                 case "NetPrice":

@@ -59,7 +59,7 @@ namespace Garlazo.Data.DxReporting.Localization.Inventory
                     return Resources.ResponsiblePersonAvatar;
 
                 case "StatusImage":
-                    return Resources.Reporter;
+                    return Resources.Status;
 
                 default:
                     return null;

@@ -16,7 +16,7 @@ namespace Garlazo.Data.DxReporting.Localization.License
                 return new List<ReportField>()
                 {
                     new ReportField("Description", "{CA2C8315-D18B-4A87-B5CA-C3D458551EDE}", false),
-                    new ReportField("LicenseKey", "{CA2C8315-D18B-4A87-B5CA-C3D458551EDE}", false)
+                    new ReportField("LicenseKey", "{6E9C6EF3-2DFC-4EE1-9340-A1E67FF3646B}", false)
                 };
             }
         }

@@ -61,6 +61,9 @@ namespace Garlazo.Data.DxReporting.Localization.License
                 case "OtherProduct":
                     return Resources.OtherProduct;
 
+                case "ProductKey":
+                    return Resources.ProductKey;
+
                 // The rule type name is shown under the generic Type caption.
                 case "RuleTypeName":
                     return Resources.Type;

@@ -68,7 +68,7 @@ namespace Garlazo.Data.DxReporting.Localization.License
                     new ReportField("UserUpdated", "{AEEE4E31-4D62-4D6B-AD25-DEB959C93E8A}", false),
                     new ReportField("Vat", "{D8984980-463E-46B0-B740-7152E02B63B4}", false),
                     new ReportField("Version", "{D59CACEB-9979-4D30-8869-358E37417EDE}", false),
-                    new ReportField("ProductId", "{D59CACEB-9979-4D30-8869-358E37417EDE}", false)
+                    new ReportField("ProductId", "{53E36F46-8841-4CE5-81D7-DF54FED98412}", false)
                 };
             }
         }

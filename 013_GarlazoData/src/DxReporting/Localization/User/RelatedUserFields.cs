@@ -75,6 +75,7 @@ namespace Garlazo.Data.DxReporting.Localization.User
                 case ("Domain"): return Resources.Domain;
                 case ("LastOnlineTime"): return Resources.LastOnlineTime;
                 case ("Login"): return Resources.Login;
+                case ("LogonName"): return Resources.LogonName;
                 case ("Primary"): return Resources.Primary;
                 case ("PrincipalName"): return Resources.PrincipalName;
                 case ("PrimaryLogin"): return Resources.PrimaryLogin;

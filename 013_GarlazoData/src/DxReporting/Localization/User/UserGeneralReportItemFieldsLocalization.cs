@@ -90,6 +90,9 @@ namespace Garlazo.Data.DxReporting.Localization.User
                 case "Fax":
                     return Resources.Fax;
 
+                case "FullName":
+                    return Resources.FullName;
+
                 case "FirstName":
                     return Resources.FirstName;
 
@@ -101,6 +104,9 @@ namespace Garlazo.Data.DxReporting.Localization.User
 
                 case "LastName":
                     return Resources.LastName;
+
+                case "Logins":
+                    return Resources.Logins;
 
                 case "MainLocation":
                     return Resources.MainLocation;
