@@ -164,10 +164,11 @@ namespace Garlazo.Database.Tables
     public static int EnsureExists(DbEngine engine, String name
 )
     {
-      DbRecordset<SpaPublisher> query = Find(engine, name);
-      if (!query.IsEmpty)
+      // Find reads _ and % as wildcards, so only a row of this very name is taken.
+      SpaPublisher found = Find(engine, name).FirstOrDefault(p => string.Equals(p.Name?.Trim(), name.Trim(), StringComparison.OrdinalIgnoreCase));
+      if (found != null)
       {
-        return query.First.Id;
+        return found.Id;
       }
 
       SpaPublisher publisher = new SpaPublisher(engine);

@@ -125,6 +125,16 @@ namespace Garlazo.Database.Tests
 		}
 
 		[Fact]
+		public void PublisherNamedWithAWildcardCharacterIsStoredAsItsOwnRow()
+		{
+			DbEngine e = db.Engine;
+			int similar = SpaPublisher.EnsureExists(e, "Wild-Card Ltd");
+			int exact = SpaPublisher.EnsureExists(e, "Wild_Card Ltd");
+			Assert.NotEqual(similar, exact);
+			Assert.Equal(exact, SpaPublisher.EnsureExists(e, "Wild_Card Ltd"));
+		}
+
+		[Fact]
 		public void SetNullClearsTheStoredProperty()
 		{
 			DbEngine e = db.Engine;
