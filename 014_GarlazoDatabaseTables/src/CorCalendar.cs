@@ -15,7 +15,7 @@ namespace Garlazo.Database.Tables {
 		[SchemaVersion("16.2.4")]
 		[DataContract()]
 		[KnownType(typeof(Seldeza.Library.Data.DbRecord))]
-		[Index("PK_corCalendar", DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
+		[Index("PK_corCalendar", DbIndexFlags.PrimaryKey | DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
 		[Index("IX_corCalendar", DbIndexFlags.Ordered | DbIndexFlags.Unique, "Name", DbSortOrder.Ascending, "IdCompany", DbSortOrder.Ascending)]
 		[Index("IX_corCalendar_IdCompany", DbIndexFlags.Ordered, "IdCompany", DbSortOrder.Ascending)]
 		[FilteredIndex("FIX_corCalendar_IdCompany", DbIndexFlags.Ordered | DbIndexFlags.Unique, "([Main]=$TRUE$)", "IdCompany", DbSortOrder.Ascending)]

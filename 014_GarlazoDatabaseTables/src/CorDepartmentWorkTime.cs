@@ -15,7 +15,7 @@ namespace Garlazo.Database.Tables
     [SchemaVersion("16.2.4")]
     [Table("corDepartmentWorkTime")]
     [Description("Przechowuje domyślny czas pracy dla działów.")]
-    [Index("PK_corDepartmentWorkTime", DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
+    [Index("PK_corDepartmentWorkTime", DbIndexFlags.PrimaryKey | DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
     [Index("IX_corDepartmentWorkTime_IdDepartment", DbIndexFlags.None, "IdDepartment", DbSortOrder.Ascending)]
     [Index("IX_corDepartmentWorkTime_ValidFrom", DbIndexFlags.None, "ValidFrom", DbSortOrder.Ascending)]
     [Index("IX_corDepartmentWorkTime_ValidTo", DbIndexFlags.None, "ValidTo", DbSortOrder.Ascending)]

@@ -15,7 +15,7 @@ namespace Garlazo.Database.Tables
 	[SchemaVersion("16.2.4")]
 	[Table("corEquipmentConfig")]
 	[Description("Przechowuje konfigurację wyposażenia.")]
-	[Index("PK_corEquipmentConfig", DbIndexFlags.Unique | DbIndexFlags.Clustered, "IdComputer", DbSortOrder.Ascending)]
+	[Index("PK_corEquipmentConfig", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique | DbIndexFlags.Clustered, "IdComputer", DbSortOrder.Ascending)]
 	public class CorEquipmentConfig : DbRecord
 	{
 	#region Constants

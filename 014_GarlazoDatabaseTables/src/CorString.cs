@@ -15,7 +15,7 @@ namespace Garlazo.Database.Tables {
     [SchemaVersion("16.2.4")]
     [Table("corString")]
     [Description("Przechowuje lokalizowane teksty.")]
-    [Index("PK_corString", DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.Ascending)]
+    [Index("PK_corString", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.Ascending)]
     [Index("IX_corString", DbIndexFlags.Unique, "StdId", DbSortOrder.Ascending, "Lcid", DbSortOrder.Ascending)]
     public class CorString: CorStringRecord {
 

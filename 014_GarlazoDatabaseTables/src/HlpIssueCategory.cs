@@ -28,7 +28,7 @@ namespace Garlazo.Database.Tables
   [KnownType(typeof(HlpIssueCategoryML))]
   [SatelliteTable(typeof(HlpIssueCategoryML))]
   [Description("Przechowuje kategorie problemów.")]
-  [Index("PK_hlpIssueCategory", DbIndexFlags.Ascending | DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
+  [Index("PK_hlpIssueCategory", DbIndexFlags.PrimaryKey | DbIndexFlags.Ascending | DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
   [Index("IX_hlpIssueCategory_IdParent", DbIndexFlags.Ascending                                             , "IdParent", DbSortOrder.Ascending)]
   [Index("IX_hlpIssueCategory_IdAssigned", DbIndexFlags.Ascending                                             , "IdAssigned", DbSortOrder.Ascending)]
   [FilteredIndex("FIX_hlpIssueCategory_StdId", DbIndexFlags.Ascending | DbIndexFlags.Unique, "([StdId] IS NOT NULL)", "StdId", DbSortOrder.Ascending)]

@@ -18,7 +18,7 @@ namespace Garlazo.Database.Tables
 	[SchemaVersion("16.2.4")]
 	[Table("hlpIssueLastOpenTime")]
 	[Description("Przechowuje czas ostatniego otwarcia zgłoszeń przez użytkowników.")]
-	[Index("PK_hlpIssueLastOpenTime", DbIndexFlags.Clustered | DbIndexFlags.Unique, "IdIssue", DbSortOrder.Ascending, "IdUser", DbSortOrder.Ascending)]
+	[Index("PK_hlpIssueLastOpenTime", DbIndexFlags.PrimaryKey | DbIndexFlags.Clustered | DbIndexFlags.Unique, "IdIssue", DbSortOrder.Ascending, "IdUser", DbSortOrder.Ascending)]
 	public class HlpIssueLastOpenTime: DbRecord
 	{
 		#region Constants

@@ -18,7 +18,7 @@ namespace Garlazo.Database.Tables
 	[SchemaVersion("16.2.4")]
 	[Table("hlpIssueLocation")]
 	[Description("Wiąże zgłoszenia helpdesk z lokalizacjami.")]
-	[Index("PK_hlpIssueLocation", DbIndexFlags.Clustered | DbIndexFlags.Unique, "IdItem", DbSortOrder.Ascending, "IdLocation", DbSortOrder.Ascending)]
+	[Index("PK_hlpIssueLocation", DbIndexFlags.PrimaryKey | DbIndexFlags.Clustered | DbIndexFlags.Unique, "IdItem", DbSortOrder.Ascending, "IdLocation", DbSortOrder.Ascending)]
 	[Index("IX_hlpIssueLocation_IdLocation", DbIndexFlags.None, "IdLocation", DbSortOrder.Ascending)]
 	[FilteredIndex("FIX_hlpIssueLocation_IdItem", DbIndexFlags.Unique, "([DefaultLocation]=$TRUE$)", "IdItem", DbSortOrder.Ascending)]
 	public class HlpIssueLocation: LocationRelation

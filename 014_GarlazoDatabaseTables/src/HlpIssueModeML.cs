@@ -18,7 +18,7 @@ namespace Garlazo.Database.Tables
 	[SchemaVersion("16.2.4")]
 	[Table("hlpIssueModeML")]
 	[Description("Przechowuje tryb zgłoszenia.")]
-	[Index("PK_hlpIssueModeML", DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending, "LCID", DbSortOrder.Ascending)]
+	[Index("PK_hlpIssueModeML", DbIndexFlags.PrimaryKey | DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending, "LCID", DbSortOrder.Ascending)]
 	[Index("IX_hlpIssueModeML", DbIndexFlags.Unique, "Mode", DbSortOrder.Ascending, "LCID", DbSortOrder.Ascending)]
 	public class HlpIssueModeML: DbTranslationRecord
 	{

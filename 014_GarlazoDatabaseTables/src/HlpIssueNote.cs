@@ -18,7 +18,7 @@ namespace Garlazo.Database.Tables
 	[SchemaVersion("16.2.4")]
 	[Table("hlpIssueNote")]
 	[Description("Przechowuje notatki zgłoszenia Helpdesk.")]
-	[Index("PK_hlpIssueNote", DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
+	[Index("PK_hlpIssueNote", DbIndexFlags.PrimaryKey | DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
 	[Index("IX_hlpIssueNote_IdOwner", DbIndexFlags.None, "IdOwner", DbSortOrder.Ascending)]
 	[Index("IX_hlpIssueNote_IdReporter", DbIndexFlags.None, "IdReporter", DbSortOrder.Ascending)]
 	public class HlpIssueNote: NoteItem

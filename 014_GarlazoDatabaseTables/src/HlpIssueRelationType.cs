@@ -15,7 +15,7 @@ namespace Garlazo.Database.Tables
 	[SchemaVersion("16.2.4")]
 	[Table("hlpIssueRelationType")]
 	[Description("Przechowuje typy relacji pomiędzy zgłoszeniami.")]
-	[Index("PK_hlpIssueRelationType", DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
+	[Index("PK_hlpIssueRelationType", DbIndexFlags.PrimaryKey | DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
 	[Index("IX_hlpIssueRelationType", DbIndexFlags.Unique, "Name", DbSortOrder.Ascending)]
 	public class HlpIssueRelationType : DbRecord
 	{

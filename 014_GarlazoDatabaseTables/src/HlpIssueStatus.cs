@@ -31,7 +31,7 @@ namespace Garlazo.Database.Tables
   [KnownType(typeof(HlpIssueStatusML))]
   [SatelliteTable(typeof(HlpIssueStatusML))]
   [Description("Przechowuje statusy problemów.")]
-  [Index("PK_hlpIssueStatus", DbIndexFlags.Ascending | DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
+  [Index("PK_hlpIssueStatus", DbIndexFlags.PrimaryKey | DbIndexFlags.Ascending | DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
   [Index("IX_hlpIssueStatus_Sequence", DbIndexFlags.Ascending, "Sequence", DbSortOrder.Ascending)]
   [Index("IX_hlpIssueStatus_Status", DbIndexFlags.Ascending | DbIndexFlags.Unique, "Status", DbSortOrder.Ascending)]
   [FilteredIndex("FIX_hlpIssueStatus_StdId", DbIndexFlags.Ascending | DbIndexFlags.Unique, "([StdId] IS NOT NULL)", "StdId", DbSortOrder.Ascending)]

@@ -12,7 +12,7 @@ namespace Garlazo.Database.Tables
     /// </summary>
     [DataContract, KnownType(typeof(DbRecord))]
     [SchemaVersion("16.2.4"), Table("hlpReporterProfile"), Description("Definiuje profile zgłaszających w module Helpdesk.")]
-    [Index("PK_hlpReporterProfile", DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.Ascending)]
+    [Index("PK_hlpReporterProfile", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.Ascending)]
     [Index("IX_hlpReporterProfile", DbIndexFlags.Unique, "Name", DbSortOrder.Ascending)]
     [FilteredIndex("FIX_hlpReporterProfile_StdId", DbIndexFlags.Unique, "([StdId] IS NOT NULL)", "StdId", DbSortOrder.Ascending)]
     [FilteredIndex("FIX_hlpReporterProfile_Main", DbIndexFlags.Unique, "([Main]=$TRUE$)", "Main", DbSortOrder.Ascending)]

@@ -13,7 +13,7 @@ namespace Garlazo.Database.Tables
     [Seldeza.Library.Data.Attributes.SchemaVersion(@"16.2.4")]
     [Seldeza.Library.Data.Attributes.Table(@"hlpSla")]
     [Seldeza.Library.Data.Attributes.Description(@"Przechowuje definicje Service Level Agreement.")]
-    [Seldeza.Library.Data.Attributes.Index(@"PK_hlpSla", DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.Undefined)]
+    [Seldeza.Library.Data.Attributes.Index(@"PK_hlpSla", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.Undefined)]
     [Seldeza.Library.Data.Attributes.Index(@"IX_hlpSla_Name", DbIndexFlags.None, "Name", DbSortOrder.Undefined)]
     [Seldeza.Library.Data.Attributes.Index(@"IX_hlpSla_ContractId", DbIndexFlags.None, "ContractId", DbSortOrder.Undefined)]
     [Seldeza.Library.Data.Attributes.Index(@"IX_hlpSla_IdParent", DbIndexFlags.None, "IdParent", DbSortOrder.Undefined)]

@@ -18,7 +18,7 @@ namespace Garlazo.Database.Tables
 [SchemaVersion("16.2.4")]
 [SatelliteTable(typeof(InvItemAttributeTemplateML))]
 [Description("Definiuje szablon atrybutu wyposażenia.")]
-[Index("PK_invItemAttributeTemplate"   , DbIndexFlags.Unique, new object[] { "Id", DbSortOrder.Asc })]
+[Index("PK_invItemAttributeTemplate"   , DbIndexFlags.PrimaryKey | DbIndexFlags.Unique, new object[] { "Id", DbSortOrder.Asc })]
 [Index("IX_invItemAttributeTemplate_2" , DbIndexFlags.NonUnique, new object[] { "Name", DbSortOrder.Asc, "FieldName", DbSortOrder.Asc })]
 [FilteredIndex("FIX_invItemAttributeTemplate_StdId", DbIndexFlags.NonUnique, "([StdId] IS NOT NULL)", new object[] { "StdId", DbSortOrder.Asc })]
 public class InvItemAttributeTemplate : AttributeTemplate

@@ -15,7 +15,7 @@ namespace Garlazo.Database.Tables
 
     [SchemaVersion("16.2.4"), Table("invTypeML")]
     [Description("Przechowuje definicje typów wyposażenia.")]
-    [Index("PK_invTypeML", DbIndexFlags.IsUnique, "Id", DbSortOrder.Ascending, "LCID", DbSortOrder.Ascending)]
+    [Index("PK_invTypeML", DbIndexFlags.PrimaryKey | DbIndexFlags.IsUnique, "Id", DbSortOrder.Ascending, "LCID", DbSortOrder.Ascending)]
     [Index("IX_invTypeML", DbIndexFlags.IsUnique, "Name", DbSortOrder.Ascending, "IdParent", DbSortOrder.Ascending, "LCID", DbSortOrder.Ascending)]
 
     public class InvTypeML : DbTranslationRecord

@@ -15,7 +15,7 @@ namespace Garlazo.Database.Tables
 
     [SchemaVersion("16.2.4"), Table("invWarrantyTypeML")]
     [Description("Przechowuje typy gwarancji dla wyposażenia.")]
-    [Index("PK_invWarrantyTypeML", DbIndexFlags.IsUnique, "Id", DbSortOrder.Ascending, "LCID", DbSortOrder.Ascending)]
+    [Index("PK_invWarrantyTypeML", DbIndexFlags.PrimaryKey | DbIndexFlags.IsUnique, "Id", DbSortOrder.Ascending, "LCID", DbSortOrder.Ascending)]
 
     [Index("IX_invWarrantyTypeML", DbIndexFlags.IsUnique, "Name", DbSortOrder.Ascending, "LCID", DbSortOrder.Ascending)]
 

@@ -11,7 +11,7 @@ namespace Garlazo.Database.Tables
     [SchemaVersion("16.2.4")]
     [Table("licInstallationType")]
     [Description("Przechowuje typy instalacji oprogramowania dla licencji.")]
-    [Index("PK_LicInstallationType", DbIndexFlags.Key | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
+    [Index("PK_LicInstallationType", DbIndexFlags.PrimaryKey | DbIndexFlags.Key | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
     [Index("IX_LicInstallationType", DbIndexFlags.Unique, "Name", DbSortOrder.Ascending)]
     public class LicInstallationType : DbRecord
     {

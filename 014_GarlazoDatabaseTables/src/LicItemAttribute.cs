@@ -14,7 +14,7 @@ namespace Garlazo.Database.Tables
 	[DataContract]
 	[Table("licItemAttribute")]
 	[SchemaVersion("16.2.4")]
-	[Index("PK_licItemAttribute", DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
+	[Index("PK_licItemAttribute", DbIndexFlags.PrimaryKey | DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
 	[Description("Przechowuje dodatkowe atrybuty licencji.")]
 	[KnownType(typeof(AttributeItem))]
 	[Index("IX_licItemAttribute_IdOwner", DbIndexFlags.None, "IdOwner", DbSortOrder.Ascending)]	// IdOwner

@@ -14,7 +14,7 @@ namespace Garlazo.Database.Tables
 	[DataContract]
 	[Table("licItemAttributeDictionary")]
 	[SchemaVersion("16.2.4")]
-	[Index("PK_licItemAttributeDictionary", DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
+	[Index("PK_licItemAttributeDictionary", DbIndexFlags.PrimaryKey | DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
 	[SatelliteTable(typeof(LicItemAttributeDictionaryML))]
 	[Description("Przechowuje słowniki atrybutów.")]
 	[KnownType(typeof(AttributeDictionaryItem))]

@@ -14,7 +14,7 @@ namespace Garlazo.Database.Tables
 	[DataContract]
 	[Table("licItemAttributeDictionaryML")]
 	[SchemaVersion("16.2.4")]
-	[Index("PK_licItemAttributeDictionaryML", DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending, "LCID", DbSortOrder.Ascending)]
+	[Index("PK_licItemAttributeDictionaryML", DbIndexFlags.PrimaryKey | DbIndexFlags.Clustered | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending, "LCID", DbSortOrder.Ascending)]
 	[Description("Przechowuje słowniki atrybutów.")]
 	[KnownType(typeof(global::Seldeza.Library.Data.DbTranslationRecord))]
 	public class LicItemAttributeDictionaryML : global::Seldeza.Library.Data.DbTranslationRecord

@@ -22,7 +22,7 @@ namespace Garlazo.Database.Tables
 	[ KnownType(typeof(DbRecord))]
 	[ SchemaVersion("16.2.4")]
 	[ Table("licItemInventory"), Description("Wiąże licencje oprogramowania z komputerami.")]
-	[ Index("PK_licItemInventory", DbIndexFlags.Clustered | DbIndexFlags.Unique, new object[] {"IdItem", DbSortOrder.Ascending, "IdInventory", DbSortOrder.Ascending})]
+	[ Index("PK_licItemInventory", DbIndexFlags.PrimaryKey | DbIndexFlags.Clustered | DbIndexFlags.Unique, new object[] {"IdItem", DbSortOrder.Ascending, "IdInventory", DbSortOrder.Ascending})]
 	[ Index("IX_licItemInventory_IdInventory", DbIndexFlags.None, new object[] {"IdInventory", DbSortOrder.Ascending})]
 	[ Index("IX_licItemInventory_IdSoftwareDefinition", DbIndexFlags.None, new object[] {"IdSoftwareDefinition", DbSortOrder.Ascending})]
 	public class LicItemInventory : DbRecord

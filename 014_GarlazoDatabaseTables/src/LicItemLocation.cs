@@ -22,7 +22,7 @@ namespace Garlazo.Database.Tables
 	[ KnownType(typeof(LocationRelation))]
 	[ SchemaVersion("16.2.4")]
 	[ Table("licItemLocation"), Description("Wiąże licencje z lokalizacjami.")]
-	[ Index("PK_licItemLocation", DbIndexFlags.Clustered | DbIndexFlags.Unique, new object[] {"IdItem", DbSortOrder.Ascending, "IdLocation", DbSortOrder.Ascending})]
+	[ Index("PK_licItemLocation", DbIndexFlags.PrimaryKey | DbIndexFlags.Clustered | DbIndexFlags.Unique, new object[] {"IdItem", DbSortOrder.Ascending, "IdLocation", DbSortOrder.Ascending})]
 	[ Index("IX_licItemLocation_IdLocation", DbIndexFlags.None, new object[] {"IdLocation", DbSortOrder.Ascending})]
 	[ FilteredIndex("FIX_licItemLocation_IdItem", DbIndexFlags.Unique, "([DefaultLocation]=$TRUE$)", new object[] { "IdItem", DbSortOrder.Ascending })]
 	public class LicItemLocation : LocationRelation

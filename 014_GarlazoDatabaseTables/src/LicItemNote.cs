@@ -21,7 +21,7 @@ namespace Garlazo.Database.Tables
 	[ KnownType(typeof(NoteItem))]
 	[ SchemaVersion("16.2.4")]
 	[ Table("licItemNote"), Description("Przechowuje notatki licencji oprogramowania.")]
-	[ Index("PK_licItemNote", DbIndexFlags.Clustered | DbIndexFlags.Unique, new object[] {"Id", DbSortOrder.Ascending})]
+	[ Index("PK_licItemNote", DbIndexFlags.PrimaryKey | DbIndexFlags.Clustered | DbIndexFlags.Unique, new object[] {"Id", DbSortOrder.Ascending})]
 	[ Index("IX_licItemNote_IdOwner", DbIndexFlags.None, new object[] {"IdOwner", DbSortOrder.Ascending})]
 	[ Index("IX_licItemNote_IdReporter", DbIndexFlags.None, new object[] {"IdReporter", DbSortOrder.Ascending})]
 	public class LicItemNote : NoteItem

@@ -20,7 +20,7 @@ namespace Garlazo.Database.Tables
   [SchemaVersion("16.2.4")]
   [Table("sdaAuditAttribute")]
   [Description("Przechowuje dodatkowe atrybuty audytu.")]
-  [Index("PK_sdaAuditAttribute", DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.Ascending)]
+  [Index("PK_sdaAuditAttribute", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.Ascending)]
   [Index("IX_sdaAuditAttribute_IdOwner", DbIndexFlags.None, "IdOwner", DbSortOrder.Ascending)]
   [Index("IX_sdaAuditAttribute_IdTemplate", DbIndexFlags.None, "IdTemplate", DbSortOrder.Ascending)]
   [Index("IX_sdaAuditAttribute_IdValue", DbIndexFlags.None, "IdValue", DbSortOrder.Ascending)]

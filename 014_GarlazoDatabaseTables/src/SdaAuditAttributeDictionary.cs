@@ -21,7 +21,7 @@ namespace Garlazo.Database.Tables
   [KnownType(typeof(SdaAuditAttributeDictionaryML))]
   [SatelliteTable(typeof(SdaAuditAttributeDictionaryML))]
   [Description("Przechowuje słowniki atrybutów.")]
-  [Index("PK_sdaAuditAttributeDictionary", DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.Ascending)]
+  [Index("PK_sdaAuditAttributeDictionary", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.Ascending)]
   [Index("IX_sdaAuditAttributeDictionary_IdTemplate", DbIndexFlags.None, "IdTemplate", DbSortOrder.Ascending)]
   [FilteredIndex("FIX_sdaAuditAttributeDictionary_StdId", DbIndexFlags.Unique,"([StdId] IS NOT NULL)", "StdId", DbSortOrder.Ascending)]
   public class SdaAuditAttributeDictionary : AttributeDictionaryItem

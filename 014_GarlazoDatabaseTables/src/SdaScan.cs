@@ -13,7 +13,7 @@ namespace Garlazo.Database.Tables
 	[SchemaVersion("16.2.4")]
 	[Table("sdaScan")]
 	[Description("Przechowuje podstawowe informacje o wynikach skanowania oprogramowania.")]
-	[Index("PK_sdaScan", DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.Ascending)]
+	[Index("PK_sdaScan", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.Ascending)]
 	[Index("IX_sdaScan", DbIndexFlags.Unique, "StartTime", DbSortOrder.Ascending, "IdComputer", DbSortOrder.Ascending)]
 	[Index("IX_sdaScan_IdComputer", DbIndexFlags.Standard, "IdComputer", DbSortOrder.Ascending)]
 	public class SdaScan : DbRecord

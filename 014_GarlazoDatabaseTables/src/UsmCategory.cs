@@ -9,7 +9,7 @@ namespace Garlazo.Database.Tables
     ///<summary>Przechowuje definicje kategorii oprogramowania i stron internetowych.</summary>
 	[Seldeza.Library.Data.Attributes.TableAttribute("usmCategory")]
 	[Seldeza.Library.Data.Attributes.DescriptionAttribute("Przechowuje definicje kategorii oprogramowania i stron internetowych.")]
-    [Seldeza.Library.Data.Attributes.IndexAttribute("PK_usmCategory", Seldeza.Library.Data.DbIndexFlags.Clustered | Seldeza.Library.Data.DbIndexFlags.Unique, "Id", Seldeza.Library.Data.DbSortOrder.Ascending)]
+    [Seldeza.Library.Data.Attributes.IndexAttribute("PK_usmCategory", Seldeza.Library.Data.DbIndexFlags.PrimaryKey | Seldeza.Library.Data.DbIndexFlags.Clustered | Seldeza.Library.Data.DbIndexFlags.Unique, "Id", Seldeza.Library.Data.DbSortOrder.Ascending)]
     [Seldeza.Library.Data.Attributes.IndexAttribute("IX_usmCategory", Seldeza.Library.Data.DbIndexFlags.Unique, "Name", Seldeza.Library.Data.DbSortOrder.Ascending)]
     [Seldeza.Library.Data.Attributes.FilteredIndexAttribute("FIX_usmCategory_StdId", Seldeza.Library.Data.DbIndexFlags.Unique, "([StdId] IS NOT NULL)", "StdId", Seldeza.Library.Data.DbSortOrder.Ascending)]
 	[Seldeza.Library.Data.Attributes.SatelliteTableAttribute(typeof(UsmCategoryML))]

@@ -17,7 +17,7 @@ namespace Garlazo.Database.Tables
 	[Description( "Przechowuje informacje o obciążeniu procesora.")]
 	[Index(
 		"PK_usmCpuUsage",
-		DbIndexFlags.Unique | DbIndexFlags.Clustered,
+		DbIndexFlags.PrimaryKey | DbIndexFlags.Unique | DbIndexFlags.Clustered,
 		"Id", DbSortOrder.Ascending)]
 	[Index(
 		"IX_usmCpuUsage",

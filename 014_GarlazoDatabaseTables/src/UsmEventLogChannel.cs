@@ -9,7 +9,7 @@ namespace Garlazo.Database.Tables
     ///<summary>Przechowuje nazwy kanałów dziennika zdarzeń.</summary>
 	[Seldeza.Library.Data.Attributes.TableAttribute("usmEventLogChannel")]
 	[Seldeza.Library.Data.Attributes.DescriptionAttribute("Przechowuje nazwy kanałów dziennika zdarzeń.")]
-    [Seldeza.Library.Data.Attributes.IndexAttribute("PK_usmEventLogChannel", Seldeza.Library.Data.DbIndexFlags.Clustered | Seldeza.Library.Data.DbIndexFlags.Unique, "Id", Seldeza.Library.Data.DbSortOrder.Ascending)]
+    [Seldeza.Library.Data.Attributes.IndexAttribute("PK_usmEventLogChannel", Seldeza.Library.Data.DbIndexFlags.PrimaryKey | Seldeza.Library.Data.DbIndexFlags.Clustered | Seldeza.Library.Data.DbIndexFlags.Unique, "Id", Seldeza.Library.Data.DbSortOrder.Ascending)]
     [Seldeza.Library.Data.Attributes.IndexAttribute("IX_usmEventLogChannel", Seldeza.Library.Data.DbIndexFlags.Unique, "Name", Seldeza.Library.Data.DbSortOrder.Ascending)]
 	[DataContract]
 	[KnownType(typeof(Seldeza.Library.Data.DbRecord))]

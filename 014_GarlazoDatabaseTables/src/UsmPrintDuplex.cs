@@ -13,8 +13,7 @@ namespace Garlazo.Database.Tables
 {
 	#region DataContract
 	// Every member has IsRequired set, so serialized data missing Id or Duplex fails to
-	// deserialize. Id is stored as Int16 although the property is int, so only values from -32768
-	// to 32767 fit the column.
+	// deserialize.
 	[DataContract]
 	#endregion
 	#region KnownType
@@ -24,7 +23,7 @@ namespace Garlazo.Database.Tables
 	[SchemaVersion("16.2.4")]
 	[Table("usmPrintDuplex")]
 	[Description("Przechowuje informacje o dupleksie.")]
-	[Index("PK_usmPrintDuplex", DbIndexFlags.Unique | DbIndexFlags.NoDuplicates, "Id", DbSortOrder.Ascending)]
+	[Index("PK_usmPrintDuplex", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
 	[Index("IX_usmPrintDuplex", DbIndexFlags.Unique, "Duplex", DbSortOrder.Ascending)]
 	#endregion
 	#region Class UsmPrintDuplex

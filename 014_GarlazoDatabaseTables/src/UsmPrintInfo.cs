@@ -13,9 +13,8 @@ namespace Garlazo.Database.Tables
 {
 	#region DataContract
 	// Every member has IsRequired set, so nullable ones such as Status must still be present in
-	// serialized data, at least as nil. Id and IdSession are stored as Int16 while the properties
-	// are int, so a value such as 40000 does not fit those columns. The IdSession and LTime
-	// indexes are not unique, which is why their finders return recordsets.
+	// serialized data, at least as nil. The IdSession and LTime indexes are not unique, which is
+	// why their finders return recordsets.
 	[DataContract]
 	#endregion
 	#region KnownType
@@ -25,7 +24,7 @@ namespace Garlazo.Database.Tables
 	[SchemaVersion("16.2.4")]
 	[Table("usmPrintInfo")]
 	[Description("Przechowuje informacje o wydrukach.")]
-	[Index("PK_usmPrintInfo", DbIndexFlags.Unique | DbIndexFlags.NoDuplicates, "Id", DbSortOrder.Ascending)]
+	[Index("PK_usmPrintInfo", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
 	[Index("IX_usmPrintInfo_IdSession", DbIndexFlags.None, "IdSession", DbSortOrder.Ascending)]
 	[Index("IX_usmPrintInfo_LTime", DbIndexFlags.None, "LTime", DbSortOrder.Ascending)]
 	#endregion
@@ -576,14 +575,14 @@ namespace Garlazo.Database.Tables
 			public const string Scale = "[Scale]";
 			public const string IdDefaultSource = "[IdDefaultSource]";
 			/// <summary>
-			/// IdDuplex refers to usmPrintDuplex.Id, which is stored as Int16.
+			/// IdDuplex refers to usmPrintDuplex.Id.
 			/// </summary>
 			public const string IdDuplex = "[IdDuplex]";
 			public const string YResolution = "[YResolution]";
 			public const string IdTTOption = "[IdTTOption]";
 			public const string CollateFlag = "[CollateFlag]";
 			/// <summary>
-			/// IdMediaType refers to usmPrintMediaType.Id, which is stored as Int16.
+			/// IdMediaType refers to usmPrintMediaType.Id.
 			/// </summary>
 			public const string IdMediaType = "[IdMediaType]";
 			public const string IdDitherType = "[IdDitherType]";

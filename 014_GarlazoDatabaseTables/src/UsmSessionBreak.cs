@@ -9,7 +9,7 @@ namespace Garlazo.Database.Tables
     ///<summary>Przechowuje czasy przerw.</summary>
 	[Seldeza.Library.Data.Attributes.TableAttribute("usmSessionBreak")]
 	[Seldeza.Library.Data.Attributes.DescriptionAttribute("Przechowuje czasy przerw.")]
-    [Seldeza.Library.Data.Attributes.IndexAttribute("PK_usmSessionBreak", Seldeza.Library.Data.DbIndexFlags.Clustered | Seldeza.Library.Data.DbIndexFlags.Unique, "Id", Seldeza.Library.Data.DbSortOrder.Ascending)]
+    [Seldeza.Library.Data.Attributes.IndexAttribute("PK_usmSessionBreak", Seldeza.Library.Data.DbIndexFlags.PrimaryKey | Seldeza.Library.Data.DbIndexFlags.Clustered | Seldeza.Library.Data.DbIndexFlags.Unique, "Id", Seldeza.Library.Data.DbSortOrder.Ascending)]
     [Seldeza.Library.Data.Attributes.IndexAttribute("IX_usmSessionBreak_IdSession", Seldeza.Library.Data.DbIndexFlags.None, "IdSession", Seldeza.Library.Data.DbSortOrder.Ascending)]
     [Seldeza.Library.Data.Attributes.IndexAttribute("IX_usmSessionBreak_LTime", Seldeza.Library.Data.DbIndexFlags.Unique, "LTime", Seldeza.Library.Data.DbSortOrder.Ascending, "IdSession", Seldeza.Library.Data.DbSortOrder.Ascending)]
 	[DataContract]

@@ -13,7 +13,7 @@ namespace Garlazo.Database.Tables
      [SchemaVersion("16.2.4")]
      [Table("wblIssueAttachment")]
      [Description("Przechowuje załączniki dla zgłoszeń sygnalisty.")]
-     [Index("PK_wblIssueAttachment", DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
+     [Index("PK_wblIssueAttachment", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique, "Id", DbSortOrder.Ascending)]
      [Index("IX_wblIssueAttachment_IdItem", DbIndexFlags.None, "IdItem", DbSortOrder.Ascending)]
      [Index("IX_wblIssueAttachment_IdUserCreated", DbIndexFlags.None, "IdUserCreated", DbSortOrder.Ascending)]
     public class WblIssueAttachment : DbRecord

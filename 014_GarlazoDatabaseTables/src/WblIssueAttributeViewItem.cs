@@ -12,7 +12,7 @@ namespace Garlazo.Database.Tables
 	/// </summary>
 	[Description("Wiąże definicje atrybutów zgłoszeń sygnalisty z widokiem atrybutów.")]
 	[SchemaVersion("16.2.4")]
-	[Table("wblIssueAttributeViewItem"), Index("PK_wblIssueAttributeViewItem", DbIndexFlags.Unique | DbIndexFlags.Clustered, "IdView", DbSortOrder.Ascending, "IdTemplate", DbSortOrder.Ascending)]
+	[Table("wblIssueAttributeViewItem"), Index("PK_wblIssueAttributeViewItem", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique | DbIndexFlags.Clustered, "IdView", DbSortOrder.Ascending, "IdTemplate", DbSortOrder.Ascending)]
 	[DataContract, KnownType(typeof(AttributeViewItem))]
 	public class WblIssueAttributeViewItem : AttributeViewItem
 	{

@@ -11,7 +11,7 @@ namespace Garlazo.Database.Tables
 	/// </summary>
 	[Description("Wiąże kategorie z osobami odpowiedzialnymi za ich rozwiązanie.")]
 	[SchemaVersion("16.2.4")]
-	[Table("wblIssueCategoryAdmin"), Index("PK_wblIssueCategoryAdmin", DbIndexFlags.Unique | DbIndexFlags.Clustered, "IdIssueCategory", DbSortOrder.Ascending, "IdUser", DbSortOrder.Ascending), Index("IX_wblIssueCategoryAdmin_IdUser", DbIndexFlags.NonUnique, "IdUser", DbSortOrder.Ascending)]
+	[Table("wblIssueCategoryAdmin"), Index("PK_wblIssueCategoryAdmin", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique | DbIndexFlags.Clustered, "IdIssueCategory", DbSortOrder.Ascending, "IdUser", DbSortOrder.Ascending), Index("IX_wblIssueCategoryAdmin_IdUser", DbIndexFlags.NonUnique, "IdUser", DbSortOrder.Ascending)]
 	[DataContract, KnownType(typeof(DbRecord))]
 	public class WblIssueCategoryAdmin : DbRecord
 	{

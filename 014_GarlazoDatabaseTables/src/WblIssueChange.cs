@@ -11,7 +11,7 @@ namespace Garlazo.Database.Tables
 	/// </summary>
 	[Description("Przechowuje historię zmian zgłoszeń sygnalisty.")]
 	[SchemaVersion("16.2.4")]
-	[Table("wblIssueChange"), Index("PK_wblIssueChange", DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.Ascending), Index("IX_wblIssueChange_IdItem", DbIndexFlags.NonUnique, "IdItem", DbSortOrder.Ascending), Index("IX_wblIssueChange_IdReporter", DbIndexFlags.NonUnique, "IdReporter", DbSortOrder.Ascending), Index("IX_wblIssueChange_ModifiedDate", DbIndexFlags.NonUnique, "ModifiedDate", DbSortOrder.Ascending)]
+	[Table("wblIssueChange"), Index("PK_wblIssueChange", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.Ascending), Index("IX_wblIssueChange_IdItem", DbIndexFlags.NonUnique, "IdItem", DbSortOrder.Ascending), Index("IX_wblIssueChange_IdReporter", DbIndexFlags.NonUnique, "IdReporter", DbSortOrder.Ascending), Index("IX_wblIssueChange_ModifiedDate", DbIndexFlags.NonUnique, "ModifiedDate", DbSortOrder.Ascending)]
 	[DataContract, KnownType(typeof(ChangeItem))]
 	public class WblIssueChange : ChangeItem
 	{

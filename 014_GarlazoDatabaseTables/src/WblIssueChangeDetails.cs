@@ -11,7 +11,7 @@ namespace Garlazo.Database.Tables
 	/// </summary>
 	[Description("Przechowuje szczegóły zmian historii zgłoszeń sygnalisty.")]
 	[SchemaVersion("16.2.4")]
-	[Table("wblIssueChangeDetails"), Index("PK_wblIssueChangeDetails", DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.Ascending), Index("IX_wblIssueChangeDetails_IdChange", DbIndexFlags.NonUnique, "IdChange", DbSortOrder.Ascending), SatelliteTable(typeof(WblIssueChangeDetailsML))]
+	[Table("wblIssueChangeDetails"), Index("PK_wblIssueChangeDetails", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.Ascending), Index("IX_wblIssueChangeDetails_IdChange", DbIndexFlags.NonUnique, "IdChange", DbSortOrder.Ascending), SatelliteTable(typeof(WblIssueChangeDetailsML))]
 	[DataContract, KnownType(typeof(ChangeDetails)), KnownType(typeof(WblIssueChangeDetailsML))]
 	public class WblIssueChangeDetails : ChangeDetails
 	{

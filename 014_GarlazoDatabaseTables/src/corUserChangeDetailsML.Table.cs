@@ -15,7 +15,7 @@ namespace Garlazo.Database.Tables
     [SchemaVersion("16.2.4")]
     [Table("corUserChangeDetailsML")]
     [Description("Przechowuje szczegóły zmian dla pracowników.")]
-    [Index("PK_corUserChangeDetailsML", DbIndexFlags.Unique | DbIndexFlags.Enabled, "Id", DbSortOrder.Ascending, "LCID", DbSortOrder.Ascending)]
+    [Index("PK_corUserChangeDetailsML", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique | DbIndexFlags.Enabled, "Id", DbSortOrder.Ascending, "LCID", DbSortOrder.Ascending)]
     public class CorUserChangeDetailsML : DbTranslationRecord, Tables.IChangeDetails
     {
         #region Constants

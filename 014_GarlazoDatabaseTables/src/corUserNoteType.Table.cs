@@ -17,7 +17,7 @@ namespace Garlazo.Database.Tables
     [SatelliteTable(typeof(CorUserNoteTypeML))]
     [KnownType(typeof(CorUserNoteTypeML))]
     [Description("Przechowuje typy notatek pracowników.")]
-    [Index("PK_corUserNoteType", DbIndexFlags.Unique | DbIndexFlags.Enabled, "Id", DbSortOrder.Ascending)]
+    [Index("PK_corUserNoteType", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique | DbIndexFlags.Enabled, "Id", DbSortOrder.Ascending)]
     [Index("IX_corUserNoteType", DbIndexFlags.Enabled, "Name", DbSortOrder.Ascending)]
     [FilteredIndex("FIX_corUserNoteType_StdId", DbIndexFlags.Enabled, "([StdId] IS NOT NULL)", "StdId", DbSortOrder.Ascending)]
     public class CorUserNoteType : NoteType

@@ -13,7 +13,7 @@ namespace Garlazo.Database.Tables
 	[SchemaVersion("16.2.4")]
 	[Table("geoAddressML")]
 	[Description("Przechowuje nazwy lokalizacji znajdujących się pod podaną szerokością i długością geograficzną.")]
-    [Index("PK_geoAddressML", DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.ASC, "LCID", DbSortOrder.ASC)]
+    [Index("PK_geoAddressML", DbIndexFlags.PrimaryKey | DbIndexFlags.Unique | DbIndexFlags.Clustered, "Id", DbSortOrder.ASC, "LCID", DbSortOrder.ASC)]
 	public class GeoAddressML : DbTranslationRecord
 	{
 		/// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Seldeza.Library.Data;
 using Seldeza.Library.Data.PostgreSql;
 using Garlazo.Database.Tables;
@@ -32,6 +33,15 @@ namespace Garlazo.Database.Tests
 			Assert.Equal(tables, db.Engine.ExecuteScalar("SELECT COUNT(*) FROM information_schema.tables WHERE table_schema = {0}", "public").ToInt32());
 			Assert.Equal(new Version(16, 2, 4), Schema.GetDatabaseSchemaVersion(db.Engine));
 			Assert.False(Schema.IsNewDatabase(db.Engine));
+		}
+
+		[Fact]
+		public void EachTablesPrimaryKeyIsCreatedOnlyAsItsConstraint()
+		{
+			string script = db.Schema.CreateSqlSchemaScript(db.Engine.Dialect);
+			var keys = Regex.Matches(script, "CONSTRAINT \"(\\w+)\" PRIMARY KEY").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+			Assert.True(keys.Count > 400);
+			Assert.DoesNotContain(keys, key => script.IndexOf("INDEX \"" + key + "\"", StringComparison.OrdinalIgnoreCase) >= 0);
 		}
 
 		[Fact]
