@@ -28,18 +28,15 @@ namespace Garlazo.Database.Tables
     {
         /// <summary>
         /// Recomputes PlainComment from the HTML Comment before the base pre-update step runs, so
-        /// the plain-text column is filled by the time the base step runs. This happens only when
-        /// update is true; otherwise PlainComment keeps whatever it already holds.
+        /// the plain-text column is filled by the time the base step runs, on an insert as on an
+        /// update.
         /// </summary>
         public override void PreUpdate (bool update)
         {
-            if (update)
-            {
-                // A null Comment is treated as empty, so PlainComment becomes an empty string
-                // rather than null and still satisfies its NotNull column. Surrounding whitespace
-                // left by the conversion is trimmed.
-                PlainComment = (HtmlTools.GetPlainTextFromHtml (Comment ?? string.Empty)).Trim ();
-            }
+            // A null Comment is treated as empty, so PlainComment becomes an empty string
+            // rather than null and still satisfies its NotNull column. Surrounding whitespace
+            // left by the conversion is trimmed.
+            PlainComment = (HtmlTools.GetPlainTextFromHtml (Comment ?? string.Empty)).Trim ();
             base.PreUpdate (update);
         } /* PreUpdate */
 
@@ -114,7 +111,7 @@ namespace Garlazo.Database.Tables
 
         /// <summary>
         /// Derived from Comment in PreUpdate; a value assigned directly is overwritten on the next
-        /// update pass.
+        /// insert or update.
         /// </summary>
         [DataMember (IsRequired = true)]
         [Column ("PlainComment", DbDataType.Text)]

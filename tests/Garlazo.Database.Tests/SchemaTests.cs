@@ -103,6 +103,14 @@ namespace Garlazo.Database.Tests
 		}
 
 		[Fact]
+		public void NewIssueCommentIsStoredWithItsPlainText()
+		{
+			DbEngine e = db.Engine;
+			int id = new HlpIssueComment(e) { UID = Guid.NewGuid(), IdIssue = 1, CreationTime = DateTime.Now, Comment = "<p>Printer <b>fixed</b></p>" }.Insert();
+			Assert.Equal("Printer fixed", HlpIssueComment.FindBy_Id(e, id).PlainComment);
+		}
+
+		[Fact]
 		public void SessionWithoutComputerIsFoundByANullComputer()
 		{
 			DbEngine e = db.Engine;
