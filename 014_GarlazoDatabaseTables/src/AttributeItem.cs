@@ -375,11 +375,13 @@ namespace Garlazo.Database.Tables
         /// <returns>The display text.</returns>
         public static String GetDisplayText(AttributeType valueType, Object value, String format)
         {
+            // A cleared value, which GetValue returns as null, shows as empty text.
+            if (value == null) return String.Empty;
             switch (valueType)
             {
                 case AttributeType.Logical:
-                    // The casts assume that value matches valueType. A null value or a mismatched
-                    // type throws here rather than producing empty text.
+                    // The casts assume that value matches valueType. A mismatched type throws here
+                    // rather than producing empty text.
                     return (Boolean)value ? Resources.BooleanTrue : Resources.BooleanFalse;
                 case AttributeType.Integer:
                     return ((Int32)value).ToString();

@@ -145,5 +145,15 @@ namespace Garlazo.Data.Tests
             Assert.Single(LicenseReportDataSource.CreateEmptyDataSource());
             Assert.Single(UserReportDataSource.CreateEmptyDataSource());
         }
+
+        [Fact]
+        public void WhistleblowerDataSource_ShowsAClearedAttributeAsEmptyText()
+        {
+            var count = new Garlazo.Data.Attributes.AttributeData { IdTemplate = 1, Name = "Count" };
+            count.SetValue(5);
+            count.ClearValue();
+            var source = new Garlazo.Data.DxReporting.DataSource.Whistleblower.WhistleblowerDataSource(new WblIssueExtendedInfo { Attributes = new[] { count } });
+            Assert.Equal(string.Empty, source.AttributeValues.Single().Value);
+        }
     }
 }
