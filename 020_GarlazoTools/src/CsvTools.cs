@@ -31,13 +31,13 @@ namespace Garlazo.Tools
 					{
 						// Collection properties become one qualified cell; null elements are
 						// dropped and elements containing the separator get an extra inner
-						// qualifier.
-						var values=(property.GetValue(obj, null) as IEnumerable<object>)?.Where(element => element!=null).Select(element => element.ToString()).ToArray();
+						// qualifier. A null collection gives an empty qualified cell.
+						var values=(property.GetValue(obj, null) as IEnumerable)?.Cast<object>().Where(element => element!=null).Select(element => element.ToString()).ToArray();
 						if(values!=null)
 							for(var i=0; i<values.Length; i++)
 								if(values[i].Contains(separator))
 									values[i]=$"{textQualifier}{values[i]}{textQualifier}";
-						item=$"{textQualifier}{string.Join(separator.ToString(), values)}{textQualifier}";
+						item=$"{textQualifier}{string.Join(separator.ToString(), values ?? new string[0])}{textQualifier}";
 					}
 					else
 					{
@@ -45,9 +45,9 @@ namespace Garlazo.Tools
 						if(item!=null)
 							if(item.Contains(separator)) item=$"{textQualifier}{item}{textQualifier}";
 					}
-					// Null scalar properties are left out entirely, so cells shift left instead of
-					// staying empty.
-					if(item!=null) items.Add(item);
+					// A null scalar property gives an empty cell, so the later cells keep their
+					// columns.
+					items.Add(item ?? string.Empty);
 				}
 			return(string.Join(separator.ToString(), items));
 		}
@@ -81,11 +81,12 @@ namespace Garlazo.Tools
 								if(succeeding)
 								{
 									// A doubled qualifier keeps the field open unless
-									// notTreatMultiQualifierAsOne is set; the qualifier characters
+									// notTreatMultiQualifierAsOne is set or the field is still
+									// empty, as in an empty quoted field; the qualifier characters
 									// themselves are never appended.
 									if(prev==textQualifier)
 									{
-										if(notTreatMultiQualifierAsOne)
+										if(notTreatMultiQualifierAsOne || sb.Length==0)
 										{
 											succeeding=false;
 										}

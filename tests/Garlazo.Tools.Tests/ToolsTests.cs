@@ -106,6 +106,14 @@ namespace Garlazo.Tools.Tests
         }
 
         [Fact]
+        public void Csv_KeepsEmptyCellsInTheirColumns()
+        {
+            Assert.Equal("a;;\"1;2\";\"\"", CsvTools.SerializeToScv(new { Name = "a", Note = (string)null, Ids = new[] { 1, 2 }, Tags = (string[])null }, ';', '"'));
+            using (var reader = new StreamReader(new MemoryStream(Encoding.UTF8.GetBytes("a,\"\",b\nc,d\n"))))
+                Assert.Equal(new[] { "a", "", "b" }, CsvTools.GetRowFromCSV(reader, new CsvParserSettings(new[] { ',' }, '"')));
+        }
+
+        [Fact]
         public void Compression_RoundTripsAndRefusesZipEntriesOutsideTarget()
         {
             var text = string.Concat(Enumerable.Repeat("Garlazo ", 200));
